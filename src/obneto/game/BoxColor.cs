@@ -1,0 +1,18 @@
+using AssetBundles;
+using UnityEngine.UI;
+using UnityEngine;
+using UnityEngine.Events;
+
+namespace obneto.game
+{
+    /// <summary>
+    /// Ordinals run 0 to 3, and Silver is the default.
+    /// </summary>
+    public enum BoxColor
+    {
+        Silver,
+        Gold,
+        Purple,
+        Red
+    }
+}

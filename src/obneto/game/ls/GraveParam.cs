@@ -1,0 +1,21 @@
+using Lockstep;
+using obneto.game.model;
+using iu.scene;
+using UnityEngine;
+using engine;
+using AssetBundles;
+using PathologicalGames;
+
+namespace obneto.game.ls
+{
+    /// <summary>
+    /// 坟墓参数
+    /// </summary>
+    public struct GraveParam
+    {
+        /// <summary>
+        /// This is the only field; a default GraveParam leaves it unset.
+        /// </summary>
+        public GroupCtrl groupCtrl;
+    }
+}

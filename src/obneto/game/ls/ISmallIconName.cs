@@ -1,0 +1,21 @@
+using obneto.game.model;
+using msg.prop;
+using UnityEngine;
+using UnityEngine.UI;
+
+namespace obneto.game.ls
+{
+    internal interface ISmallIconName
+    {
+        string smallIcon { get; }
+        string levelStr { get; }
+        string id { get; }
+        int color { get; }
+
+        /// <summary>
+        /// Takes a skin, so the returned asset name can differ by skin.
+        /// </summary>
+        AssetName GetAssetName(IUnitSkin skin);
+    }
+
+}

@@ -1,0 +1,21 @@
+using Lockstep;
+using UnityEngine;
+using obneto.game.ls.utility;
+using obneto.game.fx;
+using obneto.game;
+using PathologicalGames;
+using iu.scene;
+
+namespace obneto.game.ls
+{
+    public enum ValidTarget
+    {
+        /// <summary>
+        /// None is 0, so a default value names neither ground nor air.
+        /// </summary>
+        None,
+        ToGround,
+        ToAir,
+        ToGroudAndAir
+    }
+}
