@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using Helper;
 using obneto.game.model;
 using UnityEngine;
 

@@ -1,6 +1,5 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
-using LuaInterface;
  using msgmodel;
 public sealed partial class PBMsgSerializer : TypeModel {
 #region Read/Write Methods

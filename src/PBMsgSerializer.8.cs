@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 /// varint. Write and Read must map each code to the same wire number. Changing a number on one side
 /// only would make the two sides decode each other's codes wrongly.
 /// </summary>
-public sealed class PBMsgSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class PBMsgSerializer : ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// Writes field 1 every time, even for success. The code never skips the default value, so a

@@ -1,7 +1,6 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 using msgmodel;
-using LuaFramework;
 public sealed partial class PBMsgSerializer : TypeModel
 {
 	/// <summary>

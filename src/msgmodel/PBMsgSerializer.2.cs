@@ -2,8 +2,7 @@ using System;
 using ProtoBuf.Meta;
 using ProtoBuf;
 
-namespace msgmodel
-{
+using msgmodel;
    public sealed partial class PBMsgSerializer : ProtoBuf.Meta.TypeModel
    {
       /// <summary>
@@ -685,4 +684,3 @@ namespace msgmodel
          return NULLOBJECT;
       }
    }
-}

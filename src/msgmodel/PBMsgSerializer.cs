@@ -2,8 +2,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using ProtoBuf.Serializers;
 
-namespace msgmodel
-{
+using msgmodel;
 	public sealed partial class PBMsgSerializer : TypeModel
 	{
 		/// <summary>
@@ -673,4 +672,3 @@ namespace msgmodel
 			return result;
 		}
 	}
-}

@@ -1,7 +1,4 @@
-using AssetBundles;
-using UnityEngine.UI;
 using UnityEngine;
-using UnityEngine.Events;
 
 namespace obneto.game
 {

@@ -1,18 +1,8 @@
 using System;
-using msg.merge;
-using engine;
-using engine.unity;
 using UnityEngine;
-using UnityEngine.UI;
 using obneto.game;
 using PathologicalGames;
-using obneto.game.popui;
-using AssetBundles;
 using obneto.game.ls;
-using msg.ls;
-using obneto.game.ep;
-using obneto.game.uiwindow;
-using obneto.game.cmdctrl;
 
 namespace obneto.game
 {

@@ -1,13 +1,5 @@
 using UnityEngine;
-using AssetBundles;
 using System.Linq.Expressions;
-using info.lockstep.lsfloat;
-using msg.ls;
-using msg.props;
-using tcp;
-using tcp.pro;
-using Debugger;
-using zlib;
 
 namespace obneto.game
 {

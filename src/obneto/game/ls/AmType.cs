@@ -1,4 +1,3 @@
-using msg.define;
 
 namespace obneto.game.ls
 {

@@ -1,12 +1,7 @@
 using PathologicalGames;
 using UnityEngine;
-using AssetBundles;
-using engine.unity;
-using msg.define;
 using obneto.game;
 using Lockstep;
-using msg.core;
-using iu.scene;
 
 namespace obneto.game.ls
 {

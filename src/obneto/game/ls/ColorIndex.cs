@@ -1,13 +1,6 @@
-using msg;
-using msg.merge;
 using obneto.game;
 using UnityEngine;
 using Lockstep;
-using iu.scene;
-using msg.ls;
-using msg.match;
-using obneto.game.cmdctrl;
-using obneto.game.info;
 
 namespace obneto.game.ls
 {

@@ -1,6 +1,3 @@
-using AssetBundles;
-using engine.unity;
-using msg.define;
 using obneto.game;
 using obneto.game.ls;
 using PathologicalGames;

@@ -1,9 +1,6 @@
 using Lockstep;
 using obneto.game.model;
-using iu.scene;
 using UnityEngine;
-using engine;
-using AssetBundles;
 using PathologicalGames;
 
 namespace obneto.game.ls

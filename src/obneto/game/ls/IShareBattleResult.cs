@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using obneto.game.model;
-using msg.match;
 
 namespace obneto.game.ls
 {

@@ -1,7 +1,5 @@
 using obneto.game.model;
-using msg.prop;
 using UnityEngine;
-using UnityEngine.UI;
 
 namespace obneto.game.ls
 {

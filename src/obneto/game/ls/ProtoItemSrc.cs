@@ -1,4 +1,3 @@
-using zlib;
 
 namespace obneto.game.ls
 {

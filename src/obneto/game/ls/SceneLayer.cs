@@ -1,10 +1,6 @@
-using AssetBundles;
-using engine.unity;
 using UnityEngine;
 using obneto.game;
-using iu.scene;
 using Lockstep;
-using obneto.game.fx;
 
 namespace obneto.game.ls
 {

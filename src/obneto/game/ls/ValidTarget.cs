@@ -1,10 +1,7 @@
 using Lockstep;
 using UnityEngine;
-using obneto.game.ls.utility;
-using obneto.game.fx;
 using obneto.game;
 using PathologicalGames;
-using iu.scene;
 
 namespace obneto.game.ls
 {

@@ -1,4 +1,3 @@
-using iu.extdb.cfg;
 using UnityEngine;
 
 namespace obneto.game.model
