@@ -427,7 +427,7 @@ public sealed partial class PBModelSerializer : TypeModel
             box = new IBox();
             ProtoReader.NoteObject((object) box, protoReader);
           }
-          protoReader.AppendExtensionData((object) box);
+          protoReader.AppendExtensionData(box);
           continue;
       }
     }
@@ -744,7 +744,7 @@ public sealed partial class PBModelSerializer : TypeModel
           }
           // Unknown fields are handed to AppendExtensionData on the IBoxList instead of being
           // skipped.
-          protoReader.AppendExtensionData((object) boxList);
+          protoReader.AppendExtensionData(boxList);
           continue;
       }
     }
@@ -822,7 +822,7 @@ public sealed partial class PBModelSerializer : TypeModel
           boxLists = new IBoxLists();
           ProtoReader.NoteObject((object) boxLists, protoReader);
         }
-        protoReader.AppendExtensionData((object) boxLists);
+        protoReader.AppendExtensionData(boxLists);
       }
     }
     // An empty message still returns an instance, never null.
@@ -893,7 +893,7 @@ public sealed partial class PBModelSerializer : TypeModel
           boxs = new IBoxs();
           ProtoReader.NoteObject((object) boxs, protoReader);
         }
-        protoReader.AppendExtensionData((object) boxs);
+        protoReader.AppendExtensionData(boxs);
       }
     }
     if (boxs == null)

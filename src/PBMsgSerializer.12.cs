@@ -619,7 +619,7 @@ public sealed partial class PBMsgSerializer : TypeModel
             obj = new msgmodel.SCLeaderPromotion();
             ProtoBuf.ProtoReader.NoteObject((object) obj, source);
           }
-          source.AppendExtensionData((object) obj);
+          source.AppendExtensionData(obj);
           continue;
       }
     }

@@ -667,7 +667,7 @@ using msgmodel;
                // Fields other than 1 are not skipped and dropped. They are stored as extension
                // data on the object, which requires the instance to exist first, so this step must
                // stay after the null check above.
-               NULLREADER.AppendExtensionData( (object)NULLOBJECT );
+               NULLREADER.AppendExtensionData( NULLOBJECT );
             }
          }
          // This runs only when the stream held no fields at all and no object was passed in. It is

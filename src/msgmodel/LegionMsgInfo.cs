@@ -1,0 +1,22 @@
+using System;
+using obneto.game;
+using ProtoBuf;
+
+namespace msgmodel
+{
+    [Serializable]
+    [ProtoContract(Name = @"LegionMsgInfo")]
+    public class LegionMsgInfo : IExtensible, IResetable
+    {
+        private IExtension extensionObject;
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        }
+
+        public void Reset()
+        {
+        }
+    }
+}

@@ -1,0 +1,86 @@
+using System;
+using System.ComponentModel;
+using System.Collections.Generic;
+using obneto.game;
+using ProtoBuf;
+
+namespace msgmodel
+{
+    [Serializable]
+    [ProtoContract(Name = @"SCLatelyFightPlayer")]
+    public class SCLatelyFightPlayer : IExtensible, IResetable, IProtoObject
+    {
+        private ResponseCode? _code;
+        [ProtoMember(1, IsRequired = false, Name = @"code", DataFormat = DataFormat.TwosComplement)]
+        public ResponseCode code
+        {
+            get { return _code ?? ResponseCode.fail; }
+            set { _code = value; }
+        }
+
+        [Browsable(false)]
+        public bool codeSpecified
+        {
+            get { return _code != null; }
+            set
+            {
+                if (value == (_code == null))
+                    _code = value ? this.code : (ResponseCode?) null;
+            }
+        }
+
+        private bool ShouldSerializecode() { return codeSpecified; }
+
+        public void Resetcode() { codeSpecified = false; }
+
+        private readonly List<User> _players = new List<User>();
+        [ProtoMember(2, Name = @"players", DataFormat = DataFormat.Default)]
+        public List<User> players
+        {
+            get { return _players; }
+        }
+
+        private IExtension extensionObject;
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        }
+
+        public void Reset()
+        {
+            Resetcode();
+            players.Clear();
+        }
+
+        public uint p_msgId
+        {
+            get
+            {
+                return
+                    2681152419u;
+            }
+        }
+
+        public uint p_sc_msgId
+        {
+            get
+            {
+                return
+                    (uint)
+                        0
+                ;
+            }
+        }
+
+        public ProtoBuf.ProtoType p_protoType
+        {
+            get
+            {
+                return
+                    ProtoBuf.ProtoType.SC
+                ;
+            }
+        }
+    }
+}

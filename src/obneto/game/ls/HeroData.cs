@@ -1,0 +1,10 @@
+namespace obneto.game.ls
+{
+    /// <summary>
+    /// A hero's data in battle. The battle is not part of this client part; its parameter
+    /// structs only name the type.
+    /// </summary>
+    public class HeroData
+    {
+    }
+}
