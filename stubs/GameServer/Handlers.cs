@@ -176,7 +176,8 @@ namespace GameServerStub
             }
             record.taskCond += (uint)spins;
             r.code = ResponseCode.success;
-            Later(c, RecordPush(q.player_guid, record));
+            // The new luck count goes out before the reply, which the wheel reads it on.
+            Send(c, RecordPush(q.player_guid, record));
             PushRewards(c, won);
         }
 
