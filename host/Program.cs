@@ -88,7 +88,10 @@ public static class Program
                 screen.Show();
                 break;
             case "click":
-                Node(words[1]).GetComponent<UIEventListener>().onClick(Node(words[1]));
+                UIEventListener listener = Node(words[1]).GetComponent<UIEventListener>();
+                if (listener == null || listener.onClick == null)
+                    throw new ArgumentException("nothing to click at " + words[1]);
+                listener.onClick(listener.gameObject);
                 break;
             case "input":
                 Node(words[1]).GetComponent<UIInput>().value = words.Length > 2 ? words[2] : "";

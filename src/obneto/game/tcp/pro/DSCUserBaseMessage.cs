@@ -5,8 +5,8 @@ using msgmodel;
 namespace obneto.game.tcp.pro
 {
     /// <summary>
-    /// The server's push of changes to the player (DSCUserBase): the profile takes them in, then
-    /// the listeners hear of them.
+    /// The server's push of changes to the player (DSCUserBase): the profile takes them in, a
+    /// change of the team's players reaches the team room, then the listeners hear of them.
     /// </summary>
     public static class DSCUserBaseMessage
     {
@@ -25,6 +25,8 @@ namespace obneto.game.tcp.pro
         public static void Receive(DSCUserBase push)
         {
             UserManager.GetUserProfile().Apply(push.user);
+            if (push.user.teamIdSpecified)
+                UITeamBattleReady.OnUpdateTeamMems();
             foreach (Action<User> listener in listeners.ToArray())
                 listener(push.user);
         }
