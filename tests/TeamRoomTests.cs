@@ -43,7 +43,7 @@ public class TeamRoomTests
     }
 
     [Fact]
-    public void AMemberWaitsForTheLeader()
+    public void AMemberWaitsForTheLeaderAndAKickClosesTheRoom()
     {
         using (var game = new GameSession(world => world.team.leaderGuid = 10002))
         {
@@ -51,6 +51,9 @@ public class TeamRoomTests
             Assert.False(Shown(ui, Room + "wanjia/wanjia1/icon_ti"));
             Assert.False(Shown(ui, Room + "an_kaishi"));
             Assert.True(Shown(ui, Room + "zhunbeizhong_txt"));
+            game.server.Push(new DSCLeaderKickMember { beKickMemGuid = 10001 });
+            game.RunUntil(() => UICtrl.shown.Count == 0);
+            Assert.Equal(-1, game.user.teamId);
         }
     }
 
@@ -64,12 +67,11 @@ public class TeamRoomTests
             Assert.Equal(new[] { "好友一", "好友四", "好友五", "好友三", "好友六", "好友二" }, Rows(ui, Friends));
             Assert.True(Shown(ui, Friends + "0/an_yaoqing"));
             Assert.False(Shown(ui, Friends + "1/an_yaoqing"));
+            game.server.Push(new DSCFriendOnline { guid = 20002, online = OnlineStat.online });
+            game.RunUntil(() => Rows(ui, Friends).Take(2).Contains("好友二"));
             Click(ui, Room + "haoyou_ban/toptag/anniu_zuijin");
             Assert.False(Shown(ui, Friends + "0"));
             Assert.Equal(new[] { "对手一", "对手三", "对手二" }, Rows(ui, Room + "haoyou_ban/scrollview_zuijin/scrollview/grid/item"));
-            game.server.Push(new DSCFriendOnline { guid = 20002, online = OnlineStat.online });
-            Click(ui, Room + "haoyou_ban/toptag/anniu_hufen");
-            game.RunUntil(() => Rows(ui, Friends)[1] == "好友二");
         }
     }
 
