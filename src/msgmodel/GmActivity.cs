@@ -194,12 +194,8 @@ namespace msgmodel
         /// </summary>
         public string GetTitle(GMLanguageType lang)
         {
-            for (int i = 0; i < details.Count; i++)
-            {
-                if (details[i].langs == lang)
-                    return details[i].title;
-            }
-            return details.Count > 0 ? details[0].title : "";
+            GLanguageDetail detail = GetDetail(lang);
+            return detail == null ? "" : detail.title;
         }
 
         /// <summary>
@@ -207,12 +203,14 @@ namespace msgmodel
         /// </summary>
         public string GetContent(GMLanguageType lang)
         {
-            for (int i = 0; i < details.Count; i++)
-            {
-                if (details[i].langs == lang)
-                    return details[i].content;
-            }
-            return details.Count > 0 ? details[0].content : "";
+            GLanguageDetail detail = GetDetail(lang);
+            return detail == null ? "" : detail.content;
+        }
+
+        private GLanguageDetail GetDetail(GMLanguageType lang)
+        {
+            GLanguageDetail found = details.Find(d => d.langs == lang);
+            return found ?? (details.Count > 0 ? details[0] : null);
         }
     }
 }
