@@ -1,8 +1,8 @@
 // Stand-in for the Unity engine (UnityEngine), which can't run here: only what the game calls.
-// Object: names, Instantiate (a deep copy of a hierarchy with its references remapped, as Unity
-// does) and Destroy (at the end of the frame); a destroyed object compares equal to null.
+// Object: names, Instantiate (a copy of a hierarchy, its components' public fields and its
+// references remapped into the copy, as Unity does) and Destroy (at the end of the frame); a
+// destroyed object compares equal to null.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Reflection;
 
@@ -41,7 +41,8 @@ namespace UnityEngine
             {
                 if (component is Transform)
                     continue;
-                var clone = (Component)component.MemberwiseCopy();
+                var clone = (Component)Activator.CreateInstance(component.GetType(), true);
+                CopySerialized(component, clone);
                 copy.Attach(clone);
                 map[component] = clone;
             }
@@ -69,9 +70,16 @@ namespace UnityEngine
                 }
         }
 
-        internal object MemberwiseCopy()
+        /// <summary>
+        /// A copy takes the public fields, as Unity copies what it serializes; delegates and the
+        /// rest start as a new component's.
+        /// </summary>
+        private static void CopySerialized(Component from, Component to)
         {
-            return MemberwiseClone();
+            for (Type t = from.GetType(); t != typeof(Component); t = t.BaseType)
+                foreach (FieldInfo field in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly))
+                    if (!typeof(Delegate).IsAssignableFrom(field.FieldType))
+                        field.SetValue(to, field.GetValue(from));
         }
 
         public static void Destroy(Object obj)
