@@ -90,9 +90,16 @@ namespace obneto.game
     /// </summary>
     public class UICtrl<TVars> : UICtrl where TVars : Component
     {
+        private TVars vars;
+
         protected TVars _info
         {
-            get { return GetComponent<TVars>(); }
+            get
+            {
+                if (vars == null)
+                    vars = GetComponent<TVars>();
+                return vars;
+            }
         }
     }
 }
