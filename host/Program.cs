@@ -103,6 +103,9 @@ public static class Program
                 Type type = typeof(UserManager).Assembly.GetType("msgmodel." + words[1]) ?? throw new ArgumentException("no message " + words[1]);
                 server.Push((IProtoObject)GameServer.FromJson(type, words[2]));
                 break;
+            case "back":
+                Input.PressKey(KeyCode.Escape);
+                break;
             case "show":
                 foreach (UICtrl ctrl in UICtrl.shown)
                     Print(ctrl.transform, 0);
@@ -113,7 +116,7 @@ public static class Program
                     Console.WriteLine("waiting...");
                 break;
             default:
-                throw new ArgumentException("commands: open, click, input, event, push, wait, show, quit");
+                throw new ArgumentException("commands: open, click, input, event, push, back, wait, show, quit");
         }
     }
 

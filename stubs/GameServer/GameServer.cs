@@ -41,7 +41,6 @@ namespace GameServerStub
         readonly TcpListener listener;
         readonly List<Connection> connections = new List<Connection>();
 
-        public int Port { get; }
         public World world { get; }
 
         public GameServer(string worldPath, int port)
@@ -49,7 +48,6 @@ namespace GameServerStub
             world = (World)FromJson(typeof(World), File.ReadAllText(worldPath));
             listener = new TcpListener(IPAddress.Loopback, port);
             listener.Start();
-            Port = ((IPEndPoint)listener.LocalEndpoint).Port;
             new Thread(Accept) { IsBackground = true }.Start();
         }
 

@@ -1,5 +1,6 @@
 // Stand-in for the game's server: the answer to each request, computed from the world and the
-// request. A handler fills the reply and queues the pushes, which go out after the reply.
+// request. A handler fills the reply and queues the pushes, which go out after the reply; the lucky
+// wheel's record push goes out before it.
 using System;
 using System.Collections.Generic;
 using msgmodel;
