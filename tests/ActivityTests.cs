@@ -70,6 +70,29 @@ public class ActivityTests
         }
     }
 
+    // A gear the player has no record for shows no progress yet. Gear rows are kept apart from
+    // title rows, also where a gear has an activity's uid.
+    [Fact]
+    public void AGearWithoutARecordOrWithAnActivitysUidStillShows()
+    {
+        using (var game = new GameSession(world =>
+        {
+            world.players[0].userGmActivity.RemoveAll(r => r.uid == 805 || r.uid == 807 || r.uid == 809);
+            world.activities.Find(a => a.type == GActivityType.ConsumeDiamond).gear[0].uid = 1001;
+            world.players[0].userGmActivity.Find(r => r.uid == 808).taskId = 1001;
+        }))
+        {
+            var ui = Open(UIActivityNormal.Create());
+            Click(ui, "anim/huodong/left/scrollview/grid/item_1002");
+            Assert.Equal("单笔充值300钻石（0/300） an_weilingqu", State(ui, "item_12"));
+            Click(ui, "anim/huodong/left/scrollview/grid/item_1003");
+            Assert.Equal("累计充值500钻石（0/500） an_weilingqu", State(ui, "item_22"));
+            Click(ui, "anim/huodong/left/scrollview/grid/item_1004");
+            Assert.Equal("消耗50钻石（50/50） an_lingqu", State(ui, "item_1001"));
+            Assert.Equal("消耗200钻石（0/200） an_weilingqu", State(ui, "item_32"));
+        }
+    }
+
     // A notice's title is in the player's language where it has one, else its first detail's.
     [Fact]
     public void NoticesFallBackToTheFirstDetail()

@@ -337,7 +337,7 @@ namespace obneto.game
                 // pData stays null when the player has no record for this gear.
                 dict.TryGetValue((ulong)gear.uid, out pData);
 
-                Transform tran = cached.GetCachedTrans(0, (ulong)gear.uid, itemActi, gridActi.transform);
+                Transform tran = cached.GetCachedTrans(2, (ulong)gear.uid, itemActi, gridActi.transform);
                 tran.gameObject.SetActive(true);
 
                 GameObject buttonLing = tran.Find("an_lingqu").gameObject;
@@ -359,7 +359,7 @@ namespace obneto.game
                 {
                     // Single charge progress is all or nothing: 0 while Undone, otherwise the full
                     // condition.
-                    if (pData.taskStatus== GGearState.Undone)
+                    if (pData == null || pData.taskStatus== GGearState.Undone)
                         tran.Find("date").GetComponent<UILabel>().text = LanguageUtil.GetFormatText(dateFormat, gear.condition, 0);
                     else
                         tran.Find("date").GetComponent<UILabel>().text = LanguageUtil.GetFormatText(dateFormat, gear.condition, gear.condition);
@@ -368,14 +368,14 @@ namespace obneto.game
                 {
                     // Shows the condition itself once done, so spending beyond it is not
                     // displayed.
-                    if (pData.taskStatus == GGearState.Undone)
-                        tran.Find("date").GetComponent<UILabel>().text = LanguageUtil.GetFormatText(dateFormat, gear.condition, pData.taskVal);
+                    if (pData == null || pData.taskStatus == GGearState.Undone)
+                        tran.Find("date").GetComponent<UILabel>().text = LanguageUtil.GetFormatText(dateFormat, gear.condition, pData == null ? 0 : pData.taskVal);
                     else
                         tran.Find("date").GetComponent<UILabel>().text = LanguageUtil.GetFormatText(dateFormat, gear.condition, gear.condition);
                 }
                 else
                 {
-                    tran.Find("date").GetComponent<UILabel>().text = LanguageUtil.GetFormatText(dateFormat, gear.condition, pData.taskVal);
+                    tran.Find("date").GetComponent<UILabel>().text = LanguageUtil.GetFormatText(dateFormat, gear.condition, pData == null ? 0 : pData.taskVal);
                 }
                     
 
@@ -414,7 +414,7 @@ namespace obneto.game
                 for (int k = 0; k < gear.rewards.Count; k++)
                 {
                     Reward reward = gear.rewards[k];
-                    // Negative groups keep reward clones apart from groups 0 and 1. Gear 0 uses -1
+                    // Negative groups keep reward clones apart from groups 0 to 2. Gear 0 uses -1
                     // and gear 2 uses -3, and k is the key within the group.
                     Transform rewardTran = cached.GetCachedTrans(-(i+1), (ulong)k, necessaryItem, grid.transform);
                     rewardTran.gameObject.SetActive(true);
