@@ -47,7 +47,10 @@ public class TeamRoomTests
     {
         using (var game = new GameSession(world => world.team.leaderGuid = 10002))
         {
+            // The kick closes the room that is shown, also where it was opened over an earlier one.
+            var earlier = Open(UITeamBattleReady.Create());
             var ui = Open(UITeamBattleReady.Create());
+            earlier.Hide();
             Assert.False(Shown(ui, Room + "wanjia/wanjia1/icon_ti"));
             Assert.False(Shown(ui, Room + "an_kaishi"));
             Assert.True(Shown(ui, Room + "zhunbeizhong_txt"));

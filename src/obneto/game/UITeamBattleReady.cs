@@ -84,7 +84,7 @@ namespace obneto.game
             // Both a cancelled match and being kicked by the leader route through Close, so the
             // screen hides and the leave request is sent if still forming.
             LSBattle.MatchCancelCallback = Close;
-            DSCLeaderKickMemberMessage.AddCallback(uiteamBR.Close);
+            DSCLeaderKickMemberMessage.AddCallback(Close);
             // The Android back key takes the same Close path as the top-left button.
             doAndroidKeyEscape = delegate { ButtonTopLeftClose(null); };
         }
