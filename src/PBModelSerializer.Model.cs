@@ -615,255 +615,255 @@ public sealed partial class PBModelSerializer : TypeModel
     /// buff reader: any field order, lazy creation, unknown numbers kept as extension data. Field
     /// 20 is taken in both the unpacked and the packed form.
     /// </summary>
-    private static IDailyTask Read(IDailyTask P_0, ProtoReader P_1)
+    private static IDailyTask Read(IDailyTask dailyTask, ProtoReader reader)
     {
         int num;
-        while ((num = P_1.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             switch (num)
             {
             case 1:
             {
-                if (P_0 == null)
+                if (dailyTask == null)
                 {
                     IDailyTask obj2 = new IDailyTask();
-                    ProtoReader.NoteObject(obj2, P_1);
-                    P_0 = obj2;
+                    ProtoReader.NoteObject(obj2, reader);
+                    dailyTask = obj2;
                 }
-                string text = P_1.ReadString();
+                string text = reader.ReadString();
                 if (text != null)
                 {
-                    P_0.id = text;
+                    dailyTask.id = text;
                 }
                 continue;
             }
             case 2:
             {
-                if (P_0 == null)
+                if (dailyTask == null)
                 {
                     IDailyTask obj3 = new IDailyTask();
-                    ProtoReader.NoteObject(obj3, P_1);
-                    P_0 = obj3;
+                    ProtoReader.NoteObject(obj3, reader);
+                    dailyTask = obj3;
                 }
-                P_0.shortId = P_1.ReadInt32();
+                dailyTask.shortId = reader.ReadInt32();
                 continue;
             }
             case 3:
             {
-                if (P_0 == null)
+                if (dailyTask == null)
                 {
                     IDailyTask obj4 = new IDailyTask();
-                    ProtoReader.NoteObject(obj4, P_1);
-                    P_0 = obj4;
+                    ProtoReader.NoteObject(obj4, reader);
+                    dailyTask = obj4;
                 }
-                string text = P_1.ReadString();
+                string text = reader.ReadString();
                 if (text != null)
                 {
-                    P_0.name = text;
+                    dailyTask.name = text;
                 }
                 continue;
             }
             case 4:
             {
-                if (P_0 == null)
+                if (dailyTask == null)
                 {
                     IDailyTask obj5 = new IDailyTask();
-                    ProtoReader.NoteObject(obj5, P_1);
-                    P_0 = obj5;
+                    ProtoReader.NoteObject(obj5, reader);
+                    dailyTask = obj5;
                 }
-                string text = P_1.ReadString();
+                string text = reader.ReadString();
                 if (text != null)
                 {
-                    P_0.icon = text;
+                    dailyTask.icon = text;
                 }
                 continue;
             }
             case 6:
             {
-                if (P_0 == null)
+                if (dailyTask == null)
                 {
                     IDailyTask obj6 = new IDailyTask();
-                    ProtoReader.NoteObject(obj6, P_1);
-                    P_0 = obj6;
+                    ProtoReader.NoteObject(obj6, reader);
+                    dailyTask = obj6;
                 }
-                P_0.viewSort = P_1.ReadInt32();
+                dailyTask.viewSort = reader.ReadInt32();
                 continue;
             }
             case 11:
             {
-                if (P_0 == null)
+                if (dailyTask == null)
                 {
                     IDailyTask obj7 = new IDailyTask();
-                    ProtoReader.NoteObject(obj7, P_1);
-                    P_0 = obj7;
+                    ProtoReader.NoteObject(obj7, reader);
+                    dailyTask = obj7;
                 }
-                P_0.rewardType = P_1.ReadInt32();
+                dailyTask.rewardType = reader.ReadInt32();
                 continue;
             }
             case 12:
             {
-                if (P_0 == null)
+                if (dailyTask == null)
                 {
                     IDailyTask obj8 = new IDailyTask();
-                    ProtoReader.NoteObject(obj8, P_1);
-                    P_0 = obj8;
+                    ProtoReader.NoteObject(obj8, reader);
+                    dailyTask = obj8;
                 }
-                P_0.coinReward = P_1.ReadInt32();
+                dailyTask.coinReward = reader.ReadInt32();
                 continue;
             }
             case 13:
             {
-                if (P_0 == null)
+                if (dailyTask == null)
                 {
                     IDailyTask obj9 = new IDailyTask();
-                    ProtoReader.NoteObject(obj9, P_1);
-                    P_0 = obj9;
+                    ProtoReader.NoteObject(obj9, reader);
+                    dailyTask = obj9;
                 }
-                P_0.diamondReward = P_1.ReadInt32();
+                dailyTask.diamondReward = reader.ReadInt32();
                 continue;
             }
             case 14:
             {
-                if (P_0 == null)
+                if (dailyTask == null)
                 {
                     IDailyTask obj10 = new IDailyTask();
-                    ProtoReader.NoteObject(obj10, P_1);
-                    P_0 = obj10;
+                    ProtoReader.NoteObject(obj10, reader);
+                    dailyTask = obj10;
                 }
-                P_0.medalReward = P_1.ReadInt32();
+                dailyTask.medalReward = reader.ReadInt32();
                 continue;
             }
             case 15:
             {
-                if (P_0 == null)
+                if (dailyTask == null)
                 {
                     IDailyTask obj11 = new IDailyTask();
-                    ProtoReader.NoteObject(obj11, P_1);
-                    P_0 = obj11;
+                    ProtoReader.NoteObject(obj11, reader);
+                    dailyTask = obj11;
                 }
-                string text = P_1.ReadString();
+                string text = reader.ReadString();
                 if (text != null)
                 {
-                    P_0.itemReward = text;
+                    dailyTask.itemReward = text;
                 }
                 continue;
             }
             case 16:
             {
-                if (P_0 == null)
+                if (dailyTask == null)
                 {
                     IDailyTask obj12 = new IDailyTask();
-                    ProtoReader.NoteObject(obj12, P_1);
-                    P_0 = obj12;
+                    ProtoReader.NoteObject(obj12, reader);
+                    dailyTask = obj12;
                 }
-                P_0.itemNum = P_1.ReadInt32();
+                dailyTask.itemNum = reader.ReadInt32();
                 continue;
             }
             case 17:
             {
-                if (P_0 == null)
+                if (dailyTask == null)
                 {
                     IDailyTask obj13 = new IDailyTask();
-                    ProtoReader.NoteObject(obj13, P_1);
-                    P_0 = obj13;
+                    ProtoReader.NoteObject(obj13, reader);
+                    dailyTask = obj13;
                 }
-                string text = P_1.ReadString();
+                string text = reader.ReadString();
                 if (text != null)
                 {
-                    P_0.jumpType = text;
+                    dailyTask.jumpType = text;
                 }
                 continue;
             }
             case 19:
             {
-                if (P_0 == null)
+                if (dailyTask == null)
                 {
                     IDailyTask obj14 = new IDailyTask();
-                    ProtoReader.NoteObject(obj14, P_1);
-                    P_0 = obj14;
+                    ProtoReader.NoteObject(obj14, reader);
+                    dailyTask = obj14;
                 }
-                P_0.taskTarget = P_1.ReadInt32();
+                dailyTask.taskTarget = reader.ReadInt32();
                 continue;
             }
             case 20:
             {
-                if (P_0 == null)
+                if (dailyTask == null)
                 {
                     IDailyTask obj15 = new IDailyTask();
-                    ProtoReader.NoteObject(obj15, P_1);
-                    P_0 = obj15;
+                    ProtoReader.NoteObject(obj15, reader);
+                    dailyTask = obj15;
                 }
-                List<int> list = P_0.taskTargetValue1;
+                List<int> list = dailyTask.taskTargetValue1;
                 if (list == null)
                 {
                     list = new List<int>();
                 }
-                if (P_1.WireType != WireType.String)
+                if (reader.WireType != WireType.String)
                 {
-                    int fieldNumber = P_1.FieldNumber;
+                    int fieldNumber = reader.FieldNumber;
                     do
                     {
-                        list.Add(P_1.ReadInt32());
+                        list.Add(reader.ReadInt32());
                     }
-                    while (P_1.TryReadFieldHeader(fieldNumber));
+                    while (reader.TryReadFieldHeader(fieldNumber));
                 }
                 else
                 {
-                    SubItemToken subItemToken = ProtoReader.StartSubItem(P_1);
-                    while (ProtoReader.HasSubValue(WireType.Variant, P_1))
+                    SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
+                    while (ProtoReader.HasSubValue(WireType.Variant, reader))
                     {
-                        list.Add(P_1.ReadInt32());
+                        list.Add(reader.ReadInt32());
                     }
-                    ProtoReader.EndSubItem(subItemToken, P_1);
+                    ProtoReader.EndSubItem(subItemToken, reader);
                 }
                 continue;
             }
             case 21:
             {
-                if (P_0 == null)
+                if (dailyTask == null)
                 {
                     IDailyTask obj16 = new IDailyTask();
-                    ProtoReader.NoteObject(obj16, P_1);
-                    P_0 = obj16;
+                    ProtoReader.NoteObject(obj16, reader);
+                    dailyTask = obj16;
                 }
-                string text = P_1.ReadString();
+                string text = reader.ReadString();
                 if (text != null)
                 {
-                    P_0.taskTargetValue2 = text;
+                    dailyTask.taskTargetValue2 = text;
                 }
                 continue;
             }
             case 23:
             {
-                if (P_0 == null)
+                if (dailyTask == null)
                 {
                     IDailyTask obj17 = new IDailyTask();
-                    ProtoReader.NoteObject(obj17, P_1);
-                    P_0 = obj17;
+                    ProtoReader.NoteObject(obj17, reader);
+                    dailyTask = obj17;
                 }
-                string text = P_1.ReadString();
+                string text = reader.ReadString();
                 if (text != null)
                 {
-                    P_0.description = text;
+                    dailyTask.description = text;
                 }
                 continue;
             }
             }
-            if (P_0 == null)
+            if (dailyTask == null)
             {
                 IDailyTask obj18 = new IDailyTask();
-                ProtoReader.NoteObject(obj18, P_1);
-                P_0 = obj18;
+                ProtoReader.NoteObject(obj18, reader);
+                dailyTask = obj18;
             }
-            P_1.AppendExtensionData(P_0);
+            reader.AppendExtensionData(dailyTask);
         }
-        if (P_0 == null)
+        if (dailyTask == null)
         {
             IDailyTask obj19 = new IDailyTask();
-            ProtoReader.NoteObject(obj19, P_1);
-            P_0 = obj19;
+            ProtoReader.NoteObject(obj19, reader);
+            dailyTask = obj19;
         }
-        return P_0;
+        return dailyTask;
     }
 
     /// <summary>

@@ -112,13 +112,13 @@ public sealed partial class PBModelSerializer : TypeModel
     /// are the wire contract: readers match on number and wire type, not on property name, so
     /// renumbering a field or changing its wire type makes earlier data read wrongly or fail.
     /// Numbers such as 4, 8, 10 and 21 are never written here, and a new field must not collide
-    /// with any number already in use. A null P_0 throws on the first property read, before
+    /// with any number already in use. A null ai throws on the first property read, before
     /// anything reaches the writer.
     /// </summary>
-    private static void Write(global::obneto.game.model.IAi P_0, ProtoBuf.ProtoWriter P_1)
+    private static void Write(global::obneto.game.model.IAi ai, ProtoBuf.ProtoWriter writer)
     {
         {
-            var __value = P_0.id;
+            var __value = ai.id;
             // A null string is skipped, which leaves the reader's default in place. An empty
             // string is still written as a header plus a zero length.
             if (__value != null)
@@ -127,64 +127,64 @@ public sealed partial class PBModelSerializer : TypeModel
                 // the header must match the write call that follows, or ProtoWriter throws. The
                 // header is a varint of (field << 3) | wireType, so field 1 with String (2)
                 // encodes as the single byte 10.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, P_1);
-                ProtoBuf.ProtoWriter.WriteString(__value, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(__value, writer);
             }
         }// id
 
         {
-            var __value = P_0.shortId;
+            var __value = ai.shortId;
             // Value-type fields are written even when zero, so a reader always sees them. A zero
             // costs one byte after the header.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             // Int32 and Int64 share the Variant encoding, so widening a field from Int32 to Int64
             // keeps old data readable as long as the values fit. A negative value is sign-extended
             // and costs ten bytes; 300 costs two.
-            ProtoBuf.ProtoWriter.WriteInt32(__value, P_1);
+            ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
         }// shortId
 
         {
-            var __value = P_0.name;
+            var __value = ai.name;
             if (__value != null)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, P_1);
-                ProtoBuf.ProtoWriter.WriteString(__value, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(__value, writer);
             }
         }// name
 
         {
-            var __value = P_0.type;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt32(__value, P_1);
+            var __value = ai.type;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
         }// type
 
         {
-            var __value = P_0.isGuide;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, P_1);
+            var __value = ai.isGuide;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             // WriteBoolean sends false as 0 and true as 1, one byte after the header.
-            ProtoBuf.ProtoWriter.WriteBoolean(__value, P_1);
+            ProtoBuf.ProtoWriter.WriteBoolean(__value, writer);
         }// isGuide
 
         {
-            var __value = P_0.guideCount;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt32(__value, P_1);
+            var __value = ai.guideCount;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
         }// guideCount
 
         {
-            var __value = P_0.mustEatRange;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.mustEatRange;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// mustEatRange
 
         {
-            var __value = P_0.configHunRange;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(11, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.configHunRange;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// configHunRange
 
         {
-            var __value = P_0.findHunType;
+            var __value = ai.findHunType;
             if (__value != null)
             {
                 // Repeated strings are written unpacked, one header per item, in list order. An
@@ -192,216 +192,216 @@ public sealed partial class PBModelSerializer : TypeModel
                 // list.
                 foreach (var __item in __value)
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(12, WireType.String, P_1);
-                    ProtoBuf.ProtoWriter.WriteString(__item, P_1);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(12, WireType.String, writer);
+                    ProtoBuf.ProtoWriter.WriteString(__item, writer);
                 }
             }
         }// findHunType
 
         {
-            var __value = P_0.findHunRadius;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(13, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.findHunRadius;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// findHunRadius
 
         {
-            var __value = P_0.findHunRefreshTime;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(14, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.findHunRefreshTime;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// findHunRefreshTime
 
         {
-            var __value = P_0.findHunEmojiRate;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(15, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.findHunEmojiRate;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// findHunEmojiRate
 
         {
-            var __value = P_0.moveRandomRange;
+            var __value = ai.moveRandomRange;
             // From field 16 on, the header takes two bytes: (16 << 3) | 0 = 128 does not fit in
             // seven bits. Fields 1 to 15 cost one header byte each.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(16, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// moveRandomRange
 
         {
-            var __value = P_0.moveRandomRefreshTimeMin;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(17, WireType.Variant, P_1);
+            var __value = ai.moveRandomRefreshTimeMin;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
             // Min/max pairs pass through as given. This method does not check that Min is at most
             // Max.
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// moveRandomRefreshTimeMin
 
         {
-            var __value = P_0.moveRandomRefreshTimeMax;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(18, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.moveRandomRefreshTimeMax;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// moveRandomRefreshTimeMax
 
         {
-            var __value = P_0.findHunMaxScore;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(19, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt32(__value, P_1);
+            var __value = ai.findHunMaxScore;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
         }// findHunMaxScore
 
         {
-            var __value = P_0.eatInterval;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(20, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.eatInterval;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// eatInterval
 
         {
-            var __value = P_0.restType;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(22, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt32(__value, P_1);
+            var __value = ai.restType;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
         }// restType
 
         {
-            var __value = P_0.restTime;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(23, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.restTime;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// restTime
 
         {
-            var __value = P_0.restFormation;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(24, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt32(__value, P_1);
+            var __value = ai.restFormation;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(24, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
         }// restFormation
 
         {
-            var __value = P_0.seekNeedScore;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(26, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt32(__value, P_1);
+            var __value = ai.seekNeedScore;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(26, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
         }// seekNeedScore
 
         {
-            var __value = P_0.seekRange;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(27, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.seekRange;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(27, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// seekRange
 
         {
-            var __value = P_0.seekScoreMin;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(28, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.seekScoreMin;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(28, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// seekScoreMin
 
         {
-            var __value = P_0.seekScoreMax;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(29, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.seekScoreMax;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(29, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// seekScoreMax
 
         {
-            var __value = P_0.seekRefreshTime;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(30, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.seekRefreshTime;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(30, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// seekRefreshTime
 
         {
-            var __value = P_0.seekIntervalMin;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(31, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.seekIntervalMin;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(31, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// seekIntervalMin
 
         {
-            var __value = P_0.seekIntervalMax;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(32, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.seekIntervalMax;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(32, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// seekIntervalMax
 
         {
-            var __value = P_0.seekKingRate;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(33, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.seekKingRate;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(33, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// seekKingRate
 
         {
-            var __value = P_0.meetRange;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(35, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.meetRange;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(35, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// meetRange
 
         {
-            var __value = P_0.fightRefreshTime;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(36, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.fightRefreshTime;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(36, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// fightRefreshTime
 
         {
-            var __value = P_0.focusKingRate;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(37, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.focusKingRate;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(37, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// focusKingRate
 
         {
-            var __value = P_0.focusKingInterval;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(38, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.focusKingInterval;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(38, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// focusKingInterval
 
         {
-            var __value = P_0.fightNeedScore;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(39, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt32(__value, P_1);
+            var __value = ai.fightNeedScore;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(39, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
         }// fightNeedScore
 
         {
-            var __value = P_0.fightScoreMin;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(40, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.fightScoreMin;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(40, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// fightScoreMin
 
         {
-            var __value = P_0.fightScoreMax;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(41, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.fightScoreMax;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(41, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// fightScoreMax
 
         {
-            var __value = P_0.fightEmojiRate;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(42, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.fightEmojiRate;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(42, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// fightEmojiRate
 
         {
-            var __value = P_0.killEmojiRate;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(43, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.killEmojiRate;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(43, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// killEmojiRate
 
         {
-            var __value = P_0.fightTimeMin;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(44, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.fightTimeMin;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(44, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// fightTimeMin
 
         {
-            var __value = P_0.fightTimeMax;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(45, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.fightTimeMax;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(45, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// fightTimeMax
 
         {
-            var __value = P_0.fightIntervalMin;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(46, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.fightIntervalMin;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(46, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// fightIntervalMin
 
         {
-            var __value = P_0.fightIntervalMax;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(47, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.fightIntervalMax;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(47, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// fightIntervalMax
 
         {
-            var __value = P_0.formationRate;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(49, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.formationRate;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(49, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// formationRate
 
         {
-            var __value = P_0.formationSelectRate;
+            var __value = ai.formationSelectRate;
             if (__value != null)
             {
                 foreach (var __item in __value)
@@ -409,282 +409,282 @@ public sealed partial class PBModelSerializer : TypeModel
                     // formationSelectRate is a repeated Int64 written unpacked: each entry gets
                     // its own field-50 header rather than one packed block. Entries keep their
                     // list order.
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(50, WireType.Variant, P_1);
-                    ProtoBuf.ProtoWriter.WriteInt64(__item, P_1);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(50, WireType.Variant, writer);
+                    ProtoBuf.ProtoWriter.WriteInt64(__item, writer);
                 }
             }
         }// formationSelectRate
 
         {
-            var __value = P_0.formationIntervalMin;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(51, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.formationIntervalMin;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(51, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// formationIntervalMin
 
         {
-            var __value = P_0.formationIntervalMax;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(52, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.formationIntervalMax;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(52, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// formationIntervalMax
 
         {
-            var __value = P_0.formationHoldTimeMin;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(53, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.formationHoldTimeMin;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(53, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// formationHoldTimeMin
 
         {
-            var __value = P_0.formationHoldTimeMax;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(54, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.formationHoldTimeMax;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(54, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// formationHoldTimeMax
 
         {
-            var __value = P_0.assistSkillPolicy;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(56, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt32(__value, P_1);
+            var __value = ai.assistSkillPolicy;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(56, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
         }// assistSkillPolicy
 
         {
-            var __value = P_0.assistSkillRange;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(57, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.assistSkillRange;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(57, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// assistSkillRange
 
         {
-            var __value = P_0.assistSkillRate;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(58, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.assistSkillRate;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(58, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// assistSkillRate
 
         {
-            var __value = P_0.assistSkillInterval;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(59, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.assistSkillInterval;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(59, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// assistSkillInterval
 
         {
-            var __value = P_0.assistSkillParam;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(60, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.assistSkillParam;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(60, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// assistSkillParam
 
         {
-            var __value = P_0.attackSkillPolicy;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(61, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt32(__value, P_1);
+            var __value = ai.attackSkillPolicy;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(61, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
         }// attackSkillPolicy
 
         {
-            var __value = P_0.attackSkillRange;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(62, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.attackSkillRange;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(62, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// attackSkillRange
 
         {
-            var __value = P_0.attackSkillRate;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(63, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.attackSkillRate;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(63, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// attackSkillRate
 
         {
-            var __value = P_0.attackSkillInterval;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(64, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.attackSkillInterval;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(64, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// attackSkillInterval
 
         {
-            var __value = P_0.attackSkillParam;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(65, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.attackSkillParam;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(65, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// attackSkillParam
 
         {
-            var __value = P_0.defendSkillPolicy;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(66, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt32(__value, P_1);
+            var __value = ai.defendSkillPolicy;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(66, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
         }// defendSkillPolicy
 
         {
-            var __value = P_0.defendSkillRange;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(67, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.defendSkillRange;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(67, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// defendSkillRange
 
         {
-            var __value = P_0.defendSkillRate;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(68, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.defendSkillRate;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(68, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// defendSkillRate
 
         {
-            var __value = P_0.defendSkillInterval;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(69, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.defendSkillInterval;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(69, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// defendSkillInterval
 
         {
-            var __value = P_0.defendSkillParam;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(70, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.defendSkillParam;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(70, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// defendSkillParam
 
         {
-            var __value = P_0.escapeRange;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(72, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.escapeRange;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(72, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// escapeRange
 
         {
-            var __value = P_0.escapeScoreMin;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(73, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.escapeScoreMin;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(73, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// escapeScoreMin
 
         {
-            var __value = P_0.escapeScoreHpMin;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(74, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.escapeScoreHpMin;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(74, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// escapeScoreHpMin
 
         {
-            var __value = P_0.escapeHpMin;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(75, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.escapeHpMin;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(75, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// escapeHpMin
 
         {
-            var __value = P_0.escapeRate;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(76, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.escapeRate;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(76, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// escapeRate
 
         {
-            var __value = P_0.escapeJudgeInterval;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(77, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.escapeJudgeInterval;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(77, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// escapeJudgeInterval
 
         {
-            var __value = P_0.escapeRefreshTime;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(78, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.escapeRefreshTime;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(78, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// escapeRefreshTime
 
         {
-            var __value = P_0.escapeEmojiRate;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(79, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.escapeEmojiRate;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(79, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// escapeEmojiRate
 
         {
-            var __value = P_0.escapeAngle;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(80, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.escapeAngle;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(80, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// escapeAngle
 
         {
-            var __value = P_0.escapeDistanceMin;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(81, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.escapeDistanceMin;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(81, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// escapeDistanceMin
 
         {
-            var __value = P_0.escapeDistanceMax;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(82, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.escapeDistanceMax;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(82, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// escapeDistanceMax
 
         {
-            var __value = P_0.escapeFogTimeMin;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(84, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.escapeFogTimeMin;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(84, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// escapeFogTimeMin
 
         {
-            var __value = P_0.escapeFogTimeMax;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(85, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.escapeFogTimeMax;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(85, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// escapeFogTimeMax
 
         {
             // kingList, unitList, commonSkillList and skinList follow the same unpacked
             // repeated-string rule as findHunType.
-            var __value = P_0.kingList;
+            var __value = ai.kingList;
             if (__value != null)
             {
                 foreach (var __item in __value)
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(87, WireType.String, P_1);
-                    ProtoBuf.ProtoWriter.WriteString(__item, P_1);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(87, WireType.String, writer);
+                    ProtoBuf.ProtoWriter.WriteString(__item, writer);
                 }
             }
         }// kingList
 
         {
-            var __value = P_0.unitList;
+            var __value = ai.unitList;
             if (__value != null)
             {
                 foreach (var __item in __value)
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(88, WireType.String, P_1);
-                    ProtoBuf.ProtoWriter.WriteString(__item, P_1);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(88, WireType.String, writer);
+                    ProtoBuf.ProtoWriter.WriteString(__item, writer);
                 }
             }
         }// unitList
 
         {
-            var __value = P_0.aiPlayerLevel;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(89, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt32(__value, P_1);
+            var __value = ai.aiPlayerLevel;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(89, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
         }// aiPlayerLevel
 
         {
-            var __value = P_0.commonSkillList;
+            var __value = ai.commonSkillList;
             if (__value != null)
             {
                 foreach (var __item in __value)
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(90, WireType.String, P_1);
-                    ProtoBuf.ProtoWriter.WriteString(__item, P_1);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(90, WireType.String, writer);
+                    ProtoBuf.ProtoWriter.WriteString(__item, writer);
                 }
             }
         }// commonSkillList
 
         {
-            var __value = P_0.reviveTimeMin;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(91, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.reviveTimeMin;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(91, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// reviveTimeMin
 
         {
-            var __value = P_0.reviveTimeMax;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(92, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.reviveTimeMax;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(92, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// reviveTimeMax
 
         {
-            var __value = P_0.changeKingRate;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(93, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.changeKingRate;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(93, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// changeKingRate
 
         {
-            var __value = P_0.changeUnitRate;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(94, WireType.Variant, P_1);
-            ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
+            var __value = ai.changeUnitRate;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(94, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(__value, writer);
         }// changeUnitRate
 
         {
-            var __value = P_0.skinList;
+            var __value = ai.skinList;
             if (__value != null)
             {
                 foreach (var __item in __value)
                 {
                     // Field 95 is the highest number written; its header (95 << 3) | 2 = 762 takes
                     // two bytes.
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(95, WireType.String, P_1);
-                    ProtoBuf.ProtoWriter.WriteString(__item, P_1);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(95, WireType.String, writer);
+                    ProtoBuf.ProtoWriter.WriteString(__item, writer);
                 }
             }
         }// skinList

@@ -15,16 +15,16 @@ public sealed partial class PBMsgSerializer : global::ProtoBuf.Meta.TypeModel
     /// by the enum's underlying values. Reordering or renumbering the enum in C# therefore changes
     /// nothing on the wire unless this switch is edited as well.
     /// </summary>
-    private static void Write(global::msgmodel.SCChangeSurvivalBatConfig P_0, global::ProtoBuf.ProtoWriter P_1)
+    private static void Write(global::msgmodel.SCChangeSurvivalBatConfig message, global::ProtoBuf.ProtoWriter writer)
     {
         // The code is read once up front. Every branch below works from this single snapshot, so
         // the header and the value always describe the same reading of the field.
-        global::msgmodel.ResponseCode code = P_0.code;
+        global::msgmodel.ResponseCode code = message.code;
         // The field header goes out before the switch, so it is already in the stream when the
         // value is checked. If the value turns out to be unmapped, the default branch throws after
-        // the header was written, leaving a partial field in P_1. A writer that failed this way
+        // the header was written, leaving a partial field in writer. A writer that failed this way
         // should not be reused for further output.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         // The copy is kept under its own name so the default branch can hand the exact offending
         // enum value to the exception helper.
         global::msgmodel.ResponseCode value = code;
@@ -38,474 +38,474 @@ public sealed partial class PBMsgSerializer : global::ProtoBuf.Meta.TypeModel
             // present on the wire; nothing here skips a default.
             case global::msgmodel.ResponseCode.success:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.version_err:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.account_err:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.password_err:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.verfiying:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.server_full:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.server_busy:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(6, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.has_online:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(7, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.verfiy_abnormal:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(8, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.fight_type_err:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(9, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.has_matching:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(10, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.no_phiz:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(11, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.no_skin:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(12, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.buy_num_err:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(13, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.buy_type_err:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(14, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.item_id_err:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(15, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.buy_money_type_err:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(16, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(16, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.not_enough_gold:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(17, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(17, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.not_enough_diamond:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(18, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(18, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.not_enough_cup:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(19, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(19, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.no_skin_chip:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(20, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(20, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.not_enough_skin_chip:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(21, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(21, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.no_phiz_chip:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(22, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(22, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.not_enough_phiz_chip:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(23, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(23, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.repeated_name:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(24, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(24, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.description_too_long:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(25, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(25, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.item_can_not_addup:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(26, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(26, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.friend_guid_error:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(27, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(27, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.follow_guid_error:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(28, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(28, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.friend_data_error:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(29, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(29, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.already_friend:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(30, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(30, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.not_friend:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(31, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(31, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.mail_empty:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(32, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(32, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.no_mail:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(33, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(33, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.achieve_guid_error:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(34, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(34, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.achieve_not_complete:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(35, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(35, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.achieve_awardid_error:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(36, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(36, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.today_has_like:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(37, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(37, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.not_online:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(38, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(38, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.not_invite_self:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(39, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(39, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.team_is_full:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(40, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(40, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.target_is_fighting:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(41, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(41, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.target_is_matching:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(42, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(42, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.target_in_team:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(43, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(43, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.team_not_exist:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(44, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(44, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.target_refuse:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(45, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(45, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.not_team_leader:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(46, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(46, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.version_not_match:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(47, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(47, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.chat_cannot_findplayer:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(48, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(48, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.chat_not_online:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(49, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(49, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.chat_cannot_use_channel:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(50, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(50, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.chat_money_not_enough:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(51, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(51, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.chat_send_too_fast:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(52, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(52, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.chat_send_data_error:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(53, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(53, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.chat_send_data_tolong:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(54, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(54, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.chat_ban:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(55, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(55, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.name_too_long:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(56, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(56, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.gift_code_err:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(57, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(57, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.gift_code_used:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(58, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(58, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.gift_code_use_one:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(59, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(59, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.chat_ladderid_error:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(60, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(60, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.account_be_reject:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(61, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(61, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.king_not_enough:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(62, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(62, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.no_king_chip:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(63, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(63, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.king_level_max:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(64, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(64, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.soldier_not_enough:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(65, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(65, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.no_soldier_chip:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(66, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(66, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.soldier_level_max:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(67, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(67, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.money_not_enough:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(68, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(68, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.has_king:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(69, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(69, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.has_soldier:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(70, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(70, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.not_open_survival:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(71, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(71, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.no_times_can_use:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(72, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(72, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.has_not_start_time:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(73, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(73, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.not_enough_red_bag:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(74, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(74, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.team_is_matching:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(75, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(75, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.has_in_legion:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(76, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(76, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.up_legion_max_limit:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(77, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(77, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.legion_name_repeat:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(78, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(78, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.legion_not_exist:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(79, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(79, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.legion_refuse_join:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(80, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(80, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.ladder_ineligible:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(81, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(81, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.wait_legion_review:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(82, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(82, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.mem_no_power:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(83, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(83, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.req_time_not_arrive:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(84, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(84, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.daily_donation_max:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(85, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(85, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.donation_enough:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(86, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(86, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.level_ineligible:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(87, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(87, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.has_pickup_reward:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(88, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(88, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.activity_not_open:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(89, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(89, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.activity_undone:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(90, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(90, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.activity_received:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(91, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(91, writer);
                     break;
                 }
             case global::msgmodel.ResponseCode.chat_level_error:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(92, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(92, writer);
                     break;
                 }
             // Fail is deliberately 100, not 93. The number must match case 100 in Read exactly, or
             // replies carrying fail will raise an enum error when parsed.
             case global::msgmodel.ResponseCode.fail:
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32(100, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(100, writer);
                     break;
                 }
             // Any enum value without a case lands here, including numeric values cast into
@@ -513,24 +513,24 @@ public sealed partial class PBMsgSerializer : global::ProtoBuf.Meta.TypeModel
             // write stops with an exception instead.
             default:
                 {
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(P_1, value);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
                     break;
                 }
         }
     }
 
     /// <summary>
-    /// Deserializes a SCChangeSurvivalBatConfig. P_0 may be an existing instance to merge into, or
+    /// Deserializes a SCChangeSurvivalBatConfig. message may be an existing instance to merge into, or
     /// null. The returned object is never null, even when the input has no fields at all. Field 1
     /// carries the response code. Every other field number is kept as extension data rather than
     /// dropped, so unknown fields from a newer server survive in the object.
     /// </summary>
-    private static global::msgmodel.SCChangeSurvivalBatConfig Read(global::msgmodel.SCChangeSurvivalBatConfig P_0, global::ProtoBuf.ProtoReader P_1)
+    private static global::msgmodel.SCChangeSurvivalBatConfig Read(global::msgmodel.SCChangeSurvivalBatConfig message, global::ProtoBuf.ProtoReader reader)
     {
         int fieldNumber;
         // A field header number of zero or less marks the end of the current message or group, so
         // the loop stops there. Fields may arrive in any order and may repeat.
-        while ((fieldNumber = P_1.ReadFieldHeader()) > 0)
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
             // Field 1 is the response code. It is decoded in place below; anything else drops
             // through to the extension-data path further down.
@@ -540,20 +540,20 @@ public sealed partial class PBMsgSerializer : global::ProtoBuf.Meta.TypeModel
                 // check appears in three places, and whichever runs first creates the object. This
                 // keeps an instance passed in by the caller intact, so reading merges into it
                 // instead of replacing it.
-                if (P_0 == null)
+                if (message == null)
                 {
                     global::msgmodel.SCChangeSurvivalBatConfig created = new global::msgmodel.SCChangeSurvivalBatConfig();
                     // NoteObject registers the new instance with the reader for protobuf-net's
                     // object tracking. It has to run before any field is stored on the object,
                     // which is why it sits directly after the constructor in all three creation
                     // sites.
-                    global::ProtoBuf.ProtoReader.NoteObject(created, P_1);
-                    P_0 = created;
+                    global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    message = created;
                 }
                 // The raw varint is read as a signed 32-bit number, so negative numbers and
                 // numbers well past 100 can reach the switch. Those values fall to the default
                 // branch.
-                int rawValue = P_1.ReadInt32();
+                int rawValue = reader.ReadInt32();
                 // This starting value is only a placeholder that keeps the compiler satisfied.
                 // Every successful path through the switch assigns value again, and the default
                 // branch throws before value is used.
@@ -1044,44 +1044,44 @@ public sealed partial class PBMsgSerializer : global::ProtoBuf.Meta.TypeModel
                     // which are kept.
                     default:
                         {
-                            P_1.ThrowEnumException(typeof(global::msgmodel.ResponseCode), rawValue);
+                            reader.ThrowEnumException(typeof(global::msgmodel.ResponseCode), rawValue);
                             break;
                         }
                 }
                 // The code is assigned each time field 1 appears, so if the field repeats, the
                 // last occurrence wins. The chained assignment writes the same value back into the
                 // local variable, which has no effect afterwards.
-                value = P_0.code = value;
+                value = message.code = value;
                 // Control returns to the loop here, skipping the extension-data path below, so a
                 // decoded field 1 is never also stored as an unknown field.
                 continue;
             }
             // Even a message that holds only unknown fields gets a real instance, because the
             // extension data needs an object to be attached to.
-            if (P_0 == null)
+            if (message == null)
             {
                 global::msgmodel.SCChangeSurvivalBatConfig created = new global::msgmodel.SCChangeSurvivalBatConfig();
-                global::ProtoBuf.ProtoReader.NoteObject(created, P_1);
-                P_0 = created;
+                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                message = created;
             }
             // The current field is handed over with its header already consumed.
-            // AppendExtensionData reads the field's payload and keeps it on P_0, which also moves
+            // AppendExtensionData reads the field's payload and keeps it on message, which also moves
             // the reader past it so the loop can continue with the next header.
-            P_1.AppendExtensionData(P_0);
+            reader.AppendExtensionData(message);
         }
 
         // Reached only when the stream held no fields at all and the caller passed null. An empty
         // message still yields an object, whose code holds the type's default value, because no
         // assignment ran.
-        if (P_0 == null)
+        if (message == null)
         {
             global::msgmodel.SCChangeSurvivalBatConfig created = new global::msgmodel.SCChangeSurvivalBatConfig();
-            global::ProtoBuf.ProtoReader.NoteObject(created, P_1);
-            P_0 = created;
+            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+            message = created;
         }
 
         // This is either the caller's instance with the fields merged in, or the instance created
         // above. It is never null.
-        return P_0;
+        return message;
     }
 }

@@ -1,16 +1,16 @@
 public sealed partial class PBMsgSerializer : ProtoBuf.Meta.TypeModel
 {
 	// msgmodel.SCLeaderDemotion
-	private static void Write(msgmodel.SCLeaderDemotion P_0, ProtoBuf.ProtoWriter P_1)
+	private static void Write(msgmodel.SCLeaderDemotion message, ProtoBuf.ProtoWriter writer)
 	{
 		// Field 1 is written only when codeSpecified is true, so success sent on purpose (bytes 08
 		// 00) stays distinct from an absent code, which writes zero bytes.
-		if (P_0.codeSpecified)
+		if (message.codeSpecified)
 		{
-			msgmodel.ResponseCode code = P_0.code;
+			msgmodel.ResponseCode code = message.code;
 			// The header for field 1 with varint wire type is the single byte 0x08, from (1 << 3)
 			// | 0. For example, not_team_leader is written as 08 2E, with 46 as the value.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			msgmodel.ResponseCode responseCode = code;
 			switch (responseCode)
 			{
@@ -18,328 +18,328 @@ public sealed partial class PBMsgSerializer : ProtoBuf.Meta.TypeModel
 			// position or underlying value in the enum can change without changing the bytes, as
 			// long as this table and the one in Read stay paired.
 			case msgmodel.ResponseCode.success:
-				ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
 			case msgmodel.ResponseCode.version_err:
-				ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
 			case msgmodel.ResponseCode.account_err:
-				ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
 			case msgmodel.ResponseCode.password_err:
-				ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
 			case msgmodel.ResponseCode.verfiying:
-				ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				break;
 			case msgmodel.ResponseCode.server_full:
-				ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 				break;
 			case msgmodel.ResponseCode.server_busy:
-				ProtoBuf.ProtoWriter.WriteInt32(6, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 				break;
 			case msgmodel.ResponseCode.has_online:
-				ProtoBuf.ProtoWriter.WriteInt32(7, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(7, writer);
 				break;
 			case msgmodel.ResponseCode.verfiy_abnormal:
-				ProtoBuf.ProtoWriter.WriteInt32(8, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(8, writer);
 				break;
 			case msgmodel.ResponseCode.fight_type_err:
-				ProtoBuf.ProtoWriter.WriteInt32(9, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(9, writer);
 				break;
 			case msgmodel.ResponseCode.has_matching:
-				ProtoBuf.ProtoWriter.WriteInt32(10, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(10, writer);
 				break;
 			case msgmodel.ResponseCode.no_phiz:
-				ProtoBuf.ProtoWriter.WriteInt32(11, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(11, writer);
 				break;
 			case msgmodel.ResponseCode.no_skin:
-				ProtoBuf.ProtoWriter.WriteInt32(12, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(12, writer);
 				break;
 			case msgmodel.ResponseCode.buy_num_err:
-				ProtoBuf.ProtoWriter.WriteInt32(13, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(13, writer);
 				break;
 			case msgmodel.ResponseCode.buy_type_err:
-				ProtoBuf.ProtoWriter.WriteInt32(14, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(14, writer);
 				break;
 			case msgmodel.ResponseCode.item_id_err:
-				ProtoBuf.ProtoWriter.WriteInt32(15, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(15, writer);
 				break;
 			case msgmodel.ResponseCode.buy_money_type_err:
-				ProtoBuf.ProtoWriter.WriteInt32(16, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(16, writer);
 				break;
 			case msgmodel.ResponseCode.not_enough_gold:
-				ProtoBuf.ProtoWriter.WriteInt32(17, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(17, writer);
 				break;
 			case msgmodel.ResponseCode.not_enough_diamond:
-				ProtoBuf.ProtoWriter.WriteInt32(18, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(18, writer);
 				break;
 			case msgmodel.ResponseCode.not_enough_cup:
-				ProtoBuf.ProtoWriter.WriteInt32(19, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(19, writer);
 				break;
 			case msgmodel.ResponseCode.no_skin_chip:
-				ProtoBuf.ProtoWriter.WriteInt32(20, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(20, writer);
 				break;
 			case msgmodel.ResponseCode.not_enough_skin_chip:
-				ProtoBuf.ProtoWriter.WriteInt32(21, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(21, writer);
 				break;
 			case msgmodel.ResponseCode.no_phiz_chip:
-				ProtoBuf.ProtoWriter.WriteInt32(22, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(22, writer);
 				break;
 			case msgmodel.ResponseCode.not_enough_phiz_chip:
-				ProtoBuf.ProtoWriter.WriteInt32(23, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(23, writer);
 				break;
 			case msgmodel.ResponseCode.repeated_name:
-				ProtoBuf.ProtoWriter.WriteInt32(24, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(24, writer);
 				break;
 			case msgmodel.ResponseCode.description_too_long:
-				ProtoBuf.ProtoWriter.WriteInt32(25, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(25, writer);
 				break;
 			case msgmodel.ResponseCode.item_can_not_addup:
-				ProtoBuf.ProtoWriter.WriteInt32(26, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(26, writer);
 				break;
 			case msgmodel.ResponseCode.friend_guid_error:
-				ProtoBuf.ProtoWriter.WriteInt32(27, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(27, writer);
 				break;
 			case msgmodel.ResponseCode.follow_guid_error:
-				ProtoBuf.ProtoWriter.WriteInt32(28, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(28, writer);
 				break;
 			case msgmodel.ResponseCode.friend_data_error:
-				ProtoBuf.ProtoWriter.WriteInt32(29, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(29, writer);
 				break;
 			case msgmodel.ResponseCode.already_friend:
-				ProtoBuf.ProtoWriter.WriteInt32(30, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(30, writer);
 				break;
 			case msgmodel.ResponseCode.not_friend:
-				ProtoBuf.ProtoWriter.WriteInt32(31, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(31, writer);
 				break;
 			case msgmodel.ResponseCode.mail_empty:
-				ProtoBuf.ProtoWriter.WriteInt32(32, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(32, writer);
 				break;
 			case msgmodel.ResponseCode.no_mail:
-				ProtoBuf.ProtoWriter.WriteInt32(33, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(33, writer);
 				break;
 			case msgmodel.ResponseCode.achieve_guid_error:
-				ProtoBuf.ProtoWriter.WriteInt32(34, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(34, writer);
 				break;
 			case msgmodel.ResponseCode.achieve_not_complete:
-				ProtoBuf.ProtoWriter.WriteInt32(35, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(35, writer);
 				break;
 			case msgmodel.ResponseCode.achieve_awardid_error:
-				ProtoBuf.ProtoWriter.WriteInt32(36, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(36, writer);
 				break;
 			case msgmodel.ResponseCode.today_has_like:
-				ProtoBuf.ProtoWriter.WriteInt32(37, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(37, writer);
 				break;
 			case msgmodel.ResponseCode.not_online:
-				ProtoBuf.ProtoWriter.WriteInt32(38, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(38, writer);
 				break;
 			case msgmodel.ResponseCode.not_invite_self:
-				ProtoBuf.ProtoWriter.WriteInt32(39, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(39, writer);
 				break;
 			case msgmodel.ResponseCode.team_is_full:
-				ProtoBuf.ProtoWriter.WriteInt32(40, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(40, writer);
 				break;
 			case msgmodel.ResponseCode.target_is_fighting:
-				ProtoBuf.ProtoWriter.WriteInt32(41, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(41, writer);
 				break;
 			case msgmodel.ResponseCode.target_is_matching:
-				ProtoBuf.ProtoWriter.WriteInt32(42, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(42, writer);
 				break;
 			case msgmodel.ResponseCode.target_in_team:
-				ProtoBuf.ProtoWriter.WriteInt32(43, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(43, writer);
 				break;
 			case msgmodel.ResponseCode.team_not_exist:
-				ProtoBuf.ProtoWriter.WriteInt32(44, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(44, writer);
 				break;
 			case msgmodel.ResponseCode.target_refuse:
-				ProtoBuf.ProtoWriter.WriteInt32(45, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(45, writer);
 				break;
 			case msgmodel.ResponseCode.not_team_leader:
-				ProtoBuf.ProtoWriter.WriteInt32(46, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(46, writer);
 				break;
 			case msgmodel.ResponseCode.version_not_match:
-				ProtoBuf.ProtoWriter.WriteInt32(47, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(47, writer);
 				break;
 			case msgmodel.ResponseCode.chat_cannot_findplayer:
-				ProtoBuf.ProtoWriter.WriteInt32(48, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(48, writer);
 				break;
 			case msgmodel.ResponseCode.chat_not_online:
-				ProtoBuf.ProtoWriter.WriteInt32(49, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(49, writer);
 				break;
 			case msgmodel.ResponseCode.chat_cannot_use_channel:
-				ProtoBuf.ProtoWriter.WriteInt32(50, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(50, writer);
 				break;
 			case msgmodel.ResponseCode.chat_money_not_enough:
-				ProtoBuf.ProtoWriter.WriteInt32(51, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(51, writer);
 				break;
 			case msgmodel.ResponseCode.chat_send_too_fast:
-				ProtoBuf.ProtoWriter.WriteInt32(52, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(52, writer);
 				break;
 			case msgmodel.ResponseCode.chat_send_data_error:
-				ProtoBuf.ProtoWriter.WriteInt32(53, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(53, writer);
 				break;
 			case msgmodel.ResponseCode.chat_send_data_tolong:
-				ProtoBuf.ProtoWriter.WriteInt32(54, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(54, writer);
 				break;
 			case msgmodel.ResponseCode.chat_ban:
-				ProtoBuf.ProtoWriter.WriteInt32(55, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(55, writer);
 				break;
 			case msgmodel.ResponseCode.name_too_long:
-				ProtoBuf.ProtoWriter.WriteInt32(56, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(56, writer);
 				break;
 			case msgmodel.ResponseCode.gift_code_err:
-				ProtoBuf.ProtoWriter.WriteInt32(57, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(57, writer);
 				break;
 			case msgmodel.ResponseCode.gift_code_used:
-				ProtoBuf.ProtoWriter.WriteInt32(58, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(58, writer);
 				break;
 			case msgmodel.ResponseCode.gift_code_use_one:
-				ProtoBuf.ProtoWriter.WriteInt32(59, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(59, writer);
 				break;
 			case msgmodel.ResponseCode.chat_ladderid_error:
-				ProtoBuf.ProtoWriter.WriteInt32(60, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(60, writer);
 				break;
 			case msgmodel.ResponseCode.account_be_reject:
-				ProtoBuf.ProtoWriter.WriteInt32(61, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(61, writer);
 				break;
 			case msgmodel.ResponseCode.king_not_enough:
-				ProtoBuf.ProtoWriter.WriteInt32(62, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(62, writer);
 				break;
 			case msgmodel.ResponseCode.no_king_chip:
-				ProtoBuf.ProtoWriter.WriteInt32(63, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(63, writer);
 				break;
 			case msgmodel.ResponseCode.king_level_max:
-				ProtoBuf.ProtoWriter.WriteInt32(64, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(64, writer);
 				break;
 			case msgmodel.ResponseCode.soldier_not_enough:
-				ProtoBuf.ProtoWriter.WriteInt32(65, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(65, writer);
 				break;
 			case msgmodel.ResponseCode.no_soldier_chip:
-				ProtoBuf.ProtoWriter.WriteInt32(66, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(66, writer);
 				break;
 			case msgmodel.ResponseCode.soldier_level_max:
-				ProtoBuf.ProtoWriter.WriteInt32(67, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(67, writer);
 				break;
 			case msgmodel.ResponseCode.money_not_enough:
-				ProtoBuf.ProtoWriter.WriteInt32(68, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(68, writer);
 				break;
 			case msgmodel.ResponseCode.has_king:
-				ProtoBuf.ProtoWriter.WriteInt32(69, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(69, writer);
 				break;
 			case msgmodel.ResponseCode.has_soldier:
-				ProtoBuf.ProtoWriter.WriteInt32(70, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(70, writer);
 				break;
 			case msgmodel.ResponseCode.not_open_survival:
-				ProtoBuf.ProtoWriter.WriteInt32(71, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(71, writer);
 				break;
 			case msgmodel.ResponseCode.no_times_can_use:
-				ProtoBuf.ProtoWriter.WriteInt32(72, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(72, writer);
 				break;
 			case msgmodel.ResponseCode.has_not_start_time:
-				ProtoBuf.ProtoWriter.WriteInt32(73, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(73, writer);
 				break;
 			case msgmodel.ResponseCode.not_enough_red_bag:
-				ProtoBuf.ProtoWriter.WriteInt32(74, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(74, writer);
 				break;
 			case msgmodel.ResponseCode.team_is_matching:
-				ProtoBuf.ProtoWriter.WriteInt32(75, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(75, writer);
 				break;
 			case msgmodel.ResponseCode.has_in_legion:
-				ProtoBuf.ProtoWriter.WriteInt32(76, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(76, writer);
 				break;
 			case msgmodel.ResponseCode.up_legion_max_limit:
-				ProtoBuf.ProtoWriter.WriteInt32(77, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(77, writer);
 				break;
 			case msgmodel.ResponseCode.legion_name_repeat:
-				ProtoBuf.ProtoWriter.WriteInt32(78, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(78, writer);
 				break;
 			case msgmodel.ResponseCode.legion_not_exist:
-				ProtoBuf.ProtoWriter.WriteInt32(79, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(79, writer);
 				break;
 			case msgmodel.ResponseCode.legion_refuse_join:
-				ProtoBuf.ProtoWriter.WriteInt32(80, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(80, writer);
 				break;
 			case msgmodel.ResponseCode.ladder_ineligible:
-				ProtoBuf.ProtoWriter.WriteInt32(81, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(81, writer);
 				break;
 			case msgmodel.ResponseCode.wait_legion_review:
-				ProtoBuf.ProtoWriter.WriteInt32(82, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(82, writer);
 				break;
 			case msgmodel.ResponseCode.mem_no_power:
-				ProtoBuf.ProtoWriter.WriteInt32(83, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(83, writer);
 				break;
 			case msgmodel.ResponseCode.req_time_not_arrive:
-				ProtoBuf.ProtoWriter.WriteInt32(84, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(84, writer);
 				break;
 			case msgmodel.ResponseCode.daily_donation_max:
-				ProtoBuf.ProtoWriter.WriteInt32(85, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(85, writer);
 				break;
 			case msgmodel.ResponseCode.donation_enough:
-				ProtoBuf.ProtoWriter.WriteInt32(86, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(86, writer);
 				break;
 			case msgmodel.ResponseCode.level_ineligible:
-				ProtoBuf.ProtoWriter.WriteInt32(87, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(87, writer);
 				break;
 			case msgmodel.ResponseCode.has_pickup_reward:
-				ProtoBuf.ProtoWriter.WriteInt32(88, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(88, writer);
 				break;
 			case msgmodel.ResponseCode.activity_not_open:
-				ProtoBuf.ProtoWriter.WriteInt32(89, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(89, writer);
 				break;
 			case msgmodel.ResponseCode.activity_undone:
-				ProtoBuf.ProtoWriter.WriteInt32(90, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(90, writer);
 				break;
 			case msgmodel.ResponseCode.activity_received:
-				ProtoBuf.ProtoWriter.WriteInt32(91, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(91, writer);
 				break;
 			case msgmodel.ResponseCode.chat_level_error:
-				ProtoBuf.ProtoWriter.WriteInt32(92, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(92, writer);
 				break;
 			// fail goes out as 100, not 93, and it takes two bytes after the header (08 64). Read
 			// must map 100 back to fail.
 			case msgmodel.ResponseCode.fail:
-				ProtoBuf.ProtoWriter.WriteInt32(100, P_1);
+				ProtoBuf.ProtoWriter.WriteInt32(100, writer);
 				break;
 			// Any ResponseCode value not listed above, such as an integer cast to the enum, raises
 			// an error instead of writing an unknown number. The field header has already been
 			// written when this happens.
 			default:
-				ProtoBuf.ProtoWriter.ThrowEnumException(P_1, responseCode);
+				ProtoBuf.ProtoWriter.ThrowEnumException(writer, responseCode);
 				break;
 			}
 		}
 	}
 
 	/// <summary>
-	/// Fills P_0 from the reader, or creates a new instance when P_0 is null. It never returns
+	/// Fills message from the reader, or creates a new instance when message is null. It never returns
 	/// null: even an empty message gives a fresh instance with codeSpecified left false.
 	/// </summary>
-	private static msgmodel.SCLeaderDemotion Read(msgmodel.SCLeaderDemotion P_0, ProtoBuf.ProtoReader P_1)
+	private static msgmodel.SCLeaderDemotion Read(msgmodel.SCLeaderDemotion message, ProtoBuf.ProtoReader reader)
 	{
 		int fieldNumber;
 		// A field number of 0 or below ends the loop, which is how the end of the message is
 		// detected. When field 1 appears more than once, each later value overwrites the earlier
 		// one, so the last one wins.
-		while ((fieldNumber = P_1.ReadFieldHeader()) > 0)
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (fieldNumber == 1)
 			{
-				// The instance is created lazily, so a caller-supplied P_0 is filled in place
+				// The instance is created lazily, so a caller-supplied message is filled in place
 				// rather than replaced. This check is repeated in each branch because either kind
 				// of field may come first.
-				if (P_0 == null)
+				if (message == null)
 				{
 					msgmodel.SCLeaderDemotion scleaderDemotion = new msgmodel.SCLeaderDemotion();
 					// Registers the new instance with the reader before any of its fields are
 					// filled, matching the other two creation points below.
-					ProtoBuf.ProtoReader.NoteObject(scleaderDemotion, P_1);
-					P_0 = scleaderDemotion;
+					ProtoBuf.ProtoReader.NoteObject(scleaderDemotion, reader);
+					message = scleaderDemotion;
 				}
 				// The value is read as a 32-bit integer from the varint and then matched against
 				// the same table Write uses, so the two switches must be kept in step whenever a
 				// member is added.
-				int num = P_1.ReadInt32();
+				int num = reader.ReadInt32();
 				// This initial value only satisfies definite assignment. Every path that reaches
 				// the assignment below sets code, and the default case throws instead.
 				msgmodel.ResponseCode code = msgmodel.ResponseCode.success;
@@ -633,38 +633,38 @@ public sealed partial class PBMsgSerializer : ProtoBuf.Meta.TypeModel
 				// member. They are reported as an error rather than stored as a raw number, so a
 				// reply using a code this build does not know fails to read.
 				default:
-					P_1.ThrowEnumException(typeof(msgmodel.ResponseCode), num);
+					reader.ThrowEnumException(typeof(msgmodel.ResponseCode), num);
 					break;
 				}
 				// Only a recognised field 1 sets the flag. A message with no field 1 leaves
 				// codeSpecified false, and Write then emits nothing for it.
-				P_0.code = code;
+				message.code = code;
 				// Set after code so that the flag is never true while code still holds the
 				// placeholder.
-				P_0.codeSpecified = true;
+				message.codeSpecified = true;
 			}
 			else
 			{
 				// Unknown fields can arrive before field 1, so the instance may need to be created
 				// here first.
-				if (P_0 == null)
+				if (message == null)
 				{
 					msgmodel.SCLeaderDemotion scleaderDemotion2 = new msgmodel.SCLeaderDemotion();
-					ProtoBuf.ProtoReader.NoteObject(scleaderDemotion2, P_1);
-					P_0 = scleaderDemotion2;
+					ProtoBuf.ProtoReader.NoteObject(scleaderDemotion2, reader);
+					message = scleaderDemotion2;
 				}
 				// Any field other than 1 is kept as raw extension data on the instance instead of
 				// being dropped. This is what lets a reply carry fields this build does not know.
-				P_1.AppendExtensionData(P_0);
+				reader.AppendExtensionData(message);
 			}
 		}
 		// Handles a message with no fields at all, where the loop body never ran.
-		if (P_0 == null)
+		if (message == null)
 		{
 			msgmodel.SCLeaderDemotion scleaderDemotion3 = new msgmodel.SCLeaderDemotion();
-			ProtoBuf.ProtoReader.NoteObject(scleaderDemotion3, P_1);
-			P_0 = scleaderDemotion3;
+			ProtoBuf.ProtoReader.NoteObject(scleaderDemotion3, reader);
+			message = scleaderDemotion3;
 		}
-		return P_0;
+		return message;
 	}
 }

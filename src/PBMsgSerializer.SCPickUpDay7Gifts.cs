@@ -5,331 +5,331 @@ public sealed partial class PBMsgSerializer : ProtoBuf.Meta.TypeModel {
   /// Writes one SCPickUpDay7Gifts as protobuf: field 1 always holds the code as a varint, even for
   /// success (0), so a reader never has to rely on a default.
   /// </summary>
-  private static void Write(msgmodel.SCPickUpDay7Gifts P_0, ProtoBuf.ProtoWriter P_1) {
-    global::msgmodel.ResponseCode code = P_0.code;
+  private static void Write(msgmodel.SCPickUpDay7Gifts message, ProtoBuf.ProtoWriter writer) {
+    global::msgmodel.ResponseCode code = message.code;
     // The header is written before the switch, so if the switch throws, the writer already holds a
     // field header with no value after it and its output must be discarded.
-    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
     global::msgmodel.ResponseCode enumValue = code;
     // Each case maps an enum member to a fixed wire number rather than casting, so the wire form
     // stays the same even if the enum members are reordered or renumbered in code. Read must use
     // the same table in reverse.
     switch (enumValue) {
        case global::msgmodel.ResponseCode.success:
-         ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(0, writer);
          break;
        case global::msgmodel.ResponseCode.version_err:
-         ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(1, writer);
          break;
        case global::msgmodel.ResponseCode.account_err:
-         ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(2, writer);
          break;
        case global::msgmodel.ResponseCode.password_err:
-         ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(3, writer);
          break;
        case global::msgmodel.ResponseCode.verfiying:
-         ProtoBuf.ProtoWriter.WriteInt32(4, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(4, writer);
          break;
        case global::msgmodel.ResponseCode.server_full:
-         ProtoBuf.ProtoWriter.WriteInt32(5, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(5, writer);
          break;
        case global::msgmodel.ResponseCode.server_busy:
-         ProtoBuf.ProtoWriter.WriteInt32(6, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(6, writer);
          break;
        case global::msgmodel.ResponseCode.has_online:
-         ProtoBuf.ProtoWriter.WriteInt32(7, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(7, writer);
          break;
        case global::msgmodel.ResponseCode.verfiy_abnormal:
-         ProtoBuf.ProtoWriter.WriteInt32(8, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(8, writer);
          break;
        case global::msgmodel.ResponseCode.fight_type_err:
-         ProtoBuf.ProtoWriter.WriteInt32(9, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(9, writer);
          break;
        case global::msgmodel.ResponseCode.has_matching:
-         ProtoBuf.ProtoWriter.WriteInt32(10, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(10, writer);
          break;
        case global::msgmodel.ResponseCode.no_phiz:
-         ProtoBuf.ProtoWriter.WriteInt32(11, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(11, writer);
          break;
        case global::msgmodel.ResponseCode.no_skin:
-         ProtoBuf.ProtoWriter.WriteInt32(12, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(12, writer);
          break;
        case global::msgmodel.ResponseCode.buy_num_err:
-         ProtoBuf.ProtoWriter.WriteInt32(13, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(13, writer);
          break;
        case global::msgmodel.ResponseCode.buy_type_err:
-         ProtoBuf.ProtoWriter.WriteInt32(14, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(14, writer);
          break;
        case global::msgmodel.ResponseCode.item_id_err:
-         ProtoBuf.ProtoWriter.WriteInt32(15, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(15, writer);
          break;
        case global::msgmodel.ResponseCode.buy_money_type_err:
-         ProtoBuf.ProtoWriter.WriteInt32(16, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(16, writer);
          break;
        case global::msgmodel.ResponseCode.not_enough_gold:
-         ProtoBuf.ProtoWriter.WriteInt32(17, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(17, writer);
          break;
        case global::msgmodel.ResponseCode.not_enough_diamond:
-         ProtoBuf.ProtoWriter.WriteInt32(18, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(18, writer);
          break;
        case global::msgmodel.ResponseCode.not_enough_cup:
-         ProtoBuf.ProtoWriter.WriteInt32(19, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(19, writer);
          break;
        case global::msgmodel.ResponseCode.no_skin_chip:
-         ProtoBuf.ProtoWriter.WriteInt32(20, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(20, writer);
          break;
        case global::msgmodel.ResponseCode.not_enough_skin_chip:
-         ProtoBuf.ProtoWriter.WriteInt32(21, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(21, writer);
          break;
        case global::msgmodel.ResponseCode.no_phiz_chip:
-         ProtoBuf.ProtoWriter.WriteInt32(22, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(22, writer);
          break;
        case global::msgmodel.ResponseCode.not_enough_phiz_chip:
-         ProtoBuf.ProtoWriter.WriteInt32(23, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(23, writer);
          break;
        case global::msgmodel.ResponseCode.repeated_name:
-         ProtoBuf.ProtoWriter.WriteInt32(24, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(24, writer);
          break;
        case global::msgmodel.ResponseCode.description_too_long:
-         ProtoBuf.ProtoWriter.WriteInt32(25, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(25, writer);
          break;
        case global::msgmodel.ResponseCode.item_can_not_addup:
-         ProtoBuf.ProtoWriter.WriteInt32(26, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(26, writer);
          break;
        case global::msgmodel.ResponseCode.friend_guid_error:
-         ProtoBuf.ProtoWriter.WriteInt32(27, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(27, writer);
          break;
        case global::msgmodel.ResponseCode.follow_guid_error:
-         ProtoBuf.ProtoWriter.WriteInt32(28, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(28, writer);
          break;
        case global::msgmodel.ResponseCode.friend_data_error:
-         ProtoBuf.ProtoWriter.WriteInt32(29, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(29, writer);
          break;
        case global::msgmodel.ResponseCode.already_friend:
-         ProtoBuf.ProtoWriter.WriteInt32(30, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(30, writer);
          break;
        case global::msgmodel.ResponseCode.not_friend:
-         ProtoBuf.ProtoWriter.WriteInt32(31, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(31, writer);
          break;
        case global::msgmodel.ResponseCode.mail_empty:
-         ProtoBuf.ProtoWriter.WriteInt32(32, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(32, writer);
          break;
        case global::msgmodel.ResponseCode.no_mail:
-         ProtoBuf.ProtoWriter.WriteInt32(33, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(33, writer);
          break;
        case global::msgmodel.ResponseCode.achieve_guid_error:
-         ProtoBuf.ProtoWriter.WriteInt32(34, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(34, writer);
          break;
        case global::msgmodel.ResponseCode.achieve_not_complete:
-         ProtoBuf.ProtoWriter.WriteInt32(35, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(35, writer);
          break;
        case global::msgmodel.ResponseCode.achieve_awardid_error:
-         ProtoBuf.ProtoWriter.WriteInt32(36, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(36, writer);
          break;
        case global::msgmodel.ResponseCode.today_has_like:
-         ProtoBuf.ProtoWriter.WriteInt32(37, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(37, writer);
          break;
        case global::msgmodel.ResponseCode.not_online:
-         ProtoBuf.ProtoWriter.WriteInt32(38, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(38, writer);
          break;
        case global::msgmodel.ResponseCode.not_invite_self:
-         ProtoBuf.ProtoWriter.WriteInt32(39, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(39, writer);
          break;
        case global::msgmodel.ResponseCode.team_is_full:
-         ProtoBuf.ProtoWriter.WriteInt32(40, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(40, writer);
          break;
        case global::msgmodel.ResponseCode.target_is_fighting:
-         ProtoBuf.ProtoWriter.WriteInt32(41, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(41, writer);
          break;
        case global::msgmodel.ResponseCode.target_is_matching:
-         ProtoBuf.ProtoWriter.WriteInt32(42, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(42, writer);
          break;
        case global::msgmodel.ResponseCode.target_in_team:
-         ProtoBuf.ProtoWriter.WriteInt32(43, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(43, writer);
          break;
        case global::msgmodel.ResponseCode.team_not_exist:
-         ProtoBuf.ProtoWriter.WriteInt32(44, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(44, writer);
          break;
        case global::msgmodel.ResponseCode.target_refuse:
-         ProtoBuf.ProtoWriter.WriteInt32(45, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(45, writer);
          break;
        case global::msgmodel.ResponseCode.not_team_leader:
-         ProtoBuf.ProtoWriter.WriteInt32(46, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(46, writer);
          break;
        case global::msgmodel.ResponseCode.version_not_match:
-         ProtoBuf.ProtoWriter.WriteInt32(47, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(47, writer);
          break;
        case global::msgmodel.ResponseCode.chat_cannot_findplayer:
-         ProtoBuf.ProtoWriter.WriteInt32(48, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(48, writer);
          break;
        case global::msgmodel.ResponseCode.chat_not_online:
-         ProtoBuf.ProtoWriter.WriteInt32(49, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(49, writer);
          break;
        case global::msgmodel.ResponseCode.chat_cannot_use_channel:
-         ProtoBuf.ProtoWriter.WriteInt32(50, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(50, writer);
          break;
        case global::msgmodel.ResponseCode.chat_money_not_enough:
-         ProtoBuf.ProtoWriter.WriteInt32(51, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(51, writer);
          break;
        case global::msgmodel.ResponseCode.chat_send_too_fast:
-         ProtoBuf.ProtoWriter.WriteInt32(52, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(52, writer);
          break;
        case global::msgmodel.ResponseCode.chat_send_data_error:
-         ProtoBuf.ProtoWriter.WriteInt32(53, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(53, writer);
          break;
        case global::msgmodel.ResponseCode.chat_send_data_tolong:
-         ProtoBuf.ProtoWriter.WriteInt32(54, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(54, writer);
          break;
        case global::msgmodel.ResponseCode.chat_ban:
-         ProtoBuf.ProtoWriter.WriteInt32(55, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(55, writer);
          break;
        case global::msgmodel.ResponseCode.name_too_long:
-         ProtoBuf.ProtoWriter.WriteInt32(56, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(56, writer);
          break;
        case global::msgmodel.ResponseCode.gift_code_err:
-         ProtoBuf.ProtoWriter.WriteInt32(57, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(57, writer);
          break;
        case global::msgmodel.ResponseCode.gift_code_used:
-         ProtoBuf.ProtoWriter.WriteInt32(58, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(58, writer);
          break;
        case global::msgmodel.ResponseCode.gift_code_use_one:
-         ProtoBuf.ProtoWriter.WriteInt32(59, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(59, writer);
          break;
        case global::msgmodel.ResponseCode.chat_ladderid_error:
-         ProtoBuf.ProtoWriter.WriteInt32(60, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(60, writer);
          break;
        case global::msgmodel.ResponseCode.account_be_reject:
-         ProtoBuf.ProtoWriter.WriteInt32(61, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(61, writer);
          break;
        case global::msgmodel.ResponseCode.king_not_enough:
-         ProtoBuf.ProtoWriter.WriteInt32(62, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(62, writer);
          break;
        case global::msgmodel.ResponseCode.no_king_chip:
-         ProtoBuf.ProtoWriter.WriteInt32(63, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(63, writer);
          break;
        case global::msgmodel.ResponseCode.king_level_max:
-         ProtoBuf.ProtoWriter.WriteInt32(64, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(64, writer);
          break;
        case global::msgmodel.ResponseCode.soldier_not_enough:
-         ProtoBuf.ProtoWriter.WriteInt32(65, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(65, writer);
          break;
        case global::msgmodel.ResponseCode.no_soldier_chip:
-         ProtoBuf.ProtoWriter.WriteInt32(66, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(66, writer);
          break;
        case global::msgmodel.ResponseCode.soldier_level_max:
-         ProtoBuf.ProtoWriter.WriteInt32(67, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(67, writer);
          break;
        case global::msgmodel.ResponseCode.money_not_enough:
-         ProtoBuf.ProtoWriter.WriteInt32(68, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(68, writer);
          break;
        case global::msgmodel.ResponseCode.has_king:
-         ProtoBuf.ProtoWriter.WriteInt32(69, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(69, writer);
          break;
        case global::msgmodel.ResponseCode.has_soldier:
-         ProtoBuf.ProtoWriter.WriteInt32(70, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(70, writer);
          break;
        case global::msgmodel.ResponseCode.not_open_survival:
-         ProtoBuf.ProtoWriter.WriteInt32(71, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(71, writer);
          break;
        case global::msgmodel.ResponseCode.no_times_can_use:
-         ProtoBuf.ProtoWriter.WriteInt32(72, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(72, writer);
          break;
        case global::msgmodel.ResponseCode.has_not_start_time:
-         ProtoBuf.ProtoWriter.WriteInt32(73, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(73, writer);
          break;
        case global::msgmodel.ResponseCode.not_enough_red_bag:
-         ProtoBuf.ProtoWriter.WriteInt32(74, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(74, writer);
          break;
        case global::msgmodel.ResponseCode.team_is_matching:
-         ProtoBuf.ProtoWriter.WriteInt32(75, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(75, writer);
          break;
        case global::msgmodel.ResponseCode.has_in_legion:
-         ProtoBuf.ProtoWriter.WriteInt32(76, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(76, writer);
          break;
        case global::msgmodel.ResponseCode.up_legion_max_limit:
-         ProtoBuf.ProtoWriter.WriteInt32(77, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(77, writer);
          break;
        case global::msgmodel.ResponseCode.legion_name_repeat:
-         ProtoBuf.ProtoWriter.WriteInt32(78, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(78, writer);
          break;
        case global::msgmodel.ResponseCode.legion_not_exist:
-         ProtoBuf.ProtoWriter.WriteInt32(79, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(79, writer);
          break;
        case global::msgmodel.ResponseCode.legion_refuse_join:
-         ProtoBuf.ProtoWriter.WriteInt32(80, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(80, writer);
          break;
        case global::msgmodel.ResponseCode.ladder_ineligible:
-         ProtoBuf.ProtoWriter.WriteInt32(81, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(81, writer);
          break;
        case global::msgmodel.ResponseCode.wait_legion_review:
-         ProtoBuf.ProtoWriter.WriteInt32(82, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(82, writer);
          break;
        case global::msgmodel.ResponseCode.mem_no_power:
-         ProtoBuf.ProtoWriter.WriteInt32(83, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(83, writer);
          break;
        case global::msgmodel.ResponseCode.req_time_not_arrive:
-         ProtoBuf.ProtoWriter.WriteInt32(84, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(84, writer);
          break;
        case global::msgmodel.ResponseCode.daily_donation_max:
-         ProtoBuf.ProtoWriter.WriteInt32(85, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(85, writer);
          break;
        case global::msgmodel.ResponseCode.donation_enough:
-         ProtoBuf.ProtoWriter.WriteInt32(86, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(86, writer);
          break;
        case global::msgmodel.ResponseCode.level_ineligible:
-         ProtoBuf.ProtoWriter.WriteInt32(87, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(87, writer);
          break;
        case global::msgmodel.ResponseCode.has_pickup_reward:
-         ProtoBuf.ProtoWriter.WriteInt32(88, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(88, writer);
          break;
        case global::msgmodel.ResponseCode.activity_not_open:
-         ProtoBuf.ProtoWriter.WriteInt32(89, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(89, writer);
          break;
        case global::msgmodel.ResponseCode.activity_undone:
-         ProtoBuf.ProtoWriter.WriteInt32(90, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(90, writer);
          break;
        case global::msgmodel.ResponseCode.activity_received:
-         ProtoBuf.ProtoWriter.WriteInt32(91, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(91, writer);
          break;
        case global::msgmodel.ResponseCode.chat_level_error:
-         ProtoBuf.ProtoWriter.WriteInt32(92, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(92, writer);
          break;
        // The wire number for fail is 100, not 93; the gap from 93 to 99 is unused, so new codes
        // placed there must get matching cases in both Write and Read.
        case global::msgmodel.ResponseCode.fail:
-         ProtoBuf.ProtoWriter.WriteInt32(100, P_1);
+         ProtoBuf.ProtoWriter.WriteInt32(100, writer);
          break;
        default:
          // Any ResponseCode value without a case above stops serialization here with an exception;
          // adding an enum member without adding a case makes every reply carrying it fail to
          // write.
-         ProtoBuf.ProtoWriter.ThrowEnumException(P_1, enumValue);
+         ProtoBuf.ProtoWriter.ThrowEnumException(writer, enumValue);
          break;
     }  // switch
   }  // end Write method
   /// <summary>
   /// Reads fields until ReadFieldHeader returns 0 or less, which marks the end of the message or
-  /// sub-message. P_0 may be null; an instance is then created on the first field or, for an empty
+  /// sub-message. message may be null; an instance is then created on the first field or, for an empty
   /// message, after the loop, so the result is never null.
   /// </summary>
-  private static global::msgmodel.SCPickUpDay7Gifts Read(global::msgmodel.SCPickUpDay7Gifts P_0, ProtoBuf.ProtoReader P_1) {
+  private static global::msgmodel.SCPickUpDay7Gifts Read(global::msgmodel.SCPickUpDay7Gifts message, ProtoBuf.ProtoReader reader) {
     int fieldNumber;
     // Field order on the wire is not assumed: field 1 may appear several times, and each
     // occurrence overwrites code, so the last one wins.
-    while ((fieldNumber = P_1.ReadFieldHeader()) > 0) {
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
         switch (fieldNumber) {
         case 1:
-          if (P_0 == null) {
+          if (message == null) {
           global::msgmodel.SCPickUpDay7Gifts x = new global::msgmodel.SCPickUpDay7Gifts();
           // NoteObject registers the new instance with the reader before any of its fields are
           // filled, so references the reader tracks point at this object.
-          ProtoBuf.ProtoReader.NoteObject(x, P_1);
-          P_0 = x;
+          ProtoBuf.ProtoReader.NoteObject(x, reader);
+          message = x;
           }
         {
           // The wire value is read as a signed 32-bit varint; negative numbers and any value
           // outside 0 to 92 and 100 reach the default case below.
-          int enumValue = P_1.ReadInt32();
+          int enumValue = reader.ReadInt32();
           // Starts as success only so the variable is assigned on every path; the default case
           // throws instead of falling back to it.
           global::msgmodel.ResponseCode code = global::msgmodel.ResponseCode.success;
@@ -622,35 +622,35 @@ public sealed partial class PBMsgSerializer : ProtoBuf.Meta.TypeModel {
               // An unknown code from the server is rejected with an exception instead of being
               // mapped to a nearby or default value, so a client with an older enum fails to read
               // the reply rather than misreading it.
-              P_1.ThrowEnumException(typeof(global::msgmodel.ResponseCode), enumValue);
+              reader.ThrowEnumException(typeof(global::msgmodel.ResponseCode), enumValue);
               break;
           }
           // The code is assigned only after the switch completes, so a rejected value leaves any
-          // earlier code on P_0 untouched.
-          code = P_0.code = code;
+          // earlier code on message untouched.
+          code = message.code = code;
         }  // end enum read
           break;
-        // Any field number other than 1 is kept as extension data on P_0 rather than dropped, so a
+        // Any field number other than 1 is kept as extension data on message rather than dropped, so a
         // newer server that adds fields can still be read and those bytes can be written back out.
         default:
           // The object has to exist before AppendExtensionData, because the unknown bytes are
           // stored on the instance itself.
-          if (P_0 == null) {
+          if (message == null) {
           global::msgmodel.SCPickUpDay7Gifts x = new global::msgmodel.SCPickUpDay7Gifts();
-          ProtoBuf.ProtoReader.NoteObject(x, P_1);
-          P_0 = x;
+          ProtoBuf.ProtoReader.NoteObject(x, reader);
+          message = x;
           }
-          P_1.AppendExtensionData(P_0);
+          reader.AppendExtensionData(message);
           break;
       }  // switch
-    }  // end while (fieldNumber = P_1.ReadFieldHeader()) > 0
+    }  // end while (fieldNumber = reader.ReadFieldHeader()) > 0
     // Covers an empty message with no fields at all: a new instance is still returned, and its
     // code is whatever the type holds by default, since field 1 never appeared.
-    if (P_0 == null) {
+    if (message == null) {
           global::msgmodel.SCPickUpDay7Gifts x = new global::msgmodel.SCPickUpDay7Gifts();
-          ProtoBuf.ProtoReader.NoteObject(x, P_1);
-          P_0 = x;
+          ProtoBuf.ProtoReader.NoteObject(x, reader);
+          message = x;
     }
-    return P_0;
+    return message;
   }  // end Read method
 }  // end class
