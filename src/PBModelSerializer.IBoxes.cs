@@ -25,7 +25,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (box == null)
           {
             box = new IBox();
-            ProtoReader.NoteObject((object) box, protoReader);
+            ProtoReader.NoteObject(box, protoReader);
           }
           // A null string leaves the existing id as it is rather than overwriting it.
           string id = protoReader.ReadString();
@@ -39,7 +39,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (box == null)
           {
             box = new IBox();
-            ProtoReader.NoteObject((object) box, protoReader);
+            ProtoReader.NoteObject(box, protoReader);
           }
           box.shortId = protoReader.ReadInt32();
           continue;
@@ -47,7 +47,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (box == null)
           {
             box = new IBox();
-            ProtoReader.NoteObject((object) box, protoReader);
+            ProtoReader.NoteObject(box, protoReader);
           }
           string name = protoReader.ReadString();
           if (name != null)
@@ -60,7 +60,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (box == null)
           {
             box = new IBox();
-            ProtoReader.NoteObject((object) box, protoReader);
+            ProtoReader.NoteObject(box, protoReader);
           }
           string icon = protoReader.ReadString();
           if (icon != null)
@@ -73,7 +73,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (box == null)
           {
             box = new IBox();
-            ProtoReader.NoteObject((object) box, protoReader);
+            ProtoReader.NoteObject(box, protoReader);
           }
           box.color = protoReader.ReadInt32();
           continue;
@@ -81,7 +81,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (box == null)
           {
             box = new IBox();
-            ProtoReader.NoteObject((object) box, protoReader);
+            ProtoReader.NoteObject(box, protoReader);
           }
           box.type = protoReader.ReadInt32();
           continue;
@@ -89,7 +89,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (box == null)
           {
             box = new IBox();
-            ProtoReader.NoteObject((object) box, protoReader);
+            ProtoReader.NoteObject(box, protoReader);
           }
           box.coin = protoReader.ReadInt32();
           continue;
@@ -97,7 +97,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (box == null)
           {
             box = new IBox();
-            ProtoReader.NoteObject((object) box, protoReader);
+            ProtoReader.NoteObject(box, protoReader);
           }
           box.diamond = protoReader.ReadInt32();
           continue;
@@ -105,7 +105,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (box == null)
           {
             box = new IBox();
-            ProtoReader.NoteObject((object) box, protoReader);
+            ProtoReader.NoteObject(box, protoReader);
           }
           box.medal = protoReader.ReadInt32();
           continue;
@@ -113,7 +113,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (box == null)
           {
             box = new IBox();
-            ProtoReader.NoteObject((object) box, protoReader);
+            ProtoReader.NoteObject(box, protoReader);
           }
           box.openType = protoReader.ReadInt32();
           continue;
@@ -121,7 +121,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (box == null)
           {
             box = new IBox();
-            ProtoReader.NoteObject((object) box, protoReader);
+            ProtoReader.NoteObject(box, protoReader);
           }
           box.openTime = protoReader.ReadInt32();
           continue;
@@ -129,7 +129,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (box == null)
           {
             box = new IBox();
-            ProtoReader.NoteObject((object) box, protoReader);
+            ProtoReader.NoteObject(box, protoReader);
           }
           box.openCoinMin = protoReader.ReadInt32();
           continue;
@@ -137,7 +137,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (box == null)
           {
             box = new IBox();
-            ProtoReader.NoteObject((object) box, protoReader);
+            ProtoReader.NoteObject(box, protoReader);
           }
           box.openCoinMax = protoReader.ReadInt32();
           continue;
@@ -145,7 +145,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (box == null)
           {
             box = new IBox();
-            ProtoReader.NoteObject((object) box, protoReader);
+            ProtoReader.NoteObject(box, protoReader);
           }
           box.openDiamondMin = protoReader.ReadInt32();
           continue;
@@ -153,7 +153,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (box == null)
           {
             box = new IBox();
-            ProtoReader.NoteObject((object) box, protoReader);
+            ProtoReader.NoteObject(box, protoReader);
           }
           box.openDiamondMax = protoReader.ReadInt32();
           continue;
@@ -161,7 +161,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (box == null)
           {
             box = new IBox();
-            ProtoReader.NoteObject((object) box, protoReader);
+            ProtoReader.NoteObject(box, protoReader);
           }
           string openItem = protoReader.ReadString();
           if (openItem != null)
@@ -174,7 +174,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (box == null)
           {
             box = new IBox();
-            ProtoReader.NoteObject((object) box, protoReader);
+            ProtoReader.NoteObject(box, protoReader);
           }
           box.openItemMin = protoReader.ReadInt32();
           continue;
@@ -182,7 +182,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (box == null)
           {
             box = new IBox();
-            ProtoReader.NoteObject((object) box, protoReader);
+            ProtoReader.NoteObject(box, protoReader);
           }
           box.openItemMax = protoReader.ReadInt32();
           continue;
@@ -190,7 +190,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (box == null)
           {
             box = new IBox();
-            ProtoReader.NoteObject((object) box, protoReader);
+            ProtoReader.NoteObject(box, protoReader);
           }
           box.itemTotal = protoReader.ReadInt32();
           continue;
@@ -198,7 +198,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (box == null)
           {
             box = new IBox();
-            ProtoReader.NoteObject((object) box, protoReader);
+            ProtoReader.NoteObject(box, protoReader);
           }
           box.itemCount = protoReader.ReadInt32();
           continue;
@@ -206,7 +206,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (box == null)
           {
             box = new IBox();
-            ProtoReader.NoteObject((object) box, protoReader);
+            ProtoReader.NoteObject(box, protoReader);
           }
           List<int> itemMin = box.itemMin;
           if (itemMin == null)
@@ -240,7 +240,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (box == null)
           {
             box = new IBox();
-            ProtoReader.NoteObject((object) box, protoReader);
+            ProtoReader.NoteObject(box, protoReader);
           }
           List<int> itemMax = box.itemMax;
           if (itemMax == null)
@@ -265,7 +265,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (box == null)
           {
             box = new IBox();
-            ProtoReader.NoteObject((object) box, protoReader);
+            ProtoReader.NoteObject(box, protoReader);
           }
           List<int> itemRate = box.itemRate;
           if (itemRate == null)
@@ -290,7 +290,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (box == null)
           {
             box = new IBox();
-            ProtoReader.NoteObject((object) box, protoReader);
+            ProtoReader.NoteObject(box, protoReader);
           }
           box.blueItemTotal = protoReader.ReadInt32();
           continue;
@@ -298,7 +298,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (box == null)
           {
             box = new IBox();
-            ProtoReader.NoteObject((object) box, protoReader);
+            ProtoReader.NoteObject(box, protoReader);
           }
           box.blueItemCount = protoReader.ReadInt32();
           continue;
@@ -306,7 +306,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (box == null)
           {
             box = new IBox();
-            ProtoReader.NoteObject((object) box, protoReader);
+            ProtoReader.NoteObject(box, protoReader);
           }
           box.blueItemMin = protoReader.ReadInt32();
           continue;
@@ -314,7 +314,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (box == null)
           {
             box = new IBox();
-            ProtoReader.NoteObject((object) box, protoReader);
+            ProtoReader.NoteObject(box, protoReader);
           }
           box.blueItemMax = protoReader.ReadInt32();
           continue;
@@ -322,7 +322,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (box == null)
           {
             box = new IBox();
-            ProtoReader.NoteObject((object) box, protoReader);
+            ProtoReader.NoteObject(box, protoReader);
           }
           box.purpleItemTotal = protoReader.ReadInt32();
           continue;
@@ -330,7 +330,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (box == null)
           {
             box = new IBox();
-            ProtoReader.NoteObject((object) box, protoReader);
+            ProtoReader.NoteObject(box, protoReader);
           }
           box.purpleItemCount = protoReader.ReadInt32();
           continue;
@@ -338,7 +338,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (box == null)
           {
             box = new IBox();
-            ProtoReader.NoteObject((object) box, protoReader);
+            ProtoReader.NoteObject(box, protoReader);
           }
           box.purpleItemMin = protoReader.ReadInt32();
           continue;
@@ -346,7 +346,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (box == null)
           {
             box = new IBox();
-            ProtoReader.NoteObject((object) box, protoReader);
+            ProtoReader.NoteObject(box, protoReader);
           }
           box.purpleItemMax = protoReader.ReadInt32();
           continue;
@@ -354,7 +354,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (box == null)
           {
             box = new IBox();
-            ProtoReader.NoteObject((object) box, protoReader);
+            ProtoReader.NoteObject(box, protoReader);
           }
           box.orangeItemTotal = protoReader.ReadInt32();
           continue;
@@ -362,7 +362,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (box == null)
           {
             box = new IBox();
-            ProtoReader.NoteObject((object) box, protoReader);
+            ProtoReader.NoteObject(box, protoReader);
           }
           box.orangeItemCount = protoReader.ReadInt32();
           continue;
@@ -370,7 +370,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (box == null)
           {
             box = new IBox();
-            ProtoReader.NoteObject((object) box, protoReader);
+            ProtoReader.NoteObject(box, protoReader);
           }
           box.orangeItemMin = protoReader.ReadInt32();
           continue;
@@ -378,7 +378,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (box == null)
           {
             box = new IBox();
-            ProtoReader.NoteObject((object) box, protoReader);
+            ProtoReader.NoteObject(box, protoReader);
           }
           box.orangeItemMax = protoReader.ReadInt32();
           continue;
@@ -386,7 +386,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (box == null)
           {
             box = new IBox();
-            ProtoReader.NoteObject((object) box, protoReader);
+            ProtoReader.NoteObject(box, protoReader);
           }
           box.skinItemCount = protoReader.ReadInt32();
           continue;
@@ -394,7 +394,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (box == null)
           {
             box = new IBox();
-            ProtoReader.NoteObject((object) box, protoReader);
+            ProtoReader.NoteObject(box, protoReader);
           }
           box.skinItemMin = protoReader.ReadInt32();
           continue;
@@ -402,7 +402,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (box == null)
           {
             box = new IBox();
-            ProtoReader.NoteObject((object) box, protoReader);
+            ProtoReader.NoteObject(box, protoReader);
           }
           box.skinItemMax = protoReader.ReadInt32();
           continue;
@@ -410,7 +410,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (box == null)
           {
             box = new IBox();
-            ProtoReader.NoteObject((object) box, protoReader);
+            ProtoReader.NoteObject(box, protoReader);
           }
           string description = protoReader.ReadString();
           if (description != null)
@@ -425,7 +425,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (box == null)
           {
             box = new IBox();
-            ProtoReader.NoteObject((object) box, protoReader);
+            ProtoReader.NoteObject(box, protoReader);
           }
           protoReader.AppendExtensionData(box);
           continue;
@@ -435,7 +435,7 @@ public sealed partial class PBModelSerializer : TypeModel
     if (box == null)
     {
       box = new IBox();
-      ProtoReader.NoteObject((object) box, protoReader);
+      ProtoReader.NoteObject(box, protoReader);
     }
     return box;
   }
@@ -554,7 +554,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (boxList == null)
           {
             boxList = new IBoxList();
-            ProtoReader.NoteObject((object) boxList, protoReader);
+            ProtoReader.NoteObject(boxList, protoReader);
           }
           string id = protoReader.ReadString();
           if (id != null)
@@ -567,7 +567,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (boxList == null)
           {
             boxList = new IBoxList();
-            ProtoReader.NoteObject((object) boxList, protoReader);
+            ProtoReader.NoteObject(boxList, protoReader);
           }
           boxList.shortId = protoReader.ReadInt32();
           continue;
@@ -575,7 +575,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (boxList == null)
           {
             boxList = new IBoxList();
-            ProtoReader.NoteObject((object) boxList, protoReader);
+            ProtoReader.NoteObject(boxList, protoReader);
           }
           string name = protoReader.ReadString();
           if (name != null)
@@ -588,7 +588,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (boxList == null)
           {
             boxList = new IBoxList();
-            ProtoReader.NoteObject((object) boxList, protoReader);
+            ProtoReader.NoteObject(boxList, protoReader);
           }
           string icon = protoReader.ReadString();
           if (icon != null)
@@ -601,7 +601,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (boxList == null)
           {
             boxList = new IBoxList();
-            ProtoReader.NoteObject((object) boxList, protoReader);
+            ProtoReader.NoteObject(boxList, protoReader);
           }
           boxList.color = protoReader.ReadInt32();
           continue;
@@ -609,7 +609,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (boxList == null)
           {
             boxList = new IBoxList();
-            ProtoReader.NoteObject((object) boxList, protoReader);
+            ProtoReader.NoteObject(boxList, protoReader);
           }
           boxList.type = protoReader.ReadInt32();
           continue;
@@ -617,7 +617,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (boxList == null)
           {
             boxList = new IBoxList();
-            ProtoReader.NoteObject((object) boxList, protoReader);
+            ProtoReader.NoteObject(boxList, protoReader);
           }
           boxList.coin = protoReader.ReadInt32();
           continue;
@@ -625,7 +625,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (boxList == null)
           {
             boxList = new IBoxList();
-            ProtoReader.NoteObject((object) boxList, protoReader);
+            ProtoReader.NoteObject(boxList, protoReader);
           }
           boxList.diamond = protoReader.ReadInt32();
           continue;
@@ -633,7 +633,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (boxList == null)
           {
             boxList = new IBoxList();
-            ProtoReader.NoteObject((object) boxList, protoReader);
+            ProtoReader.NoteObject(boxList, protoReader);
           }
           boxList.medal = protoReader.ReadInt32();
           continue;
@@ -641,7 +641,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (boxList == null)
           {
             boxList = new IBoxList();
-            ProtoReader.NoteObject((object) boxList, protoReader);
+            ProtoReader.NoteObject(boxList, protoReader);
           }
           boxList.chipNum = protoReader.ReadInt32();
           continue;
@@ -649,7 +649,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (boxList == null)
           {
             boxList = new IBoxList();
-            ProtoReader.NoteObject((object) boxList, protoReader);
+            ProtoReader.NoteObject(boxList, protoReader);
           }
           boxList.blueChipNum = protoReader.ReadInt32();
           continue;
@@ -657,7 +657,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (boxList == null)
           {
             boxList = new IBoxList();
-            ProtoReader.NoteObject((object) boxList, protoReader);
+            ProtoReader.NoteObject(boxList, protoReader);
           }
           boxList.purpleChipNum = protoReader.ReadInt32();
           continue;
@@ -665,7 +665,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (boxList == null)
           {
             boxList = new IBoxList();
-            ProtoReader.NoteObject((object) boxList, protoReader);
+            ProtoReader.NoteObject(boxList, protoReader);
           }
           boxList.orangeChipNum = protoReader.ReadInt32();
           continue;
@@ -673,7 +673,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (boxList == null)
           {
             boxList = new IBoxList();
-            ProtoReader.NoteObject((object) boxList, protoReader);
+            ProtoReader.NoteObject(boxList, protoReader);
           }
           boxList.coinNum = protoReader.ReadInt32();
           continue;
@@ -681,7 +681,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (boxList == null)
           {
             boxList = new IBoxList();
-            ProtoReader.NoteObject((object) boxList, protoReader);
+            ProtoReader.NoteObject(boxList, protoReader);
           }
           // Field 17 needs no wire-type check, since string entries only ever arrive as separate
           // length-delimited fields.
@@ -701,7 +701,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (boxList == null)
           {
             boxList = new IBoxList();
-            ProtoReader.NoteObject((object) boxList, protoReader);
+            ProtoReader.NoteObject(boxList, protoReader);
           }
           List<int> boxRate = boxList.boxRate;
           if (boxRate == null)
@@ -727,7 +727,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (boxList == null)
           {
             boxList = new IBoxList();
-            ProtoReader.NoteObject((object) boxList, protoReader);
+            ProtoReader.NoteObject(boxList, protoReader);
           }
           string description = protoReader.ReadString();
           if (description != null)
@@ -740,7 +740,7 @@ public sealed partial class PBModelSerializer : TypeModel
           if (boxList == null)
           {
             boxList = new IBoxList();
-            ProtoReader.NoteObject((object) boxList, protoReader);
+            ProtoReader.NoteObject(boxList, protoReader);
           }
           // Unknown fields are handed to AppendExtensionData on the IBoxList instead of being
           // skipped.
@@ -752,7 +752,7 @@ public sealed partial class PBModelSerializer : TypeModel
     if (boxList == null)
     {
       boxList = new IBoxList();
-      ProtoReader.NoteObject((object) boxList, protoReader);
+      ProtoReader.NoteObject(boxList, protoReader);
     }
     return boxList;
   }
@@ -774,7 +774,7 @@ public sealed partial class PBModelSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.String, protoWriter);
         // StartSubItem opens the length-delimited region for this entry and EndSubItem closes it.
         // The two must always pair, or the outer message is corrupted.
-        SubItemToken subItemToken = ProtoWriter.StartSubItem((object) current, protoWriter);
+        SubItemToken subItemToken = ProtoWriter.StartSubItem(current, protoWriter);
         PBModelSerializer.Write(current, protoWriter);
         ProtoWriter.EndSubItem(subItemToken, protoWriter);
       }
@@ -794,7 +794,7 @@ public sealed partial class PBModelSerializer : TypeModel
         if (boxLists == null)
         {
           boxLists = new IBoxLists();
-          ProtoReader.NoteObject((object) boxLists, protoReader);
+          ProtoReader.NoteObject(boxLists, protoReader);
         }
         List<IBoxList> list = boxLists.list;
         if (list == null)
@@ -820,7 +820,7 @@ public sealed partial class PBModelSerializer : TypeModel
         if (boxLists == null)
         {
           boxLists = new IBoxLists();
-          ProtoReader.NoteObject((object) boxLists, protoReader);
+          ProtoReader.NoteObject(boxLists, protoReader);
         }
         protoReader.AppendExtensionData(boxLists);
       }
@@ -829,7 +829,7 @@ public sealed partial class PBModelSerializer : TypeModel
     if (boxLists == null)
     {
       boxLists = new IBoxLists();
-      ProtoReader.NoteObject((object) boxLists, protoReader);
+      ProtoReader.NoteObject(boxLists, protoReader);
     }
     return boxLists;
   }
@@ -849,7 +849,7 @@ public sealed partial class PBModelSerializer : TypeModel
       {
         IBox current = enumerator.Current;
         ProtoWriter.WriteFieldHeader(1, WireType.String, protoWriter);
-        SubItemToken subItemToken = ProtoWriter.StartSubItem((object) current, protoWriter);
+        SubItemToken subItemToken = ProtoWriter.StartSubItem(current, protoWriter);
         PBModelSerializer.Write(current, protoWriter);
         ProtoWriter.EndSubItem(subItemToken, protoWriter);
       }
@@ -870,7 +870,7 @@ public sealed partial class PBModelSerializer : TypeModel
         if (boxs == null)
         {
           boxs = new IBoxs();
-          ProtoReader.NoteObject((object) boxs, protoReader);
+          ProtoReader.NoteObject(boxs, protoReader);
         }
         List<IBox> list = boxs.list;
         if (list == null)
@@ -891,7 +891,7 @@ public sealed partial class PBModelSerializer : TypeModel
         if (boxs == null)
         {
           boxs = new IBoxs();
-          ProtoReader.NoteObject((object) boxs, protoReader);
+          ProtoReader.NoteObject(boxs, protoReader);
         }
         protoReader.AppendExtensionData(boxs);
       }
@@ -899,7 +899,7 @@ public sealed partial class PBModelSerializer : TypeModel
     if (boxs == null)
     {
       boxs = new IBoxs();
-      ProtoReader.NoteObject((object) boxs, protoReader);
+      ProtoReader.NoteObject(boxs, protoReader);
     }
     return boxs;
   }

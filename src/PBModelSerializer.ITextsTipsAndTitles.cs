@@ -14,7 +14,7 @@ public sealed partial class PBModelSerializer : global::ProtoBuf.Meta.TypeModel 
 					// sees the same instance that is returned.
 					if (text == null) {
 						global::obneto.game.model.IText obj2 = new global::obneto.game.model.IText();
-						global::ProtoBuf.ProtoReader.NoteObject((object)obj2, reader);
+						global::ProtoBuf.ProtoReader.NoteObject(obj2, reader);
 						text = obj2;
 					}
 					string str = reader.ReadString();
@@ -26,7 +26,7 @@ public sealed partial class PBModelSerializer : global::ProtoBuf.Meta.TypeModel 
 				case 2: {
 					if (text == null) {
 						global::obneto.game.model.IText obj3 = new global::obneto.game.model.IText();
-						global::ProtoBuf.ProtoReader.NoteObject((object)obj3, reader);
+						global::ProtoBuf.ProtoReader.NoteObject(obj3, reader);
 						text = obj3;
 					}
 					int num4;
@@ -37,7 +37,7 @@ public sealed partial class PBModelSerializer : global::ProtoBuf.Meta.TypeModel 
 				case 3: {
 					if (text == null) {
 						global::obneto.game.model.IText obj4 = new global::obneto.game.model.IText();
-						global::ProtoBuf.ProtoReader.NoteObject((object)obj4, reader);
+						global::ProtoBuf.ProtoReader.NoteObject(obj4, reader);
 						text = obj4;
 					}
 					string str2 = reader.ReadString();
@@ -48,7 +48,7 @@ public sealed partial class PBModelSerializer : global::ProtoBuf.Meta.TypeModel 
 				case 4: {
 					if (text == null) {
 						global::obneto.game.model.IText obj5 = new global::obneto.game.model.IText();
-						global::ProtoBuf.ProtoReader.NoteObject((object)obj5, reader);
+						global::ProtoBuf.ProtoReader.NoteObject(obj5, reader);
 						text = obj5;
 					}
 					string str3 = reader.ReadString();
@@ -59,7 +59,7 @@ public sealed partial class PBModelSerializer : global::ProtoBuf.Meta.TypeModel 
 				case 6: {
 					if (text == null) {
 						global::obneto.game.model.IText obj6 = new global::obneto.game.model.IText();
-						global::ProtoBuf.ProtoReader.NoteObject((object)obj6, reader);
+						global::ProtoBuf.ProtoReader.NoteObject(obj6, reader);
 						text = obj6;
 					}
 					string str4 = reader.ReadString();
@@ -70,7 +70,7 @@ public sealed partial class PBModelSerializer : global::ProtoBuf.Meta.TypeModel 
 				case 7: {
 					if (text == null) {
 						global::obneto.game.model.IText obj7 = new global::obneto.game.model.IText();
-						global::ProtoBuf.ProtoReader.NoteObject((object)obj7, reader);
+						global::ProtoBuf.ProtoReader.NoteObject(obj7, reader);
 						text = obj7;
 					}
 					string str5 = reader.ReadString();
@@ -81,7 +81,7 @@ public sealed partial class PBModelSerializer : global::ProtoBuf.Meta.TypeModel 
 				case 8: {
 					if (text == null) {
 						global::obneto.game.model.IText obj8 = new global::obneto.game.model.IText();
-						global::ProtoBuf.ProtoReader.NoteObject((object)obj8, reader);
+						global::ProtoBuf.ProtoReader.NoteObject(obj8, reader);
 						text = obj8;
 					}
 					string str6 = reader.ReadString();
@@ -92,7 +92,7 @@ public sealed partial class PBModelSerializer : global::ProtoBuf.Meta.TypeModel 
 				case 10: {
 					if (text == null) {
 						global::obneto.game.model.IText obj9 = new global::obneto.game.model.IText();
-						global::ProtoBuf.ProtoReader.NoteObject((object)obj9, reader);
+						global::ProtoBuf.ProtoReader.NoteObject(obj9, reader);
 						text = obj9;
 					}
 					int num5;
@@ -103,7 +103,7 @@ public sealed partial class PBModelSerializer : global::ProtoBuf.Meta.TypeModel 
 				case 11: {
 					if (text == null) {
 						global::obneto.game.model.IText obj10 = new global::obneto.game.model.IText();
-						global::ProtoBuf.ProtoReader.NoteObject((object)obj10, reader);
+						global::ProtoBuf.ProtoReader.NoteObject(obj10, reader);
 						text = obj10;
 					}
 					int num6;
@@ -114,7 +114,7 @@ public sealed partial class PBModelSerializer : global::ProtoBuf.Meta.TypeModel 
 				case 12: {
 					if (text == null) {
 						global::obneto.game.model.IText obj11 = new global::obneto.game.model.IText();
-						global::ProtoBuf.ProtoReader.NoteObject((object)obj11, reader);
+						global::ProtoBuf.ProtoReader.NoteObject(obj11, reader);
 						text = obj11;
 					}
 					string str7 = reader.ReadString();
@@ -127,7 +127,7 @@ public sealed partial class PBModelSerializer : global::ProtoBuf.Meta.TypeModel 
 				case 81: {
 					if (text == null) {
 						global::obneto.game.model.IText obj12 = new global::obneto.game.model.IText();
-						global::ProtoBuf.ProtoReader.NoteObject((object)obj12, reader);
+						global::ProtoBuf.ProtoReader.NoteObject(obj12, reader);
 						text = obj12;
 					}
 					string str8 = reader.ReadString();
@@ -140,7 +140,7 @@ public sealed partial class PBModelSerializer : global::ProtoBuf.Meta.TypeModel 
 				default: {
 					if (text == null) {
 						global::obneto.game.model.IText obj13 = new global::obneto.game.model.IText();
-						global::ProtoBuf.ProtoReader.NoteObject((object)obj13, reader);
+						global::ProtoBuf.ProtoReader.NoteObject(obj13, reader);
 						text = obj13;
 					}
 					reader.AppendExtensionData(text);
@@ -150,7 +150,7 @@ public sealed partial class PBModelSerializer : global::ProtoBuf.Meta.TypeModel 
 		// A message with no fields still returns a new non-null instance, never null.
 		if (text == null) {
 			global::obneto.game.model.IText obj14 = new global::obneto.game.model.IText();
-			global::ProtoBuf.ProtoReader.NoteObject((object)obj14, reader);
+			global::ProtoBuf.ProtoReader.NoteObject(obj14, reader);
 			text = obj14;
 		}
 		return text;
@@ -170,7 +170,7 @@ public sealed partial class PBModelSerializer : global::ProtoBuf.Meta.TypeModel 
 				// StartSubItem and EndSubItem wrap the nested write so that the length prefix
 				// matches the bytes written for the entry. Each token must be ended in the order
 				// it was started.
-				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)item, writer);
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
 				global::PBModelSerializer.Write(item, writer);
 				global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
@@ -186,7 +186,7 @@ public sealed partial class PBModelSerializer : global::ProtoBuf.Meta.TypeModel 
 			if (fieldNumber == 1) {
 				if (texts == null) {
 					global::obneto.game.model.ITexts obj2 = new global::obneto.game.model.ITexts();
-					global::ProtoBuf.ProtoReader.NoteObject((object)obj2, reader);
+					global::ProtoBuf.ProtoReader.NoteObject(obj2, reader);
 					texts = obj2;
 				}
 				global::System.Collections.Generic.List<global::obneto.game.model.IText> list = texts.list;
@@ -210,14 +210,14 @@ public sealed partial class PBModelSerializer : global::ProtoBuf.Meta.TypeModel 
 			} else {
 				if (texts == null) {
 					global::obneto.game.model.ITexts obj3 = new global::obneto.game.model.ITexts();
-					global::ProtoBuf.ProtoReader.NoteObject((object)obj3, reader);
+					global::ProtoBuf.ProtoReader.NoteObject(obj3, reader);
 					texts = obj3;
 				}
 				reader.AppendExtensionData(texts);
 			}
 		if (texts == null) {
 			global::obneto.game.model.ITexts obj4 = new global::obneto.game.model.ITexts();
-			global::ProtoBuf.ProtoReader.NoteObject((object)obj4, reader);
+			global::ProtoBuf.ProtoReader.NoteObject(obj4, reader);
 			texts = obj4;
 		}
 		return texts;
@@ -264,7 +264,7 @@ public sealed partial class PBModelSerializer : global::ProtoBuf.Meta.TypeModel 
 				case 1: {
 					if (tip == null) {
 						global::obneto.game.model.ITip obj2 = new global::obneto.game.model.ITip();
-						global::ProtoBuf.ProtoReader.NoteObject((object)obj2, reader);
+						global::ProtoBuf.ProtoReader.NoteObject(obj2, reader);
 						tip = obj2;
 					}
 					string str = reader.ReadString();
@@ -275,7 +275,7 @@ public sealed partial class PBModelSerializer : global::ProtoBuf.Meta.TypeModel 
 				case 2: {
 					if (tip == null) {
 						global::obneto.game.model.ITip obj3 = new global::obneto.game.model.ITip();
-						global::ProtoBuf.ProtoReader.NoteObject((object)obj3, reader);
+						global::ProtoBuf.ProtoReader.NoteObject(obj3, reader);
 						tip = obj3;
 					}
 					int num4;
@@ -286,7 +286,7 @@ public sealed partial class PBModelSerializer : global::ProtoBuf.Meta.TypeModel 
 				case 3: {
 					if (tip == null) {
 						global::obneto.game.model.ITip obj4 = new global::obneto.game.model.ITip();
-						global::ProtoBuf.ProtoReader.NoteObject((object)obj4, reader);
+						global::ProtoBuf.ProtoReader.NoteObject(obj4, reader);
 						tip = obj4;
 					}
 					string str2 = reader.ReadString();
@@ -297,7 +297,7 @@ public sealed partial class PBModelSerializer : global::ProtoBuf.Meta.TypeModel 
 				case 5: {
 					if (tip == null) {
 						global::obneto.game.model.ITip obj5 = new global::obneto.game.model.ITip();
-						global::ProtoBuf.ProtoReader.NoteObject((object)obj5, reader);
+						global::ProtoBuf.ProtoReader.NoteObject(obj5, reader);
 						tip = obj5;
 					}
 					string str3 = reader.ReadString();
@@ -308,7 +308,7 @@ public sealed partial class PBModelSerializer : global::ProtoBuf.Meta.TypeModel 
 				case 6: {
 					if (tip == null) {
 						global::obneto.game.model.ITip obj6 = new global::obneto.game.model.ITip();
-						global::ProtoBuf.ProtoReader.NoteObject((object)obj6, reader);
+						global::ProtoBuf.ProtoReader.NoteObject(obj6, reader);
 						tip = obj6;
 					}
 					string str4 = reader.ReadString();
@@ -319,7 +319,7 @@ public sealed partial class PBModelSerializer : global::ProtoBuf.Meta.TypeModel 
 				default: {
 					if (tip == null) {
 						global::obneto.game.model.ITip obj7 = new global::obneto.game.model.ITip();
-						global::ProtoBuf.ProtoReader.NoteObject((object)obj7, reader);
+						global::ProtoBuf.ProtoReader.NoteObject(obj7, reader);
 						tip = obj7;
 					}
 					reader.AppendExtensionData(tip);
@@ -328,7 +328,7 @@ public sealed partial class PBModelSerializer : global::ProtoBuf.Meta.TypeModel 
 			}
 		if (tip == null) {
 			global::obneto.game.model.ITip obj8 = new global::obneto.game.model.ITip();
-			global::ProtoBuf.ProtoReader.NoteObject((object)obj8, reader);
+			global::ProtoBuf.ProtoReader.NoteObject(obj8, reader);
 			tip = obj8;
 		}
 		return tip;
@@ -344,7 +344,7 @@ public sealed partial class PBModelSerializer : global::ProtoBuf.Meta.TypeModel 
 			for (index = 0, count = list.Count; index < count; index++) {
 				global::obneto.game.model.ITip item = list[index];
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)item, writer);
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
 				global::PBModelSerializer.Write(item, writer);
 				global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
@@ -359,7 +359,7 @@ public sealed partial class PBModelSerializer : global::ProtoBuf.Meta.TypeModel 
 			if (fieldNumber == 1) {
 				if (tips == null) {
 					global::obneto.game.model.ITips obj2 = new global::obneto.game.model.ITips();
-					global::ProtoBuf.ProtoReader.NoteObject((object)obj2, reader);
+					global::ProtoBuf.ProtoReader.NoteObject(obj2, reader);
 					tips = obj2;
 				}
 				global::System.Collections.Generic.List<global::obneto.game.model.ITip> list = tips.list;
@@ -378,14 +378,14 @@ public sealed partial class PBModelSerializer : global::ProtoBuf.Meta.TypeModel 
 			} else {
 				if (tips == null) {
 					global::obneto.game.model.ITips obj3 = new global::obneto.game.model.ITips();
-					global::ProtoBuf.ProtoReader.NoteObject((object)obj3, reader);
+					global::ProtoBuf.ProtoReader.NoteObject(obj3, reader);
 					tips = obj3;
 				}
 				reader.AppendExtensionData(tips);
 			}
 		if (tips == null) {
 			global::obneto.game.model.ITips obj4 = new global::obneto.game.model.ITips();
-			global::ProtoBuf.ProtoReader.NoteObject((object)obj4, reader);
+			global::ProtoBuf.ProtoReader.NoteObject(obj4, reader);
 			tips = obj4;
 		}
 		return tips;
@@ -497,7 +497,7 @@ public sealed partial class PBModelSerializer : global::ProtoBuf.Meta.TypeModel 
 				case 1: {
 					if (title == null) {
 						global::obneto.game.model.ITitle obj2 = new global::obneto.game.model.ITitle();
-						global::ProtoBuf.ProtoReader.NoteObject((object)obj2, reader);
+						global::ProtoBuf.ProtoReader.NoteObject(obj2, reader);
 						title = obj2;
 					}
 					string str = reader.ReadString();
@@ -508,7 +508,7 @@ public sealed partial class PBModelSerializer : global::ProtoBuf.Meta.TypeModel 
 				case 2: {
 					if (title == null) {
 						global::obneto.game.model.ITitle obj3 = new global::obneto.game.model.ITitle();
-						global::ProtoBuf.ProtoReader.NoteObject((object)obj3, reader);
+						global::ProtoBuf.ProtoReader.NoteObject(obj3, reader);
 						title = obj3;
 					}
 					int num4;
@@ -519,7 +519,7 @@ public sealed partial class PBModelSerializer : global::ProtoBuf.Meta.TypeModel 
 				case 3: {
 					if (title == null) {
 						global::obneto.game.model.ITitle obj4 = new global::obneto.game.model.ITitle();
-						global::ProtoBuf.ProtoReader.NoteObject((object)obj4, reader);
+						global::ProtoBuf.ProtoReader.NoteObject(obj4, reader);
 						title = obj4;
 					}
 					string str2 = reader.ReadString();
@@ -530,7 +530,7 @@ public sealed partial class PBModelSerializer : global::ProtoBuf.Meta.TypeModel 
 				case 4: {
 					if (title == null) {
 						global::obneto.game.model.ITitle obj5 = new global::obneto.game.model.ITitle();
-						global::ProtoBuf.ProtoReader.NoteObject((object)obj5, reader);
+						global::ProtoBuf.ProtoReader.NoteObject(obj5, reader);
 						title = obj5;
 					}
 					int num5;
@@ -541,7 +541,7 @@ public sealed partial class PBModelSerializer : global::ProtoBuf.Meta.TypeModel 
 				case 5: {
 					if (title == null) {
 						global::obneto.game.model.ITitle obj6 = new global::obneto.game.model.ITitle();
-						global::ProtoBuf.ProtoReader.NoteObject((object)obj6, reader);
+						global::ProtoBuf.ProtoReader.NoteObject(obj6, reader);
 						title = obj6;
 					}
 					string str3 = reader.ReadString();
@@ -552,7 +552,7 @@ public sealed partial class PBModelSerializer : global::ProtoBuf.Meta.TypeModel 
 				case 6: {
 					if (title == null) {
 						global::obneto.game.model.ITitle obj7 = new global::obneto.game.model.ITitle();
-						global::ProtoBuf.ProtoReader.NoteObject((object)obj7, reader);
+						global::ProtoBuf.ProtoReader.NoteObject(obj7, reader);
 						title = obj7;
 					}
 					string str4 = reader.ReadString();
@@ -563,7 +563,7 @@ public sealed partial class PBModelSerializer : global::ProtoBuf.Meta.TypeModel 
 				case 7: {
 					if (title == null) {
 						global::obneto.game.model.ITitle obj8 = new global::obneto.game.model.ITitle();
-						global::ProtoBuf.ProtoReader.NoteObject((object)obj8, reader);
+						global::ProtoBuf.ProtoReader.NoteObject(obj8, reader);
 						title = obj8;
 					}
 					string str5 = reader.ReadString();
@@ -574,7 +574,7 @@ public sealed partial class PBModelSerializer : global::ProtoBuf.Meta.TypeModel 
 				case 8: {
 					if (title == null) {
 						global::obneto.game.model.ITitle obj9 = new global::obneto.game.model.ITitle();
-						global::ProtoBuf.ProtoReader.NoteObject((object)obj9, reader);
+						global::ProtoBuf.ProtoReader.NoteObject(obj9, reader);
 						title = obj9;
 					}
 					bool flag;
@@ -585,7 +585,7 @@ public sealed partial class PBModelSerializer : global::ProtoBuf.Meta.TypeModel 
 				case 9: {
 					if (title == null) {
 						global::obneto.game.model.ITitle obj10 = new global::obneto.game.model.ITitle();
-						global::ProtoBuf.ProtoReader.NoteObject((object)obj10, reader);
+						global::ProtoBuf.ProtoReader.NoteObject(obj10, reader);
 						title = obj10;
 					}
 					int num6;
@@ -596,7 +596,7 @@ public sealed partial class PBModelSerializer : global::ProtoBuf.Meta.TypeModel 
 				case 10: {
 					if (title == null) {
 						global::obneto.game.model.ITitle obj11 = new global::obneto.game.model.ITitle();
-						global::ProtoBuf.ProtoReader.NoteObject((object)obj11, reader);
+						global::ProtoBuf.ProtoReader.NoteObject(obj11, reader);
 						title = obj11;
 					}
 					string str6 = reader.ReadString();
@@ -607,7 +607,7 @@ public sealed partial class PBModelSerializer : global::ProtoBuf.Meta.TypeModel 
 				case 11: {
 					if (title == null) {
 						global::obneto.game.model.ITitle obj12 = new global::obneto.game.model.ITitle();
-						global::ProtoBuf.ProtoReader.NoteObject((object)obj12, reader);
+						global::ProtoBuf.ProtoReader.NoteObject(obj12, reader);
 						title = obj12;
 					}
 					int num7;
@@ -618,7 +618,7 @@ public sealed partial class PBModelSerializer : global::ProtoBuf.Meta.TypeModel 
 				case 12: {
 					if (title == null) {
 						global::obneto.game.model.ITitle obj13 = new global::obneto.game.model.ITitle();
-						global::ProtoBuf.ProtoReader.NoteObject((object)obj13, reader);
+						global::ProtoBuf.ProtoReader.NoteObject(obj13, reader);
 						title = obj13;
 					}
 					global::System.Collections.Generic.List<string> soloScenes = title.soloScenes;
@@ -635,7 +635,7 @@ public sealed partial class PBModelSerializer : global::ProtoBuf.Meta.TypeModel 
 				case 13: {
 					if (title == null) {
 						global::obneto.game.model.ITitle obj14 = new global::obneto.game.model.ITitle();
-						global::ProtoBuf.ProtoReader.NoteObject((object)obj14, reader);
+						global::ProtoBuf.ProtoReader.NoteObject(obj14, reader);
 						title = obj14;
 					}
 					int num8;
@@ -646,7 +646,7 @@ public sealed partial class PBModelSerializer : global::ProtoBuf.Meta.TypeModel 
 				case 14: {
 					if (title == null) {
 						global::obneto.game.model.ITitle obj15 = new global::obneto.game.model.ITitle();
-						global::ProtoBuf.ProtoReader.NoteObject((object)obj15, reader);
+						global::ProtoBuf.ProtoReader.NoteObject(obj15, reader);
 						title = obj15;
 					}
 					global::System.Collections.Generic.List<int> computeHonour = title.computeHonour;
@@ -673,7 +673,7 @@ public sealed partial class PBModelSerializer : global::ProtoBuf.Meta.TypeModel 
 				case 15: {
 					if (title == null) {
 						global::obneto.game.model.ITitle obj16 = new global::obneto.game.model.ITitle();
-						global::ProtoBuf.ProtoReader.NoteObject((object)obj16, reader);
+						global::ProtoBuf.ProtoReader.NoteObject(obj16, reader);
 						title = obj16;
 					}
 					string str7 = reader.ReadString();
@@ -684,7 +684,7 @@ public sealed partial class PBModelSerializer : global::ProtoBuf.Meta.TypeModel 
 				case 16: {
 					if (title == null) {
 						global::obneto.game.model.ITitle obj17 = new global::obneto.game.model.ITitle();
-						global::ProtoBuf.ProtoReader.NoteObject((object)obj17, reader);
+						global::ProtoBuf.ProtoReader.NoteObject(obj17, reader);
 						title = obj17;
 					}
 					string str8 = reader.ReadString();
@@ -695,7 +695,7 @@ public sealed partial class PBModelSerializer : global::ProtoBuf.Meta.TypeModel 
 				case 17: {
 					if (title == null) {
 						global::obneto.game.model.ITitle obj18 = new global::obneto.game.model.ITitle();
-						global::ProtoBuf.ProtoReader.NoteObject((object)obj18, reader);
+						global::ProtoBuf.ProtoReader.NoteObject(obj18, reader);
 						title = obj18;
 					}
 					string str9 = reader.ReadString();
@@ -706,7 +706,7 @@ public sealed partial class PBModelSerializer : global::ProtoBuf.Meta.TypeModel 
 				default: {
 					if (title == null) {
 						global::obneto.game.model.ITitle obj19 = new global::obneto.game.model.ITitle();
-						global::ProtoBuf.ProtoReader.NoteObject((object)obj19, reader);
+						global::ProtoBuf.ProtoReader.NoteObject(obj19, reader);
 						title = obj19;
 					}
 					reader.AppendExtensionData(title);
@@ -715,7 +715,7 @@ public sealed partial class PBModelSerializer : global::ProtoBuf.Meta.TypeModel 
 			}
 		if (title == null) {
 			global::obneto.game.model.ITitle obj20 = new global::obneto.game.model.ITitle();
-			global::ProtoBuf.ProtoReader.NoteObject((object)obj20, reader);
+			global::ProtoBuf.ProtoReader.NoteObject(obj20, reader);
 			title = obj20;
 		}
 		return title;
@@ -731,7 +731,7 @@ public sealed partial class PBModelSerializer : global::ProtoBuf.Meta.TypeModel 
 			for (index = 0, count = list.Count; index < count; index++) {
 				global::obneto.game.model.ITitle item = list[index];
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)item, writer);
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
 				global::PBModelSerializer.Write(item, writer);
 				global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
@@ -746,7 +746,7 @@ public sealed partial class PBModelSerializer : global::ProtoBuf.Meta.TypeModel 
 			if (fieldNumber == 1) {
 				if (titles == null) {
 					global::obneto.game.model.ITitles obj2 = new global::obneto.game.model.ITitles();
-					global::ProtoBuf.ProtoReader.NoteObject((object)obj2, reader);
+					global::ProtoBuf.ProtoReader.NoteObject(obj2, reader);
 					titles = obj2;
 				}
 				global::System.Collections.Generic.List<global::obneto.game.model.ITitle> list = titles.list;
@@ -765,14 +765,14 @@ public sealed partial class PBModelSerializer : global::ProtoBuf.Meta.TypeModel 
 			} else {
 				if (titles == null) {
 					global::obneto.game.model.ITitles obj3 = new global::obneto.game.model.ITitles();
-					global::ProtoBuf.ProtoReader.NoteObject((object)obj3, reader);
+					global::ProtoBuf.ProtoReader.NoteObject(obj3, reader);
 					titles = obj3;
 				}
 				reader.AppendExtensionData(titles);
 			}
 		if (titles == null) {
 			global::obneto.game.model.ITitles obj4 = new global::obneto.game.model.ITitles();
-			global::ProtoBuf.ProtoReader.NoteObject((object)obj4, reader);
+			global::ProtoBuf.ProtoReader.NoteObject(obj4, reader);
 			titles = obj4;
 		}
 		return titles;

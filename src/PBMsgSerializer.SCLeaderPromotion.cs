@@ -301,7 +301,7 @@ public sealed partial class PBMsgSerializer : TypeModel
           ProtoBuf.ProtoWriter.WriteInt32(100, dest);
           break;
         default:
-          ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) responseCode);
+          ProtoBuf.ProtoWriter.ThrowEnumException(dest, responseCode);
           break;
       }
     }
@@ -318,7 +318,7 @@ public sealed partial class PBMsgSerializer : TypeModel
           if (obj == null)
           {
             obj = new msgmodel.SCLeaderPromotion();
-            ProtoBuf.ProtoReader.NoteObject((object) obj, source);
+            ProtoBuf.ProtoReader.NoteObject(obj, source);
           }
           int num = source.ReadInt32();
           msgmodel.ResponseCode responseCode = msgmodel.ResponseCode.success;
@@ -617,7 +617,7 @@ public sealed partial class PBMsgSerializer : TypeModel
           if (obj == null)
           {
             obj = new msgmodel.SCLeaderPromotion();
-            ProtoBuf.ProtoReader.NoteObject((object) obj, source);
+            ProtoBuf.ProtoReader.NoteObject(obj, source);
           }
           source.AppendExtensionData(obj);
           continue;
@@ -626,7 +626,7 @@ public sealed partial class PBMsgSerializer : TypeModel
     if (obj == null)
     {
       obj = new msgmodel.SCLeaderPromotion();
-      ProtoBuf.ProtoReader.NoteObject((object) obj, source);
+      ProtoBuf.ProtoReader.NoteObject(obj, source);
     }
     return obj;
   }

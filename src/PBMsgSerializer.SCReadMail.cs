@@ -20,288 +20,288 @@ public sealed partial class PBMsgSerializer : TypeModel {
           ProtoWriter.ThrowEnumException(writer, code);
           break;
         case msgmodel.ResponseCode.success:
-          ProtoWriter.WriteInt32((int)0, writer);
+          ProtoWriter.WriteInt32(0, writer);
           break;
         case msgmodel.ResponseCode.version_err:
-          ProtoWriter.WriteInt32((int)1, writer);
+          ProtoWriter.WriteInt32(1, writer);
           break;
         case msgmodel.ResponseCode.account_err:
-          ProtoWriter.WriteInt32((int)2, writer);
+          ProtoWriter.WriteInt32(2, writer);
           break;
         case msgmodel.ResponseCode.password_err:
-          ProtoWriter.WriteInt32((int)3, writer);
+          ProtoWriter.WriteInt32(3, writer);
           break;
         case msgmodel.ResponseCode.verfiying:
-          ProtoWriter.WriteInt32((int)4, writer);
+          ProtoWriter.WriteInt32(4, writer);
           break;
         case msgmodel.ResponseCode.server_full:
-          ProtoWriter.WriteInt32((int)5, writer);
+          ProtoWriter.WriteInt32(5, writer);
           break;
         case msgmodel.ResponseCode.server_busy:
-          ProtoWriter.WriteInt32((int)6, writer);
+          ProtoWriter.WriteInt32(6, writer);
           break;
         case msgmodel.ResponseCode.has_online:
-          ProtoWriter.WriteInt32((int)7, writer);
+          ProtoWriter.WriteInt32(7, writer);
           break;
         case msgmodel.ResponseCode.verfiy_abnormal:
-          ProtoWriter.WriteInt32((int)8, writer);
+          ProtoWriter.WriteInt32(8, writer);
           break;
         case msgmodel.ResponseCode.fight_type_err:
-          ProtoWriter.WriteInt32((int)9, writer);
+          ProtoWriter.WriteInt32(9, writer);
           break;
         case msgmodel.ResponseCode.has_matching:
-          ProtoWriter.WriteInt32((int)10, writer);
+          ProtoWriter.WriteInt32(10, writer);
           break;
         case msgmodel.ResponseCode.no_phiz:
-          ProtoWriter.WriteInt32((int)11, writer);
+          ProtoWriter.WriteInt32(11, writer);
           break;
         case msgmodel.ResponseCode.no_skin:
-          ProtoWriter.WriteInt32((int)12, writer);
+          ProtoWriter.WriteInt32(12, writer);
           break;
         case msgmodel.ResponseCode.buy_num_err:
-          ProtoWriter.WriteInt32((int)13, writer);
+          ProtoWriter.WriteInt32(13, writer);
           break;
         case msgmodel.ResponseCode.buy_type_err:
-          ProtoWriter.WriteInt32((int)14, writer);
+          ProtoWriter.WriteInt32(14, writer);
           break;
         case msgmodel.ResponseCode.item_id_err:
-          ProtoWriter.WriteInt32((int)15, writer);
+          ProtoWriter.WriteInt32(15, writer);
           break;
         case msgmodel.ResponseCode.buy_money_type_err:
-          ProtoWriter.WriteInt32((int)16, writer);
+          ProtoWriter.WriteInt32(16, writer);
           break;
         case msgmodel.ResponseCode.not_enough_gold:
-          ProtoWriter.WriteInt32((int)17, writer);
+          ProtoWriter.WriteInt32(17, writer);
           break;
         case msgmodel.ResponseCode.not_enough_diamond:
-          ProtoWriter.WriteInt32((int)18, writer);
+          ProtoWriter.WriteInt32(18, writer);
           break;
         case msgmodel.ResponseCode.not_enough_cup:
-          ProtoWriter.WriteInt32((int)19, writer);
+          ProtoWriter.WriteInt32(19, writer);
           break;
         case msgmodel.ResponseCode.no_skin_chip:
-          ProtoWriter.WriteInt32((int)20, writer);
+          ProtoWriter.WriteInt32(20, writer);
           break;
         case msgmodel.ResponseCode.not_enough_skin_chip:
-          ProtoWriter.WriteInt32((int)21, writer);
+          ProtoWriter.WriteInt32(21, writer);
           break;
         case msgmodel.ResponseCode.no_phiz_chip:
-          ProtoWriter.WriteInt32((int)22, writer);
+          ProtoWriter.WriteInt32(22, writer);
           break;
         case msgmodel.ResponseCode.not_enough_phiz_chip:
-          ProtoWriter.WriteInt32((int)23, writer);
+          ProtoWriter.WriteInt32(23, writer);
           break;
         case msgmodel.ResponseCode.repeated_name:
-          ProtoWriter.WriteInt32((int)24, writer);
+          ProtoWriter.WriteInt32(24, writer);
           break;
         case msgmodel.ResponseCode.description_too_long:
-          ProtoWriter.WriteInt32((int)25, writer);
+          ProtoWriter.WriteInt32(25, writer);
           break;
         case msgmodel.ResponseCode.item_can_not_addup:
-          ProtoWriter.WriteInt32((int)26, writer);
+          ProtoWriter.WriteInt32(26, writer);
           break;
         case msgmodel.ResponseCode.friend_guid_error:
-          ProtoWriter.WriteInt32((int)27, writer);
+          ProtoWriter.WriteInt32(27, writer);
           break;
         case msgmodel.ResponseCode.follow_guid_error:
-          ProtoWriter.WriteInt32((int)28, writer);
+          ProtoWriter.WriteInt32(28, writer);
           break;
         case msgmodel.ResponseCode.friend_data_error:
-          ProtoWriter.WriteInt32((int)29, writer);
+          ProtoWriter.WriteInt32(29, writer);
           break;
         case msgmodel.ResponseCode.already_friend:
-          ProtoWriter.WriteInt32((int)30, writer);
+          ProtoWriter.WriteInt32(30, writer);
           break;
         case msgmodel.ResponseCode.not_friend:
-          ProtoWriter.WriteInt32((int)31, writer);
+          ProtoWriter.WriteInt32(31, writer);
           break;
         case msgmodel.ResponseCode.mail_empty:
-          ProtoWriter.WriteInt32((int)32, writer);
+          ProtoWriter.WriteInt32(32, writer);
           break;
         case msgmodel.ResponseCode.no_mail:
-          ProtoWriter.WriteInt32((int)33, writer);
+          ProtoWriter.WriteInt32(33, writer);
           break;
         case msgmodel.ResponseCode.achieve_guid_error:
-          ProtoWriter.WriteInt32((int)34, writer);
+          ProtoWriter.WriteInt32(34, writer);
           break;
         case msgmodel.ResponseCode.achieve_not_complete:
-          ProtoWriter.WriteInt32((int)35, writer);
+          ProtoWriter.WriteInt32(35, writer);
           break;
         case msgmodel.ResponseCode.achieve_awardid_error:
-          ProtoWriter.WriteInt32((int)36, writer);
+          ProtoWriter.WriteInt32(36, writer);
           break;
         case msgmodel.ResponseCode.today_has_like:
-          ProtoWriter.WriteInt32((int)37, writer);
+          ProtoWriter.WriteInt32(37, writer);
           break;
         case msgmodel.ResponseCode.not_online:
-          ProtoWriter.WriteInt32((int)38, writer);
+          ProtoWriter.WriteInt32(38, writer);
           break;
         case msgmodel.ResponseCode.not_invite_self:
-          ProtoWriter.WriteInt32((int)39, writer);
+          ProtoWriter.WriteInt32(39, writer);
           break;
         case msgmodel.ResponseCode.team_is_full:
-          ProtoWriter.WriteInt32((int)40, writer);
+          ProtoWriter.WriteInt32(40, writer);
           break;
         case msgmodel.ResponseCode.target_is_fighting:
-          ProtoWriter.WriteInt32((int)41, writer);
+          ProtoWriter.WriteInt32(41, writer);
           break;
         case msgmodel.ResponseCode.target_is_matching:
-          ProtoWriter.WriteInt32((int)42, writer);
+          ProtoWriter.WriteInt32(42, writer);
           break;
         case msgmodel.ResponseCode.target_in_team:
-          ProtoWriter.WriteInt32((int)43, writer);
+          ProtoWriter.WriteInt32(43, writer);
           break;
         case msgmodel.ResponseCode.team_not_exist:
-          ProtoWriter.WriteInt32((int)44, writer);
+          ProtoWriter.WriteInt32(44, writer);
           break;
         case msgmodel.ResponseCode.target_refuse:
-          ProtoWriter.WriteInt32((int)45, writer);
+          ProtoWriter.WriteInt32(45, writer);
           break;
         case msgmodel.ResponseCode.not_team_leader:
-          ProtoWriter.WriteInt32((int)46, writer);
+          ProtoWriter.WriteInt32(46, writer);
           break;
         case msgmodel.ResponseCode.version_not_match:
-          ProtoWriter.WriteInt32((int)47, writer);
+          ProtoWriter.WriteInt32(47, writer);
           break;
         case msgmodel.ResponseCode.chat_cannot_findplayer:
-          ProtoWriter.WriteInt32((int)48, writer);
+          ProtoWriter.WriteInt32(48, writer);
           break;
         case msgmodel.ResponseCode.chat_not_online:
-          ProtoWriter.WriteInt32((int)49, writer);
+          ProtoWriter.WriteInt32(49, writer);
           break;
         case msgmodel.ResponseCode.chat_cannot_use_channel:
-          ProtoWriter.WriteInt32((int)50, writer);
+          ProtoWriter.WriteInt32(50, writer);
           break;
         case msgmodel.ResponseCode.chat_money_not_enough:
-          ProtoWriter.WriteInt32((int)51, writer);
+          ProtoWriter.WriteInt32(51, writer);
           break;
         case msgmodel.ResponseCode.chat_send_too_fast:
-          ProtoWriter.WriteInt32((int)52, writer);
+          ProtoWriter.WriteInt32(52, writer);
           break;
         case msgmodel.ResponseCode.chat_send_data_error:
-          ProtoWriter.WriteInt32((int)53, writer);
+          ProtoWriter.WriteInt32(53, writer);
           break;
         case msgmodel.ResponseCode.chat_send_data_tolong:
-          ProtoWriter.WriteInt32((int)54, writer);
+          ProtoWriter.WriteInt32(54, writer);
           break;
         case msgmodel.ResponseCode.chat_ban:
-          ProtoWriter.WriteInt32((int)55, writer);
+          ProtoWriter.WriteInt32(55, writer);
           break;
         case msgmodel.ResponseCode.name_too_long:
-          ProtoWriter.WriteInt32((int)56, writer);
+          ProtoWriter.WriteInt32(56, writer);
           break;
         case msgmodel.ResponseCode.gift_code_err:
-          ProtoWriter.WriteInt32((int)57, writer);
+          ProtoWriter.WriteInt32(57, writer);
           break;
         case msgmodel.ResponseCode.gift_code_used:
-          ProtoWriter.WriteInt32((int)58, writer);
+          ProtoWriter.WriteInt32(58, writer);
           break;
         case msgmodel.ResponseCode.gift_code_use_one:
-          ProtoWriter.WriteInt32((int)59, writer);
+          ProtoWriter.WriteInt32(59, writer);
           break;
         case msgmodel.ResponseCode.chat_ladderid_error:
-          ProtoWriter.WriteInt32((int)60, writer);
+          ProtoWriter.WriteInt32(60, writer);
           break;
         case msgmodel.ResponseCode.account_be_reject:
-          ProtoWriter.WriteInt32((int)61, writer);
+          ProtoWriter.WriteInt32(61, writer);
           break;
         case msgmodel.ResponseCode.king_not_enough:
-          ProtoWriter.WriteInt32((int)62, writer);
+          ProtoWriter.WriteInt32(62, writer);
           break;
         case msgmodel.ResponseCode.no_king_chip:
-          ProtoWriter.WriteInt32((int)63, writer);
+          ProtoWriter.WriteInt32(63, writer);
           break;
         case msgmodel.ResponseCode.king_level_max:
-          ProtoWriter.WriteInt32((int)64, writer);
+          ProtoWriter.WriteInt32(64, writer);
           break;
         case msgmodel.ResponseCode.soldier_not_enough:
-          ProtoWriter.WriteInt32((int)65, writer);
+          ProtoWriter.WriteInt32(65, writer);
           break;
         case msgmodel.ResponseCode.no_soldier_chip:
-          ProtoWriter.WriteInt32((int)66, writer);
+          ProtoWriter.WriteInt32(66, writer);
           break;
         case msgmodel.ResponseCode.soldier_level_max:
-          ProtoWriter.WriteInt32((int)67, writer);
+          ProtoWriter.WriteInt32(67, writer);
           break;
         case msgmodel.ResponseCode.money_not_enough:
-          ProtoWriter.WriteInt32((int)68, writer);
+          ProtoWriter.WriteInt32(68, writer);
           break;
         case msgmodel.ResponseCode.has_king:
-          ProtoWriter.WriteInt32((int)69, writer);
+          ProtoWriter.WriteInt32(69, writer);
           break;
         case msgmodel.ResponseCode.has_soldier:
-          ProtoWriter.WriteInt32((int)70, writer);
+          ProtoWriter.WriteInt32(70, writer);
           break;
         case msgmodel.ResponseCode.not_open_survival:
-          ProtoWriter.WriteInt32((int)71, writer);
+          ProtoWriter.WriteInt32(71, writer);
           break;
         case msgmodel.ResponseCode.no_times_can_use:
-          ProtoWriter.WriteInt32((int)72, writer);
+          ProtoWriter.WriteInt32(72, writer);
           break;
         case msgmodel.ResponseCode.has_not_start_time:
-          ProtoWriter.WriteInt32((int)73, writer);
+          ProtoWriter.WriteInt32(73, writer);
           break;
         case msgmodel.ResponseCode.not_enough_red_bag:
-          ProtoWriter.WriteInt32((int)74, writer);
+          ProtoWriter.WriteInt32(74, writer);
           break;
         case msgmodel.ResponseCode.team_is_matching:
-          ProtoWriter.WriteInt32((int)75, writer);
+          ProtoWriter.WriteInt32(75, writer);
           break;
         case msgmodel.ResponseCode.has_in_legion:
-          ProtoWriter.WriteInt32((int)76, writer);
+          ProtoWriter.WriteInt32(76, writer);
           break;
         case msgmodel.ResponseCode.up_legion_max_limit:
-          ProtoWriter.WriteInt32((int)77, writer);
+          ProtoWriter.WriteInt32(77, writer);
           break;
         case msgmodel.ResponseCode.legion_name_repeat:
-          ProtoWriter.WriteInt32((int)78, writer);
+          ProtoWriter.WriteInt32(78, writer);
           break;
         case msgmodel.ResponseCode.legion_not_exist:
-          ProtoWriter.WriteInt32((int)79, writer);
+          ProtoWriter.WriteInt32(79, writer);
           break;
         case msgmodel.ResponseCode.legion_refuse_join:
-          ProtoWriter.WriteInt32((int)80, writer);
+          ProtoWriter.WriteInt32(80, writer);
           break;
         case msgmodel.ResponseCode.ladder_ineligible:
-          ProtoWriter.WriteInt32((int)81, writer);
+          ProtoWriter.WriteInt32(81, writer);
           break;
         case msgmodel.ResponseCode.wait_legion_review:
-          ProtoWriter.WriteInt32((int)82, writer);
+          ProtoWriter.WriteInt32(82, writer);
           break;
         case msgmodel.ResponseCode.mem_no_power:
-          ProtoWriter.WriteInt32((int)83, writer);
+          ProtoWriter.WriteInt32(83, writer);
           break;
         case msgmodel.ResponseCode.req_time_not_arrive:
-          ProtoWriter.WriteInt32((int)84, writer);
+          ProtoWriter.WriteInt32(84, writer);
           break;
         case msgmodel.ResponseCode.daily_donation_max:
-          ProtoWriter.WriteInt32((int)85, writer);
+          ProtoWriter.WriteInt32(85, writer);
           break;
         case msgmodel.ResponseCode.donation_enough:
-          ProtoWriter.WriteInt32((int)86, writer);
+          ProtoWriter.WriteInt32(86, writer);
           break;
         case msgmodel.ResponseCode.level_ineligible:
-          ProtoWriter.WriteInt32((int)87, writer);
+          ProtoWriter.WriteInt32(87, writer);
           break;
         case msgmodel.ResponseCode.has_pickup_reward:
-          ProtoWriter.WriteInt32((int)88, writer);
+          ProtoWriter.WriteInt32(88, writer);
           break;
         case msgmodel.ResponseCode.activity_not_open:
-          ProtoWriter.WriteInt32((int)89, writer);
+          ProtoWriter.WriteInt32(89, writer);
           break;
         case msgmodel.ResponseCode.activity_undone:
-          ProtoWriter.WriteInt32((int)90, writer);
+          ProtoWriter.WriteInt32(90, writer);
           break;
         case msgmodel.ResponseCode.activity_received:
-          ProtoWriter.WriteInt32((int)91, writer);
+          ProtoWriter.WriteInt32(91, writer);
           break;
         case msgmodel.ResponseCode.chat_level_error:
-          ProtoWriter.WriteInt32((int)92, writer);
+          ProtoWriter.WriteInt32(92, writer);
           break;
         // The fail code is 100, not the next number after 92. Nothing is written for 93 to 99, and
         // Read rejects those values.
         case msgmodel.ResponseCode.fail:
-          ProtoWriter.WriteInt32((int)100, writer);
+          ProtoWriter.WriteInt32(100, writer);
           break;
       }
       // A null result writes nothing at all, so the reader keeps whatever result it already had,
