@@ -19,23 +19,23 @@ public sealed partial class PBModelSerializer : TypeModel
 		}
 		// Int32 goes out as a varint. Small non-negative values take one byte, but a negative
 		// value such as -1 takes ten bytes because it is sign-extended to 64 bits.
-		int num = buff.shortId;
+		int shortId = buff.shortId;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num, writer);
-		string text = buff.name;
-		if (text != null)
+		ProtoWriter.WriteInt32(shortId, writer);
+		string name = buff.name;
+		if (name != null)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-			ProtoWriter.WriteString(text, writer);
+			ProtoWriter.WriteString(name, writer);
 		}
-		int num2 = buff.buffType;
+		int buffType = buff.buffType;
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num2, writer);
-		string text2 = buff.triggerEffect;
-		if (text2 != null)
+		ProtoWriter.WriteInt32(buffType, writer);
+		string triggerEffect = buff.triggerEffect;
+		if (triggerEffect != null)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-			ProtoWriter.WriteString(text2, writer);
+			ProtoWriter.WriteString(triggerEffect, writer);
 		}
 		string effect = buff.effect;
 		if (effect != null)
@@ -53,15 +53,15 @@ public sealed partial class PBModelSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(effectPoint, writer);
 		// Booleans travel as a varint 0 or 1.
-		bool flag = buff.isRot;
+		bool isRot = buff.isRot;
 		ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-		ProtoWriter.WriteBoolean(flag, writer);
-		int num3 = buff.buffAffect;
+		ProtoWriter.WriteBoolean(isRot, writer);
+		int buffAffect = buff.buffAffect;
 		ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num3, writer);
-		int num4 = buff.buffOverlay;
+		ProtoWriter.WriteInt32(buffAffect, writer);
+		int buffOverlay = buff.buffOverlay;
 		ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num4, writer);
+		ProtoWriter.WriteInt32(buffOverlay, writer);
 		string buffText = buff.buffText;
 		if (buffText != null)
 		{
@@ -70,12 +70,12 @@ public sealed partial class PBModelSerializer : TypeModel
 		}
 		// Field numbers jump from 12 to 101. The reader matches on the number alone, so a new
 		// field must not reuse any number already in use here.
-		int num5 = buff.affectType;
+		int affectType = buff.affectType;
 		ProtoWriter.WriteFieldHeader(101, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num5, writer);
-		bool flag2 = buff.isSpaceTime;
+		ProtoWriter.WriteInt32(affectType, writer);
+		bool isSpaceTime = buff.isSpaceTime;
 		ProtoWriter.WriteFieldHeader(102, WireType.Variant, writer);
-		ProtoWriter.WriteBoolean(flag2, writer);
+		ProtoWriter.WriteBoolean(isSpaceTime, writer);
 	}
 
 	/// <summary>
@@ -85,27 +85,26 @@ public sealed partial class PBModelSerializer : TypeModel
 	/// </summary>
 	private static IBuff Read(IBuff buff, ProtoReader reader)
 	{
-		int num;
+		int field;
 		// ReadFieldHeader returns 0 at the end of the enclosing sub-item or stream, which ends the
 		// loop.
-		while ((num = reader.ReadFieldHeader()) > 0)
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
 				if (buff == null)
 				{
-					IBuff obj2 = new IBuff();
-					ProtoReader.NoteObject(obj2, reader);
-					buff = obj2;
+					buff = new IBuff();
+					ProtoReader.NoteObject(buff, reader);
 				}
 				// A null string leaves the member unchanged. This matters when buff is an existing
 				// instance being merged into.
-				string text2 = reader.ReadString();
-				if (text2 != null)
+				string id = reader.ReadString();
+				if (id != null)
 				{
-					buff.id = text2;
+					buff.id = id;
 				}
 				continue;
 			}
@@ -113,9 +112,8 @@ public sealed partial class PBModelSerializer : TypeModel
 			{
 				if (buff == null)
 				{
-					IBuff obj4 = new IBuff();
-					ProtoReader.NoteObject(obj4, reader);
-					buff = obj4;
+					buff = new IBuff();
+					ProtoReader.NoteObject(buff, reader);
 				}
 				buff.shortId = reader.ReadInt32();
 				continue;
@@ -124,14 +122,13 @@ public sealed partial class PBModelSerializer : TypeModel
 			{
 				if (buff == null)
 				{
-					IBuff obj3 = new IBuff();
-					ProtoReader.NoteObject(obj3, reader);
-					buff = obj3;
+					buff = new IBuff();
+					ProtoReader.NoteObject(buff, reader);
 				}
-				string text2 = reader.ReadString();
-				if (text2 != null)
+				string name = reader.ReadString();
+				if (name != null)
 				{
-					buff.name = text2;
+					buff.name = name;
 				}
 				continue;
 			}
@@ -139,9 +136,8 @@ public sealed partial class PBModelSerializer : TypeModel
 			{
 				if (buff == null)
 				{
-					IBuff obj = new IBuff();
-					ProtoReader.NoteObject(obj, reader);
-					buff = obj;
+					buff = new IBuff();
+					ProtoReader.NoteObject(buff, reader);
 				}
 				buff.buffType = reader.ReadInt32();
 				continue;
@@ -150,14 +146,13 @@ public sealed partial class PBModelSerializer : TypeModel
 			{
 				if (buff == null)
 				{
-					IBuff obj6 = new IBuff();
-					ProtoReader.NoteObject(obj6, reader);
-					buff = obj6;
+					buff = new IBuff();
+					ProtoReader.NoteObject(buff, reader);
 				}
-				string text2 = reader.ReadString();
-				if (text2 != null)
+				string triggerEffect = reader.ReadString();
+				if (triggerEffect != null)
 				{
-					buff.triggerEffect = text2;
+					buff.triggerEffect = triggerEffect;
 				}
 				continue;
 			}
@@ -165,14 +160,13 @@ public sealed partial class PBModelSerializer : TypeModel
 			{
 				if (buff == null)
 				{
-					IBuff obj10 = new IBuff();
-					ProtoReader.NoteObject(obj10, reader);
-					buff = obj10;
+					buff = new IBuff();
+					ProtoReader.NoteObject(buff, reader);
 				}
-				string text2 = reader.ReadString();
-				if (text2 != null)
+				string effect = reader.ReadString();
+				if (effect != null)
 				{
-					buff.effect = text2;
+					buff.effect = effect;
 				}
 				continue;
 			}
@@ -180,14 +174,13 @@ public sealed partial class PBModelSerializer : TypeModel
 			{
 				if (buff == null)
 				{
-					IBuff obj9 = new IBuff();
-					ProtoReader.NoteObject(obj9, reader);
-					buff = obj9;
+					buff = new IBuff();
+					ProtoReader.NoteObject(buff, reader);
 				}
-				string text2 = reader.ReadString();
-				if (text2 != null)
+				string kingEffect = reader.ReadString();
+				if (kingEffect != null)
 				{
-					buff.kingEffect = text2;
+					buff.kingEffect = kingEffect;
 				}
 				continue;
 			}
@@ -195,9 +188,8 @@ public sealed partial class PBModelSerializer : TypeModel
 			{
 				if (buff == null)
 				{
-					IBuff obj8 = new IBuff();
-					ProtoReader.NoteObject(obj8, reader);
-					buff = obj8;
+					buff = new IBuff();
+					ProtoReader.NoteObject(buff, reader);
 				}
 				buff.effectPoint = reader.ReadInt32();
 				continue;
@@ -206,9 +198,8 @@ public sealed partial class PBModelSerializer : TypeModel
 			{
 				if (buff == null)
 				{
-					IBuff obj7 = new IBuff();
-					ProtoReader.NoteObject(obj7, reader);
-					buff = obj7;
+					buff = new IBuff();
+					ProtoReader.NoteObject(buff, reader);
 				}
 				buff.isRot = reader.ReadBoolean();
 				continue;
@@ -217,9 +208,8 @@ public sealed partial class PBModelSerializer : TypeModel
 			{
 				if (buff == null)
 				{
-					IBuff obj15 = new IBuff();
-					ProtoReader.NoteObject(obj15, reader);
-					buff = obj15;
+					buff = new IBuff();
+					ProtoReader.NoteObject(buff, reader);
 				}
 				buff.buffAffect = reader.ReadInt32();
 				continue;
@@ -228,9 +218,8 @@ public sealed partial class PBModelSerializer : TypeModel
 			{
 				if (buff == null)
 				{
-					IBuff obj14 = new IBuff();
-					ProtoReader.NoteObject(obj14, reader);
-					buff = obj14;
+					buff = new IBuff();
+					ProtoReader.NoteObject(buff, reader);
 				}
 				buff.buffOverlay = reader.ReadInt32();
 				continue;
@@ -239,14 +228,13 @@ public sealed partial class PBModelSerializer : TypeModel
 			{
 				if (buff == null)
 				{
-					IBuff obj13 = new IBuff();
-					ProtoReader.NoteObject(obj13, reader);
-					buff = obj13;
+					buff = new IBuff();
+					ProtoReader.NoteObject(buff, reader);
 				}
-				string text2 = reader.ReadString();
-				if (text2 != null)
+				string buffText = reader.ReadString();
+				if (buffText != null)
 				{
-					buff.buffText = text2;
+					buff.buffText = buffText;
 				}
 				continue;
 			}
@@ -254,9 +242,8 @@ public sealed partial class PBModelSerializer : TypeModel
 			{
 				if (buff == null)
 				{
-					IBuff obj12 = new IBuff();
-					ProtoReader.NoteObject(obj12, reader);
-					buff = obj12;
+					buff = new IBuff();
+					ProtoReader.NoteObject(buff, reader);
 				}
 				buff.affectType = reader.ReadInt32();
 				continue;
@@ -265,9 +252,8 @@ public sealed partial class PBModelSerializer : TypeModel
 			{
 				if (buff == null)
 				{
-					IBuff obj11 = new IBuff();
-					ProtoReader.NoteObject(obj11, reader);
-					buff = obj11;
+					buff = new IBuff();
+					ProtoReader.NoteObject(buff, reader);
 				}
 				buff.isSpaceTime = reader.ReadBoolean();
 				continue;
@@ -277,18 +263,16 @@ public sealed partial class PBModelSerializer : TypeModel
 			// being dropped.
 			if (buff == null)
 			{
-				IBuff obj16 = new IBuff();
-				ProtoReader.NoteObject(obj16, reader);
-				buff = obj16;
+				buff = new IBuff();
+				ProtoReader.NoteObject(buff, reader);
 			}
 			reader.AppendExtensionData(buff);
 		}
 		// Empty input still yields a fresh record, so this method never returns null.
 		if (buff == null)
 		{
-			IBuff obj17 = new IBuff();
-			ProtoReader.NoteObject(obj17, reader);
-			buff = obj17;
+			buff = new IBuff();
+			ProtoReader.NoteObject(buff, reader);
 		}
 		return buff;
 	}
@@ -320,25 +304,23 @@ public sealed partial class PBModelSerializer : TypeModel
 	/// </summary>
 	private static IBuffs Read(IBuffs buffs, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			if (num != 1)
+			if (field != 1)
 			{
 				if (buffs == null)
 				{
-					IBuffs obj2 = new IBuffs();
-					ProtoReader.NoteObject(obj2, reader);
-					buffs = obj2;
+					buffs = new IBuffs();
+					ProtoReader.NoteObject(buffs, reader);
 				}
 				reader.AppendExtensionData(buffs);
 				continue;
 			}
 			if (buffs == null)
 			{
-				IBuffs obj3 = new IBuffs();
-				ProtoReader.NoteObject(obj3, reader);
-				buffs = obj3;
+				buffs = new IBuffs();
+				ProtoReader.NoteObject(buffs, reader);
 			}
 			List<IBuff> list = buffs.list;
 			if (list == null)
@@ -351,7 +333,6 @@ public sealed partial class PBModelSerializer : TypeModel
 			int fieldNumber = reader.FieldNumber;
 			do
 			{
-				List<IBuff> obj = list;
 				// StartSubItem limits reading to this entry's length, so the nested read loop
 				// stops at the entry's end.
 				SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
@@ -359,15 +340,14 @@ public sealed partial class PBModelSerializer : TypeModel
 				// existing one.
 				IBuff item = PBModelSerializer.Read((IBuff)null, reader);
 				ProtoReader.EndSubItem(subItemToken, reader);
-				obj.Add(item);
+				list.Add(item);
 			}
 			while (reader.TryReadFieldHeader(fieldNumber));
 		}
 		if (buffs == null)
 		{
-			IBuffs obj4 = new IBuffs();
-			ProtoReader.NoteObject(obj4, reader);
-			buffs = obj4;
+			buffs = new IBuffs();
+			ProtoReader.NoteObject(buffs, reader);
 		}
 		return buffs;
 	}
@@ -383,14 +363,14 @@ public sealed partial class PBModelSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 			ProtoWriter.WriteString(id, writer);
 		}
-		int num = buffTypeList.shortId;
+		int shortId = buffTypeList.shortId;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num, writer);
-		string text = buffTypeList.name;
-		if (text != null)
+		ProtoWriter.WriteInt32(shortId, writer);
+		string name = buffTypeList.name;
+		if (name != null)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-			ProtoWriter.WriteString(text, writer);
+			ProtoWriter.WriteString(name, writer);
 		}
 	}
 
@@ -400,23 +380,22 @@ public sealed partial class PBModelSerializer : TypeModel
 	/// </summary>
 	private static IBuffTypeList Read(IBuffTypeList buffTypeList, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
 				if (buffTypeList == null)
 				{
-					IBuffTypeList obj2 = new IBuffTypeList();
-					ProtoReader.NoteObject(obj2, reader);
-					buffTypeList = obj2;
+					buffTypeList = new IBuffTypeList();
+					ProtoReader.NoteObject(buffTypeList, reader);
 				}
-				string text2 = reader.ReadString();
-				if (text2 != null)
+				string id = reader.ReadString();
+				if (id != null)
 				{
-					buffTypeList.id = text2;
+					buffTypeList.id = id;
 				}
 				continue;
 			}
@@ -424,9 +403,8 @@ public sealed partial class PBModelSerializer : TypeModel
 			{
 				if (buffTypeList == null)
 				{
-					IBuffTypeList obj3 = new IBuffTypeList();
-					ProtoReader.NoteObject(obj3, reader);
-					buffTypeList = obj3;
+					buffTypeList = new IBuffTypeList();
+					ProtoReader.NoteObject(buffTypeList, reader);
 				}
 				buffTypeList.shortId = reader.ReadInt32();
 				continue;
@@ -435,31 +413,28 @@ public sealed partial class PBModelSerializer : TypeModel
 			{
 				if (buffTypeList == null)
 				{
-					IBuffTypeList obj = new IBuffTypeList();
-					ProtoReader.NoteObject(obj, reader);
-					buffTypeList = obj;
+					buffTypeList = new IBuffTypeList();
+					ProtoReader.NoteObject(buffTypeList, reader);
 				}
-				string text2 = reader.ReadString();
-				if (text2 != null)
+				string name = reader.ReadString();
+				if (name != null)
 				{
-					buffTypeList.name = text2;
+					buffTypeList.name = name;
 				}
 				continue;
 			}
 			}
 			if (buffTypeList == null)
 			{
-				IBuffTypeList obj4 = new IBuffTypeList();
-				ProtoReader.NoteObject(obj4, reader);
-				buffTypeList = obj4;
+				buffTypeList = new IBuffTypeList();
+				ProtoReader.NoteObject(buffTypeList, reader);
 			}
 			reader.AppendExtensionData(buffTypeList);
 		}
 		if (buffTypeList == null)
 		{
-			IBuffTypeList obj5 = new IBuffTypeList();
-			ProtoReader.NoteObject(obj5, reader);
-			buffTypeList = obj5;
+			buffTypeList = new IBuffTypeList();
+			ProtoReader.NoteObject(buffTypeList, reader);
 		}
 		return buffTypeList;
 	}
@@ -481,25 +456,23 @@ public sealed partial class PBModelSerializer : TypeModel
 
 	private static IBuffTypeLists Read(IBuffTypeLists buffTypeLists, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			if (num != 1)
+			if (field != 1)
 			{
 				if (buffTypeLists == null)
 				{
-					IBuffTypeLists obj2 = new IBuffTypeLists();
-					ProtoReader.NoteObject(obj2, reader);
-					buffTypeLists = obj2;
+					buffTypeLists = new IBuffTypeLists();
+					ProtoReader.NoteObject(buffTypeLists, reader);
 				}
 				reader.AppendExtensionData(buffTypeLists);
 				continue;
 			}
 			if (buffTypeLists == null)
 			{
-				IBuffTypeLists obj3 = new IBuffTypeLists();
-				ProtoReader.NoteObject(obj3, reader);
-				buffTypeLists = obj3;
+				buffTypeLists = new IBuffTypeLists();
+				ProtoReader.NoteObject(buffTypeLists, reader);
 			}
 			List<IBuffTypeList> list = buffTypeLists.list;
 			if (list == null)
@@ -509,19 +482,17 @@ public sealed partial class PBModelSerializer : TypeModel
 			int fieldNumber = reader.FieldNumber;
 			do
 			{
-				List<IBuffTypeList> obj = list;
 				SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
 				IBuffTypeList item = PBModelSerializer.Read((IBuffTypeList)null, reader);
 				ProtoReader.EndSubItem(subItemToken, reader);
-				obj.Add(item);
+				list.Add(item);
 			}
 			while (reader.TryReadFieldHeader(fieldNumber));
 		}
 		if (buffTypeLists == null)
 		{
-			IBuffTypeLists obj4 = new IBuffTypeLists();
-			ProtoReader.NoteObject(obj4, reader);
-			buffTypeLists = obj4;
+			buffTypeLists = new IBuffTypeLists();
+			ProtoReader.NoteObject(buffTypeLists, reader);
 		}
 		return buffTypeLists;
 	}
@@ -538,14 +509,14 @@ public sealed partial class PBModelSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 			ProtoWriter.WriteString(id, writer);
 		}
-		int num = charge.shortId;
+		int shortId = charge.shortId;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num, writer);
-		string text = charge.name;
-		if (text != null)
+		ProtoWriter.WriteInt32(shortId, writer);
+		string name = charge.name;
+		if (name != null)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-			ProtoWriter.WriteString(text, writer);
+			ProtoWriter.WriteString(name, writer);
 		}
 		string icon = charge.icon;
 		if (icon != null)
@@ -565,9 +536,9 @@ public sealed partial class PBModelSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
 			ProtoWriter.WriteString(currency, writer);
 		}
-		int num2 = charge.chargeType;
+		int chargeType = charge.chargeType;
 		ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num2, writer);
+		ProtoWriter.WriteInt32(chargeType, writer);
 		string button = charge.button;
 		if (button != null)
 		{
@@ -599,23 +570,22 @@ public sealed partial class PBModelSerializer : TypeModel
 	/// </summary>
 	private static ICharge Read(ICharge charge, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
 				if (charge == null)
 				{
-					ICharge obj2 = new ICharge();
-					ProtoReader.NoteObject(obj2, reader);
-					charge = obj2;
+					charge = new ICharge();
+					ProtoReader.NoteObject(charge, reader);
 				}
-				string text5 = reader.ReadString();
-				if (text5 != null)
+				string id = reader.ReadString();
+				if (id != null)
 				{
-					charge.id = text5;
+					charge.id = id;
 				}
 				continue;
 			}
@@ -623,9 +593,8 @@ public sealed partial class PBModelSerializer : TypeModel
 			{
 				if (charge == null)
 				{
-					ICharge obj3 = new ICharge();
-					ProtoReader.NoteObject(obj3, reader);
-					charge = obj3;
+					charge = new ICharge();
+					ProtoReader.NoteObject(charge, reader);
 				}
 				charge.shortId = reader.ReadInt32();
 				continue;
@@ -634,14 +603,13 @@ public sealed partial class PBModelSerializer : TypeModel
 			{
 				if (charge == null)
 				{
-					ICharge obj4 = new ICharge();
-					ProtoReader.NoteObject(obj4, reader);
-					charge = obj4;
+					charge = new ICharge();
+					ProtoReader.NoteObject(charge, reader);
 				}
-				string text5 = reader.ReadString();
-				if (text5 != null)
+				string name = reader.ReadString();
+				if (name != null)
 				{
-					charge.name = text5;
+					charge.name = name;
 				}
 				continue;
 			}
@@ -649,14 +617,13 @@ public sealed partial class PBModelSerializer : TypeModel
 			{
 				if (charge == null)
 				{
-					ICharge obj5 = new ICharge();
-					ProtoReader.NoteObject(obj5, reader);
-					charge = obj5;
+					charge = new ICharge();
+					ProtoReader.NoteObject(charge, reader);
 				}
-				string text5 = reader.ReadString();
-				if (text5 != null)
+				string icon = reader.ReadString();
+				if (icon != null)
 				{
-					charge.icon = text5;
+					charge.icon = icon;
 				}
 				continue;
 			}
@@ -664,14 +631,13 @@ public sealed partial class PBModelSerializer : TypeModel
 			{
 				if (charge == null)
 				{
-					ICharge obj6 = new ICharge();
-					ProtoReader.NoteObject(obj6, reader);
-					charge = obj6;
+					charge = new ICharge();
+					ProtoReader.NoteObject(charge, reader);
 				}
-				string text5 = reader.ReadString();
-				if (text5 != null)
+				string productIdentifier = reader.ReadString();
+				if (productIdentifier != null)
 				{
-					charge.productIdentifier = text5;
+					charge.productIdentifier = productIdentifier;
 				}
 				continue;
 			}
@@ -679,14 +645,13 @@ public sealed partial class PBModelSerializer : TypeModel
 			{
 				if (charge == null)
 				{
-					ICharge obj7 = new ICharge();
-					ProtoReader.NoteObject(obj7, reader);
-					charge = obj7;
+					charge = new ICharge();
+					ProtoReader.NoteObject(charge, reader);
 				}
-				string text5 = reader.ReadString();
-				if (text5 != null)
+				string currency = reader.ReadString();
+				if (currency != null)
 				{
-					charge.currency = text5;
+					charge.currency = currency;
 				}
 				continue;
 			}
@@ -694,9 +659,8 @@ public sealed partial class PBModelSerializer : TypeModel
 			{
 				if (charge == null)
 				{
-					ICharge obj8 = new ICharge();
-					ProtoReader.NoteObject(obj8, reader);
-					charge = obj8;
+					charge = new ICharge();
+					ProtoReader.NoteObject(charge, reader);
 				}
 				charge.chargeType = reader.ReadInt32();
 				continue;
@@ -705,14 +669,13 @@ public sealed partial class PBModelSerializer : TypeModel
 			{
 				if (charge == null)
 				{
-					ICharge obj11 = new ICharge();
-					ProtoReader.NoteObject(obj11, reader);
-					charge = obj11;
+					charge = new ICharge();
+					ProtoReader.NoteObject(charge, reader);
 				}
-				string text5 = reader.ReadString();
-				if (text5 != null)
+				string button = reader.ReadString();
+				if (button != null)
 				{
-					charge.button = text5;
+					charge.button = button;
 				}
 				continue;
 			}
@@ -720,9 +683,8 @@ public sealed partial class PBModelSerializer : TypeModel
 			{
 				if (charge == null)
 				{
-					ICharge obj10 = new ICharge();
-					ProtoReader.NoteObject(obj10, reader);
-					charge = obj10;
+					charge = new ICharge();
+					ProtoReader.NoteObject(charge, reader);
 				}
 				// Matches the Fixed32 wire type used when writing payment.
 				charge.payment = reader.ReadSingle();
@@ -732,9 +694,8 @@ public sealed partial class PBModelSerializer : TypeModel
 			{
 				if (charge == null)
 				{
-					ICharge obj12 = new ICharge();
-					ProtoReader.NoteObject(obj12, reader);
-					charge = obj12;
+					charge = new ICharge();
+					ProtoReader.NoteObject(charge, reader);
 				}
 				charge.diamond = reader.ReadInt32();
 				continue;
@@ -743,9 +704,8 @@ public sealed partial class PBModelSerializer : TypeModel
 			{
 				if (charge == null)
 				{
-					ICharge obj13 = new ICharge();
-					ProtoReader.NoteObject(obj13, reader);
-					charge = obj13;
+					charge = new ICharge();
+					ProtoReader.NoteObject(charge, reader);
 				}
 				charge.gift = reader.ReadInt32();
 				continue;
@@ -754,31 +714,28 @@ public sealed partial class PBModelSerializer : TypeModel
 			{
 				if (charge == null)
 				{
-					ICharge obj9 = new ICharge();
-					ProtoReader.NoteObject(obj9, reader);
-					charge = obj9;
+					charge = new ICharge();
+					ProtoReader.NoteObject(charge, reader);
 				}
-				string text5 = reader.ReadString();
-				if (text5 != null)
+				string description = reader.ReadString();
+				if (description != null)
 				{
-					charge.description = text5;
+					charge.description = description;
 				}
 				continue;
 			}
 			}
 			if (charge == null)
 			{
-				ICharge obj14 = new ICharge();
-				ProtoReader.NoteObject(obj14, reader);
-				charge = obj14;
+				charge = new ICharge();
+				ProtoReader.NoteObject(charge, reader);
 			}
 			reader.AppendExtensionData(charge);
 		}
 		if (charge == null)
 		{
-			ICharge obj15 = new ICharge();
-			ProtoReader.NoteObject(obj15, reader);
-			charge = obj15;
+			charge = new ICharge();
+			ProtoReader.NoteObject(charge, reader);
 		}
 		return charge;
 	}
@@ -800,25 +757,23 @@ public sealed partial class PBModelSerializer : TypeModel
 
 	private static ICharges Read(ICharges charges, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			if (num != 1)
+			if (field != 1)
 			{
 				if (charges == null)
 				{
-					ICharges obj2 = new ICharges();
-					ProtoReader.NoteObject(obj2, reader);
-					charges = obj2;
+					charges = new ICharges();
+					ProtoReader.NoteObject(charges, reader);
 				}
 				reader.AppendExtensionData(charges);
 				continue;
 			}
 			if (charges == null)
 			{
-				ICharges obj3 = new ICharges();
-				ProtoReader.NoteObject(obj3, reader);
-				charges = obj3;
+				charges = new ICharges();
+				ProtoReader.NoteObject(charges, reader);
 			}
 			List<ICharge> list = charges.list;
 			if (list == null)
@@ -828,19 +783,17 @@ public sealed partial class PBModelSerializer : TypeModel
 			int fieldNumber = reader.FieldNumber;
 			do
 			{
-				List<ICharge> obj = list;
 				SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
 				ICharge item = PBModelSerializer.Read((ICharge)null, reader);
 				ProtoReader.EndSubItem(subItemToken, reader);
-				obj.Add(item);
+				list.Add(item);
 			}
 			while (reader.TryReadFieldHeader(fieldNumber));
 		}
 		if (charges == null)
 		{
-			ICharges obj4 = new ICharges();
-			ProtoReader.NoteObject(obj4, reader);
-			charges = obj4;
+			charges = new ICharges();
+			ProtoReader.NoteObject(charges, reader);
 		}
 		return charges;
 	}
@@ -857,14 +810,14 @@ public sealed partial class PBModelSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 			ProtoWriter.WriteString(id, writer);
 		}
-		int num = dailyTask.shortId;
+		int shortId = dailyTask.shortId;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num, writer);
-		string text = dailyTask.name;
-		if (text != null)
+		ProtoWriter.WriteInt32(shortId, writer);
+		string name = dailyTask.name;
+		if (name != null)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-			ProtoWriter.WriteString(text, writer);
+			ProtoWriter.WriteString(name, writer);
 		}
 		string icon = dailyTask.icon;
 		if (icon != null)
