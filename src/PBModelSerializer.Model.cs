@@ -269,344 +269,344 @@ public sealed partial class PBModelSerializer : TypeModel
     /// </summary>
     private static void Write(global::obneto.game.model.IScene instance, global::ProtoBuf.ProtoWriter dest)
     {
-        var marshal0 = instance.id;
-        if(marshal0 != null)
+        var id = instance.id;
+        if(id != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(marshal0, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(id, dest);
         }
-        global::System.Int32 marshal1 = instance.shortId;
+        global::System.Int32 shortId = instance.shortId;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(marshal1, dest);
-        var marshal2 = instance.name;
-        if(marshal2 != null)
+        global::ProtoBuf.ProtoWriter.WriteInt32(shortId, dest);
+        var name = instance.name;
+        if(name != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(marshal2, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(name, dest);
         }
-        var marshal3 = instance.icon;
-        if(marshal3 != null)
+        var icon = instance.icon;
+        if(icon != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(marshal3, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(icon, dest);
         }
-        global::System.Int32 marshal4 = instance.openLadder;
+        global::System.Int32 openLadder = instance.openLadder;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(marshal4, dest);
-        global::System.Int32 marshal5 = instance.type;
+        global::ProtoBuf.ProtoWriter.WriteInt32(openLadder, dest);
+        global::System.Int32 type = instance.type;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(marshal5, dest);
-        var marshal6 = instance.bundle;
-        if(marshal6 != null)
+        global::ProtoBuf.ProtoWriter.WriteInt32(type, dest);
+        var bundle = instance.bundle;
+        if(bundle != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(marshal6, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(bundle, dest);
         }
-        var marshal7 = instance.prefab;
-        if(marshal7 != null)
+        var prefab = instance.prefab;
+        if(prefab != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(marshal7, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(prefab, dest);
         }
-        var marshal8 = instance.mapView;
-        if(marshal8 != null)
+        var mapView = instance.mapView;
+        if(mapView != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(marshal8, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(mapView, dest);
         }
-        global::System.Int64 marshal9 = instance.mapWidth;
+        global::System.Int64 mapWidth = instance.mapWidth;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt64(marshal9, dest);
-        global::System.Int64 marshal10 = instance.mapHeight;
+        global::ProtoBuf.ProtoWriter.WriteInt64(mapWidth, dest);
+        global::System.Int64 mapHeight = instance.mapHeight;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt64(marshal10, dest);
-        global::System.Int64 marshal11 = instance.aiLeftEdgeX;
+        global::ProtoBuf.ProtoWriter.WriteInt64(mapHeight, dest);
+        global::System.Int64 aiLeftEdgeX = instance.aiLeftEdgeX;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt64(marshal11, dest);
-        global::System.Int64 marshal12 = instance.aiRightEdgeX;
+        global::ProtoBuf.ProtoWriter.WriteInt64(aiLeftEdgeX, dest);
+        global::System.Int64 aiRightEdgeX = instance.aiRightEdgeX;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt64(marshal12, dest);
-        global::System.Int64 marshal13 = instance.aiTopEdgeY;
+        global::ProtoBuf.ProtoWriter.WriteInt64(aiRightEdgeX, dest);
+        global::System.Int64 aiTopEdgeY = instance.aiTopEdgeY;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt64(marshal13, dest);
-        global::System.Int64 marshal14 = instance.aiDownEdgeY;
+        global::ProtoBuf.ProtoWriter.WriteInt64(aiTopEdgeY, dest);
+        global::System.Int64 aiDownEdgeY = instance.aiDownEdgeY;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt64(marshal14, dest);
-        global::System.Int32 marshal15 = instance.playerMax;
+        global::ProtoBuf.ProtoWriter.WriteInt64(aiDownEdgeY, dest);
+        global::System.Int32 playerMax = instance.playerMax;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(marshal15, dest);
-        global::System.Int32 marshal16 = instance.soulMaxCount;
+        global::ProtoBuf.ProtoWriter.WriteInt32(playerMax, dest);
+        global::System.Int32 soulMaxCount = instance.soulMaxCount;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(marshal16, dest);
-        global::System.Boolean marshal17 = instance.isSpawnSoul;
+        global::ProtoBuf.ProtoWriter.WriteInt32(soulMaxCount, dest);
+        global::System.Boolean isSpawnSoul = instance.isSpawnSoul;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteBoolean(marshal17, dest);
-        global::System.Boolean marshal18 = instance.isUnitRecovery;
+        global::ProtoBuf.ProtoWriter.WriteBoolean(isSpawnSoul, dest);
+        global::System.Boolean isUnitRecovery = instance.isUnitRecovery;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteBoolean(marshal18, dest);
-        global::System.Boolean marshal19 = instance.isUnitLevelup;
+        global::ProtoBuf.ProtoWriter.WriteBoolean(isUnitRecovery, dest);
+        global::System.Boolean isUnitLevelup = instance.isUnitLevelup;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteBoolean(marshal19, dest);
-        global::System.Boolean marshal20 = instance.isUnitLeveldown;
+        global::ProtoBuf.ProtoWriter.WriteBoolean(isUnitLevelup, dest);
+        global::System.Boolean isUnitLeveldown = instance.isUnitLeveldown;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteBoolean(marshal20, dest);
-        global::System.Int32 marshal21 = instance.levelDownTime;
+        global::ProtoBuf.ProtoWriter.WriteBoolean(isUnitLeveldown, dest);
+        global::System.Int32 levelDownTime = instance.levelDownTime;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(marshal21, dest);
-        global::System.Int32 marshal22 = instance.levelDownLevelStep;
+        global::ProtoBuf.ProtoWriter.WriteInt32(levelDownTime, dest);
+        global::System.Int32 levelDownLevelStep = instance.levelDownLevelStep;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(marshal22, dest);
-        global::System.Int32 marshal23 = instance.levelDownTimeStep;
+        global::ProtoBuf.ProtoWriter.WriteInt32(levelDownLevelStep, dest);
+        global::System.Int32 levelDownTimeStep = instance.levelDownTimeStep;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(marshal23, dest);
-        global::System.Int32 marshal24 = instance.soulScoreAdd;
+        global::ProtoBuf.ProtoWriter.WriteInt32(levelDownTimeStep, dest);
+        global::System.Int32 soulScoreAdd = instance.soulScoreAdd;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(marshal24, dest);
-        global::System.Int32 marshal25 = instance.soulExpAdd;
+        global::ProtoBuf.ProtoWriter.WriteInt32(soulScoreAdd, dest);
+        global::System.Int32 soulExpAdd = instance.soulExpAdd;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(marshal25, dest);
-        global::System.Int32 marshal26 = instance.unitMax;
+        global::ProtoBuf.ProtoWriter.WriteInt32(soulExpAdd, dest);
+        global::System.Int32 unitMax = instance.unitMax;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(29, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(marshal26, dest);
-        global::System.Int32 marshal27 = instance.limitUnitTypeCount;
+        global::ProtoBuf.ProtoWriter.WriteInt32(unitMax, dest);
+        global::System.Int32 limitUnitTypeCount = instance.limitUnitTypeCount;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(marshal27, dest);
-        var args0 = instance.selectKingList;
-        if (args0 != null)
+        global::ProtoBuf.ProtoWriter.WriteInt32(limitUnitTypeCount, dest);
+        var selectKingList = instance.selectKingList;
+        if (selectKingList != null)
         {
-            foreach (var writelet in args0)
+            foreach (var writelet in selectKingList)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.ProtoWriter.WriteString(writelet, dest);
             }
         }
-        var args1 = instance.selectUnitList;
-        if (args1 != null)
+        var selectUnitList = instance.selectUnitList;
+        if (selectUnitList != null)
         {
-            foreach (var writelet in args1)
+            foreach (var writelet in selectUnitList)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(32, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.ProtoWriter.WriteString(writelet, dest);
             }
         }
-        var args2 = instance.selectCommonSkillList;
-        if (args2 != null)
+        var selectCommonSkillList = instance.selectCommonSkillList;
+        if (selectCommonSkillList != null)
         {
-            foreach (var writelet in args2)
+            foreach (var writelet in selectCommonSkillList)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(33, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.ProtoWriter.WriteString(writelet, dest);
             }
         }
-        global::System.Int64 marshal28 = instance.dropRate;
+        global::System.Int64 dropRate = instance.dropRate;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(34, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt64(marshal28, dest);
-        global::System.Int32 marshal29 = instance.deathAddScoreType;
+        global::ProtoBuf.ProtoWriter.WriteInt64(dropRate, dest);
+        global::System.Int32 deathAddScoreType = instance.deathAddScoreType;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(35, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(marshal29, dest);
-        global::System.Int64 marshal30 = instance.killCaptainRecovery;
+        global::ProtoBuf.ProtoWriter.WriteInt32(deathAddScoreType, dest);
+        global::System.Int64 killCaptainRecovery = instance.killCaptainRecovery;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(36, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt64(marshal30, dest);
-        global::System.Int32 marshal31 = instance.captainBirthingTime;
+        global::ProtoBuf.ProtoWriter.WriteInt64(killCaptainRecovery, dest);
+        global::System.Int32 captainBirthingTime = instance.captainBirthingTime;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(37, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(marshal31, dest);
-        global::System.Boolean marshal32 = instance.isShowKing;
+        global::ProtoBuf.ProtoWriter.WriteInt32(captainBirthingTime, dest);
+        global::System.Boolean isShowKing = instance.isShowKing;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(38, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteBoolean(marshal32, dest);
-        global::System.Int32 marshal33 = instance.showFirstEffectScoreMin;
+        global::ProtoBuf.ProtoWriter.WriteBoolean(isShowKing, dest);
+        global::System.Int32 showFirstEffectScoreMin = instance.showFirstEffectScoreMin;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(39, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(marshal33, dest);
-        global::System.Boolean marshal34 = instance.isShowBox;
+        global::ProtoBuf.ProtoWriter.WriteInt32(showFirstEffectScoreMin, dest);
+        global::System.Boolean isShowBox = instance.isShowBox;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(40, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteBoolean(marshal34, dest);
-        global::System.Int32 marshal35 = instance.boxMaxCount;
+        global::ProtoBuf.ProtoWriter.WriteBoolean(isShowBox, dest);
+        global::System.Int32 boxMaxCount = instance.boxMaxCount;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(41, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(marshal35, dest);
-        global::System.Int32 marshal36 = instance.boxLevel;
+        global::ProtoBuf.ProtoWriter.WriteInt32(boxMaxCount, dest);
+        global::System.Int32 boxLevel = instance.boxLevel;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(42, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(marshal36, dest);
-        var args3 = instance.noticeTime;
-        if (args3 != null)
+        global::ProtoBuf.ProtoWriter.WriteInt32(boxLevel, dest);
+        var noticeTime = instance.noticeTime;
+        if (noticeTime != null)
         {
-            foreach (var writelet in args3)
+            foreach (var writelet in noticeTime)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(43, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(writelet, dest);
             }
         }
-        var args4 = instance.noticeContent;
-        if (args4 != null)
+        var noticeContent = instance.noticeContent;
+        if (noticeContent != null)
         {
-            foreach (var writelet in args4)
+            foreach (var writelet in noticeContent)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(44, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.ProtoWriter.WriteString(writelet, dest);
             }
         }
-        global::System.Int32 marshal37 = instance.leftTimeAllSpeedUp;
+        global::System.Int32 leftTimeAllSpeedUp = instance.leftTimeAllSpeedUp;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(45, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(marshal37, dest);
-        global::System.Int64 marshal38 = instance.valueSpeedUp;
+        global::ProtoBuf.ProtoWriter.WriteInt32(leftTimeAllSpeedUp, dest);
+        global::System.Int64 valueSpeedUp = instance.valueSpeedUp;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(46, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt64(marshal38, dest);
-        global::System.Int32 marshal39 = instance.battleTime;
+        global::ProtoBuf.ProtoWriter.WriteInt64(valueSpeedUp, dest);
+        global::System.Int32 battleTime = instance.battleTime;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(47, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(marshal39, dest);
-        global::System.Int32 marshal40 = instance.openTime;
+        global::ProtoBuf.ProtoWriter.WriteInt32(battleTime, dest);
+        global::System.Int32 openTime = instance.openTime;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(48, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(marshal40, dest);
-        global::System.Boolean marshal41 = instance.isHaveFog;
+        global::ProtoBuf.ProtoWriter.WriteInt32(openTime, dest);
+        global::System.Boolean isHaveFog = instance.isHaveFog;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(49, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteBoolean(marshal41, dest);
-        global::System.Int64 marshal42 = instance.fogLeftX;
+        global::ProtoBuf.ProtoWriter.WriteBoolean(isHaveFog, dest);
+        global::System.Int64 fogLeftX = instance.fogLeftX;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(50, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt64(marshal42, dest);
-        global::System.Int64 marshal43 = instance.fogRightX;
+        global::ProtoBuf.ProtoWriter.WriteInt64(fogLeftX, dest);
+        global::System.Int64 fogRightX = instance.fogRightX;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(51, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt64(marshal43, dest);
-        global::System.Int64 marshal44 = instance.fogTopY;
+        global::ProtoBuf.ProtoWriter.WriteInt64(fogRightX, dest);
+        global::System.Int64 fogTopY = instance.fogTopY;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(52, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt64(marshal44, dest);
-        global::System.Int64 marshal45 = instance.fogDownY;
+        global::ProtoBuf.ProtoWriter.WriteInt64(fogTopY, dest);
+        global::System.Int64 fogDownY = instance.fogDownY;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(53, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt64(marshal45, dest);
-        global::System.Int64 marshal46 = instance.fogMoveX;
+        global::ProtoBuf.ProtoWriter.WriteInt64(fogDownY, dest);
+        global::System.Int64 fogMoveX = instance.fogMoveX;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(54, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt64(marshal46, dest);
-        global::System.Int64 marshal47 = instance.fogMoveY;
+        global::ProtoBuf.ProtoWriter.WriteInt64(fogMoveX, dest);
+        global::System.Int64 fogMoveY = instance.fogMoveY;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(55, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt64(marshal47, dest);
-        global::System.Int64 marshal48 = instance.fogSpeedUpTime;
+        global::ProtoBuf.ProtoWriter.WriteInt64(fogMoveY, dest);
+        global::System.Int64 fogSpeedUpTime = instance.fogSpeedUpTime;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(56, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt64(marshal48, dest);
-        global::System.Int64 marshal49 = instance.fogSpeedUpX;
+        global::ProtoBuf.ProtoWriter.WriteInt64(fogSpeedUpTime, dest);
+        global::System.Int64 fogSpeedUpX = instance.fogSpeedUpX;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(57, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt64(marshal49, dest);
-        global::System.Int64 marshal50 = instance.fogSpeedUpY;
+        global::ProtoBuf.ProtoWriter.WriteInt64(fogSpeedUpX, dest);
+        global::System.Int64 fogSpeedUpY = instance.fogSpeedUpY;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(58, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt64(marshal50, dest);
-        global::System.Int64 marshal51 = instance.fogDamage;
+        global::ProtoBuf.ProtoWriter.WriteInt64(fogSpeedUpY, dest);
+        global::System.Int64 fogDamage = instance.fogDamage;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(59, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt64(marshal51, dest);
-        global::System.Int64 marshal52 = instance.fogDamageP;
+        global::ProtoBuf.ProtoWriter.WriteInt64(fogDamage, dest);
+        global::System.Int64 fogDamageP = instance.fogDamageP;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(60, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt64(marshal52, dest);
-        global::System.Int32 marshal53 = instance.createAiRate;
+        global::ProtoBuf.ProtoWriter.WriteInt64(fogDamageP, dest);
+        global::System.Int32 createAiRate = instance.createAiRate;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(62, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(marshal53, dest);
-        global::System.Int32 marshal54 = instance.easyAiRate;
+        global::ProtoBuf.ProtoWriter.WriteInt32(createAiRate, dest);
+        global::System.Int32 easyAiRate = instance.easyAiRate;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(63, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(marshal54, dest);
-        var args5 = instance.easyAiLevelMin;
-        if (args5 != null)
+        global::ProtoBuf.ProtoWriter.WriteInt32(easyAiRate, dest);
+        var easyAiLevelMin = instance.easyAiLevelMin;
+        if (easyAiLevelMin != null)
         {
-            foreach (var writelet in args5)
+            foreach (var writelet in easyAiLevelMin)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(64, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(writelet, dest);
             }
         }
-        var args6 = instance.easyAiLevelMax;
-        if (args6 != null)
+        var easyAiLevelMax = instance.easyAiLevelMax;
+        if (easyAiLevelMax != null)
         {
-            foreach (var writelet in args6)
+            foreach (var writelet in easyAiLevelMax)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(65, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(writelet, dest);
             }
         }
-        global::System.Int32 marshal55 = instance.normalAiRate;
+        global::System.Int32 normalAiRate = instance.normalAiRate;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(66, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(marshal55, dest);
-        var args7 = instance.normalAiLevelMin;
-        if (args7 != null)
+        global::ProtoBuf.ProtoWriter.WriteInt32(normalAiRate, dest);
+        var normalAiLevelMin = instance.normalAiLevelMin;
+        if (normalAiLevelMin != null)
         {
-            foreach (var writelet in args7)
+            foreach (var writelet in normalAiLevelMin)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(67, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(writelet, dest);
             }
         }
-        var args8 = instance.normalAiLevelMax;
-        if (args8 != null)
+        var normalAiLevelMax = instance.normalAiLevelMax;
+        if (normalAiLevelMax != null)
         {
-            foreach (var writelet in args8)
+            foreach (var writelet in normalAiLevelMax)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(68, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(writelet, dest);
             }
         }
-        global::System.Int32 marshal56 = instance.hardAiRate;
+        global::System.Int32 hardAiRate = instance.hardAiRate;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(69, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(marshal56, dest);
-        var args9 = instance.hardAiLevelMin;
-        if (args9 != null)
+        global::ProtoBuf.ProtoWriter.WriteInt32(hardAiRate, dest);
+        var hardAiLevelMin = instance.hardAiLevelMin;
+        if (hardAiLevelMin != null)
         {
-            foreach (var writelet in args9)
+            foreach (var writelet in hardAiLevelMin)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(70, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(writelet, dest);
             }
         }
-        var args10 = instance.hardAiLevelMax;
-        if (args10 != null)
+        var hardAiLevelMax = instance.hardAiLevelMax;
+        if (hardAiLevelMax != null)
         {
-            foreach (var writelet in args10)
+            foreach (var writelet in hardAiLevelMax)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(71, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(writelet, dest);
             }
         }
-        global::System.Int32 marshal57 = instance.winType;
+        global::System.Int32 winType = instance.winType;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(73, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(marshal57, dest);
-        global::System.Int32 marshal58 = instance.winParam;
+        global::ProtoBuf.ProtoWriter.WriteInt32(winType, dest);
+        global::System.Int32 winParam = instance.winParam;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(74, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(marshal58, dest);
-        global::System.Int32 marshal59 = instance.winTarget;
+        global::ProtoBuf.ProtoWriter.WriteInt32(winParam, dest);
+        global::System.Int32 winTarget = instance.winTarget;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(75, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(marshal59, dest);
-        global::System.Boolean marshal60 = instance.needCountdown;
+        global::ProtoBuf.ProtoWriter.WriteInt32(winTarget, dest);
+        global::System.Boolean needCountdown = instance.needCountdown;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(76, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteBoolean(marshal60, dest);
-        global::System.Int32 marshal61 = instance.countdownTime;
+        global::ProtoBuf.ProtoWriter.WriteBoolean(needCountdown, dest);
+        global::System.Int32 countdownTime = instance.countdownTime;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(77, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(marshal61, dest);
-        var marshal62 = instance.targetTitle;
-        if(marshal62 != null)
+        global::ProtoBuf.ProtoWriter.WriteInt32(countdownTime, dest);
+        var targetTitle = instance.targetTitle;
+        if(targetTitle != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(78, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(marshal62, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(targetTitle, dest);
         }
-        var marshal63 = instance.targetDesc;
-        if(marshal63 != null)
+        var targetDesc = instance.targetDesc;
+        if(targetDesc != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(79, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(marshal63, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(targetDesc, dest);
         }
-        global::System.Int32 marshal64 = instance.rewardSet;
+        global::System.Int32 rewardSet = instance.rewardSet;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(81, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(marshal64, dest);
-        global::System.Int32 marshal65 = instance.rewardType;
+        global::ProtoBuf.ProtoWriter.WriteInt32(rewardSet, dest);
+        global::System.Int32 rewardType = instance.rewardType;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(82, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(marshal65, dest);
-        global::System.Int32 marshal66 = instance.rewardMin;
+        global::ProtoBuf.ProtoWriter.WriteInt32(rewardType, dest);
+        global::System.Int32 rewardMin = instance.rewardMin;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(83, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(marshal66, dest);
-        global::System.Int32 marshal67 = instance.rewardMax;
+        global::ProtoBuf.ProtoWriter.WriteInt32(rewardMin, dest);
+        global::System.Int32 rewardMax = instance.rewardMax;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(84, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(marshal67, dest);
-        var marshal68 = instance.rewardItem;
-        if(marshal68 != null)
+        global::ProtoBuf.ProtoWriter.WriteInt32(rewardMax, dest);
+        var rewardItem = instance.rewardItem;
+        if(rewardItem != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(85, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(marshal68, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(rewardItem, dest);
         }
-        var marshal69 = instance.description;
-        if(marshal69 != null)
+        var description = instance.description;
+        if(description != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(87, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(marshal69, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(description, dest);
         }
     }
 
@@ -617,23 +617,22 @@ public sealed partial class PBModelSerializer : TypeModel
     /// </summary>
     private static IDailyTask Read(IDailyTask dailyTask, ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
             case 1:
             {
                 if (dailyTask == null)
                 {
-                    IDailyTask obj2 = new IDailyTask();
-                    ProtoReader.NoteObject(obj2, reader);
-                    dailyTask = obj2;
+                    dailyTask = new IDailyTask();
+                    ProtoReader.NoteObject(dailyTask, reader);
                 }
-                string text = reader.ReadString();
-                if (text != null)
+                string id = reader.ReadString();
+                if (id != null)
                 {
-                    dailyTask.id = text;
+                    dailyTask.id = id;
                 }
                 continue;
             }
@@ -641,9 +640,8 @@ public sealed partial class PBModelSerializer : TypeModel
             {
                 if (dailyTask == null)
                 {
-                    IDailyTask obj3 = new IDailyTask();
-                    ProtoReader.NoteObject(obj3, reader);
-                    dailyTask = obj3;
+                    dailyTask = new IDailyTask();
+                    ProtoReader.NoteObject(dailyTask, reader);
                 }
                 dailyTask.shortId = reader.ReadInt32();
                 continue;
@@ -652,14 +650,13 @@ public sealed partial class PBModelSerializer : TypeModel
             {
                 if (dailyTask == null)
                 {
-                    IDailyTask obj4 = new IDailyTask();
-                    ProtoReader.NoteObject(obj4, reader);
-                    dailyTask = obj4;
+                    dailyTask = new IDailyTask();
+                    ProtoReader.NoteObject(dailyTask, reader);
                 }
-                string text = reader.ReadString();
-                if (text != null)
+                string name = reader.ReadString();
+                if (name != null)
                 {
-                    dailyTask.name = text;
+                    dailyTask.name = name;
                 }
                 continue;
             }
@@ -667,14 +664,13 @@ public sealed partial class PBModelSerializer : TypeModel
             {
                 if (dailyTask == null)
                 {
-                    IDailyTask obj5 = new IDailyTask();
-                    ProtoReader.NoteObject(obj5, reader);
-                    dailyTask = obj5;
+                    dailyTask = new IDailyTask();
+                    ProtoReader.NoteObject(dailyTask, reader);
                 }
-                string text = reader.ReadString();
-                if (text != null)
+                string icon = reader.ReadString();
+                if (icon != null)
                 {
-                    dailyTask.icon = text;
+                    dailyTask.icon = icon;
                 }
                 continue;
             }
@@ -682,9 +678,8 @@ public sealed partial class PBModelSerializer : TypeModel
             {
                 if (dailyTask == null)
                 {
-                    IDailyTask obj6 = new IDailyTask();
-                    ProtoReader.NoteObject(obj6, reader);
-                    dailyTask = obj6;
+                    dailyTask = new IDailyTask();
+                    ProtoReader.NoteObject(dailyTask, reader);
                 }
                 dailyTask.viewSort = reader.ReadInt32();
                 continue;
@@ -693,9 +688,8 @@ public sealed partial class PBModelSerializer : TypeModel
             {
                 if (dailyTask == null)
                 {
-                    IDailyTask obj7 = new IDailyTask();
-                    ProtoReader.NoteObject(obj7, reader);
-                    dailyTask = obj7;
+                    dailyTask = new IDailyTask();
+                    ProtoReader.NoteObject(dailyTask, reader);
                 }
                 dailyTask.rewardType = reader.ReadInt32();
                 continue;
@@ -704,9 +698,8 @@ public sealed partial class PBModelSerializer : TypeModel
             {
                 if (dailyTask == null)
                 {
-                    IDailyTask obj8 = new IDailyTask();
-                    ProtoReader.NoteObject(obj8, reader);
-                    dailyTask = obj8;
+                    dailyTask = new IDailyTask();
+                    ProtoReader.NoteObject(dailyTask, reader);
                 }
                 dailyTask.coinReward = reader.ReadInt32();
                 continue;
@@ -715,9 +708,8 @@ public sealed partial class PBModelSerializer : TypeModel
             {
                 if (dailyTask == null)
                 {
-                    IDailyTask obj9 = new IDailyTask();
-                    ProtoReader.NoteObject(obj9, reader);
-                    dailyTask = obj9;
+                    dailyTask = new IDailyTask();
+                    ProtoReader.NoteObject(dailyTask, reader);
                 }
                 dailyTask.diamondReward = reader.ReadInt32();
                 continue;
@@ -726,9 +718,8 @@ public sealed partial class PBModelSerializer : TypeModel
             {
                 if (dailyTask == null)
                 {
-                    IDailyTask obj10 = new IDailyTask();
-                    ProtoReader.NoteObject(obj10, reader);
-                    dailyTask = obj10;
+                    dailyTask = new IDailyTask();
+                    ProtoReader.NoteObject(dailyTask, reader);
                 }
                 dailyTask.medalReward = reader.ReadInt32();
                 continue;
@@ -737,14 +728,13 @@ public sealed partial class PBModelSerializer : TypeModel
             {
                 if (dailyTask == null)
                 {
-                    IDailyTask obj11 = new IDailyTask();
-                    ProtoReader.NoteObject(obj11, reader);
-                    dailyTask = obj11;
+                    dailyTask = new IDailyTask();
+                    ProtoReader.NoteObject(dailyTask, reader);
                 }
-                string text = reader.ReadString();
-                if (text != null)
+                string itemReward = reader.ReadString();
+                if (itemReward != null)
                 {
-                    dailyTask.itemReward = text;
+                    dailyTask.itemReward = itemReward;
                 }
                 continue;
             }
@@ -752,9 +742,8 @@ public sealed partial class PBModelSerializer : TypeModel
             {
                 if (dailyTask == null)
                 {
-                    IDailyTask obj12 = new IDailyTask();
-                    ProtoReader.NoteObject(obj12, reader);
-                    dailyTask = obj12;
+                    dailyTask = new IDailyTask();
+                    ProtoReader.NoteObject(dailyTask, reader);
                 }
                 dailyTask.itemNum = reader.ReadInt32();
                 continue;
@@ -763,14 +752,13 @@ public sealed partial class PBModelSerializer : TypeModel
             {
                 if (dailyTask == null)
                 {
-                    IDailyTask obj13 = new IDailyTask();
-                    ProtoReader.NoteObject(obj13, reader);
-                    dailyTask = obj13;
+                    dailyTask = new IDailyTask();
+                    ProtoReader.NoteObject(dailyTask, reader);
                 }
-                string text = reader.ReadString();
-                if (text != null)
+                string jumpType = reader.ReadString();
+                if (jumpType != null)
                 {
-                    dailyTask.jumpType = text;
+                    dailyTask.jumpType = jumpType;
                 }
                 continue;
             }
@@ -778,9 +766,8 @@ public sealed partial class PBModelSerializer : TypeModel
             {
                 if (dailyTask == null)
                 {
-                    IDailyTask obj14 = new IDailyTask();
-                    ProtoReader.NoteObject(obj14, reader);
-                    dailyTask = obj14;
+                    dailyTask = new IDailyTask();
+                    ProtoReader.NoteObject(dailyTask, reader);
                 }
                 dailyTask.taskTarget = reader.ReadInt32();
                 continue;
@@ -789,9 +776,8 @@ public sealed partial class PBModelSerializer : TypeModel
             {
                 if (dailyTask == null)
                 {
-                    IDailyTask obj15 = new IDailyTask();
-                    ProtoReader.NoteObject(obj15, reader);
-                    dailyTask = obj15;
+                    dailyTask = new IDailyTask();
+                    ProtoReader.NoteObject(dailyTask, reader);
                 }
                 List<int> list = dailyTask.taskTargetValue1;
                 if (list == null)
@@ -822,14 +808,13 @@ public sealed partial class PBModelSerializer : TypeModel
             {
                 if (dailyTask == null)
                 {
-                    IDailyTask obj16 = new IDailyTask();
-                    ProtoReader.NoteObject(obj16, reader);
-                    dailyTask = obj16;
+                    dailyTask = new IDailyTask();
+                    ProtoReader.NoteObject(dailyTask, reader);
                 }
-                string text = reader.ReadString();
-                if (text != null)
+                string taskTargetValue2 = reader.ReadString();
+                if (taskTargetValue2 != null)
                 {
-                    dailyTask.taskTargetValue2 = text;
+                    dailyTask.taskTargetValue2 = taskTargetValue2;
                 }
                 continue;
             }
@@ -837,31 +822,28 @@ public sealed partial class PBModelSerializer : TypeModel
             {
                 if (dailyTask == null)
                 {
-                    IDailyTask obj17 = new IDailyTask();
-                    ProtoReader.NoteObject(obj17, reader);
-                    dailyTask = obj17;
+                    dailyTask = new IDailyTask();
+                    ProtoReader.NoteObject(dailyTask, reader);
                 }
-                string text = reader.ReadString();
-                if (text != null)
+                string description = reader.ReadString();
+                if (description != null)
                 {
-                    dailyTask.description = text;
+                    dailyTask.description = description;
                 }
                 continue;
             }
             }
             if (dailyTask == null)
             {
-                IDailyTask obj18 = new IDailyTask();
-                ProtoReader.NoteObject(obj18, reader);
-                dailyTask = obj18;
+                dailyTask = new IDailyTask();
+                ProtoReader.NoteObject(dailyTask, reader);
             }
             reader.AppendExtensionData(dailyTask);
         }
         if (dailyTask == null)
         {
-            IDailyTask obj19 = new IDailyTask();
-            ProtoReader.NoteObject(obj19, reader);
-            dailyTask = obj19;
+            dailyTask = new IDailyTask();
+            ProtoReader.NoteObject(dailyTask, reader);
         }
         return dailyTask;
     }
