@@ -41,9 +41,9 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                     // replaces id, so a null result leaves the value already on a merged instance.
                     // The other string fields (name, icon, bundle, prefab, mapView, targetTitle,
                     // targetDesc, rewardItem, description) follow the same rule.
-                    var marshal0 = source.ReadString();
-                    if(marshal0 != null)
-                        instance.id = marshal0;
+                    var id = source.ReadString();
+                    if(id != null)
+                        instance.id = id;
                     break;
                 case 2:
                     if (instance == null)
@@ -53,8 +53,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                     }
                     // Scalar fields are plain assignments, so if a field number repeats, the last
                     // value read wins. This holds for every int, long and bool case below.
-                    global::System.Int32 marshal1 = source.ReadInt32();
-                    instance.shortId = marshal1;
+                    instance.shortId = source.ReadInt32();
                     break;
                 case 3:
                     if (instance == null)
@@ -62,9 +61,9 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    var marshal2 = source.ReadString();
-                    if(marshal2 != null)
-                        instance.name = marshal2;
+                    var name = source.ReadString();
+                    if(name != null)
+                        instance.name = name;
                     break;
                 case 4:
                     if (instance == null)
@@ -72,9 +71,9 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    var marshal3 = source.ReadString();
-                    if(marshal3 != null)
-                        instance.icon = marshal3;
+                    var icon = source.ReadString();
+                    if(icon != null)
+                        instance.icon = icon;
                     break;
                 // Field number 5 has no case and goes to the default branch like any other
                 // unlisted number.
@@ -84,8 +83,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Int32 marshal4 = source.ReadInt32();
-                    instance.openLadder = marshal4;
+                    instance.openLadder = source.ReadInt32();
                     break;
                 // Field number 7 likewise has no case and falls to the default branch.
                 case 8:
@@ -94,8 +92,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Int32 marshal5 = source.ReadInt32();
-                    instance.type = marshal5;
+                    instance.type = source.ReadInt32();
                     break;
                 case 9:
                     if (instance == null)
@@ -103,9 +100,9 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    var marshal6 = source.ReadString();
-                    if(marshal6 != null)
-                        instance.bundle = marshal6;
+                    var bundle = source.ReadString();
+                    if(bundle != null)
+                        instance.bundle = bundle;
                     break;
                 case 10:
                     if (instance == null)
@@ -113,9 +110,9 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    var marshal7 = source.ReadString();
-                    if(marshal7 != null)
-                        instance.prefab = marshal7;
+                    var prefab = source.ReadString();
+                    if(prefab != null)
+                        instance.prefab = prefab;
                     break;
                 case 11:
                     if (instance == null)
@@ -123,9 +120,9 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    var marshal8 = source.ReadString();
-                    if(marshal8 != null)
-                        instance.mapView = marshal8;
+                    var mapView = source.ReadString();
+                    if(mapView != null)
+                        instance.mapView = mapView;
                     break;
                 case 12:
                     if (instance == null)
@@ -137,8 +134,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                     // unlike the 32-bit counts and rates. Changing a member's type means changing
                     // the matching Read call here too. dropRate, killCaptainRecovery and
                     // valueSpeedUp are also 64-bit.
-                    global::System.Int64 marshal9 = source.ReadInt64();
-                    instance.mapWidth = marshal9;
+                    instance.mapWidth = source.ReadInt64();
                     break;
                 case 13:
                     if (instance == null)
@@ -146,8 +142,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Int64 marshal10 = source.ReadInt64();
-                    instance.mapHeight = marshal10;
+                    instance.mapHeight = source.ReadInt64();
                     break;
                 case 14:
                     if (instance == null)
@@ -155,8 +150,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Int64 marshal11 = source.ReadInt64();
-                    instance.aiLeftEdgeX = marshal11;
+                    instance.aiLeftEdgeX = source.ReadInt64();
                     break;
                 case 15:
                     if (instance == null)
@@ -164,8 +158,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Int64 marshal12 = source.ReadInt64();
-                    instance.aiRightEdgeX = marshal12;
+                    instance.aiRightEdgeX = source.ReadInt64();
                     break;
                 case 16:
                     if (instance == null)
@@ -173,8 +166,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Int64 marshal13 = source.ReadInt64();
-                    instance.aiTopEdgeY = marshal13;
+                    instance.aiTopEdgeY = source.ReadInt64();
                     break;
                 case 17:
                     if (instance == null)
@@ -182,8 +174,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Int64 marshal14 = source.ReadInt64();
-                    instance.aiDownEdgeY = marshal14;
+                    instance.aiDownEdgeY = source.ReadInt64();
                     break;
                 case 18:
                     if (instance == null)
@@ -191,8 +182,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Int32 marshal15 = source.ReadInt32();
-                    instance.playerMax = marshal15;
+                    instance.playerMax = source.ReadInt32();
                     break;
                 case 19:
                     if (instance == null)
@@ -200,8 +190,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Int32 marshal16 = source.ReadInt32();
-                    instance.soulMaxCount = marshal16;
+                    instance.soulMaxCount = source.ReadInt32();
                     break;
                 case 20:
                     if (instance == null)
@@ -211,8 +200,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                     }
                     // Booleans are read from their wire value and assigned like any other scalar;
                     // a later occurrence overrides an earlier one.
-                    global::System.Boolean marshal17 = source.ReadBoolean();
-                    instance.isSpawnSoul = marshal17;
+                    instance.isSpawnSoul = source.ReadBoolean();
                     break;
                 case 21:
                     if (instance == null)
@@ -220,8 +208,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Boolean marshal18 = source.ReadBoolean();
-                    instance.isUnitRecovery = marshal18;
+                    instance.isUnitRecovery = source.ReadBoolean();
                     break;
                 case 22:
                     if (instance == null)
@@ -229,8 +216,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Boolean marshal19 = source.ReadBoolean();
-                    instance.isUnitLevelup = marshal19;
+                    instance.isUnitLevelup = source.ReadBoolean();
                     break;
                 case 23:
                     if (instance == null)
@@ -238,8 +224,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Boolean marshal20 = source.ReadBoolean();
-                    instance.isUnitLeveldown = marshal20;
+                    instance.isUnitLeveldown = source.ReadBoolean();
                     break;
                 case 24:
                     if (instance == null)
@@ -247,8 +232,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Int32 marshal21 = source.ReadInt32();
-                    instance.levelDownTime = marshal21;
+                    instance.levelDownTime = source.ReadInt32();
                     break;
                 case 25:
                     if (instance == null)
@@ -256,8 +240,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Int32 marshal22 = source.ReadInt32();
-                    instance.levelDownLevelStep = marshal22;
+                    instance.levelDownLevelStep = source.ReadInt32();
                     break;
                 case 26:
                     if (instance == null)
@@ -265,8 +248,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Int32 marshal23 = source.ReadInt32();
-                    instance.levelDownTimeStep = marshal23;
+                    instance.levelDownTimeStep = source.ReadInt32();
                     break;
                 case 27:
                     if (instance == null)
@@ -274,8 +256,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Int32 marshal24 = source.ReadInt32();
-                    instance.soulScoreAdd = marshal24;
+                    instance.soulScoreAdd = source.ReadInt32();
                     break;
                 case 28:
                     if (instance == null)
@@ -283,8 +264,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Int32 marshal25 = source.ReadInt32();
-                    instance.soulExpAdd = marshal25;
+                    instance.soulExpAdd = source.ReadInt32();
                     break;
                 case 29:
                     if (instance == null)
@@ -292,8 +272,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Int32 marshal26 = source.ReadInt32();
-                    instance.unitMax = marshal26;
+                    instance.unitMax = source.ReadInt32();
                     break;
                 case 30:
                     if (instance == null)
@@ -301,8 +280,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Int32 marshal27 = source.ReadInt32();
-                    instance.limitUnitTypeCount = marshal27;
+                    instance.limitUnitTypeCount = source.ReadInt32();
                     break;
                 case 31:
                     if (instance == null)
@@ -313,21 +291,20 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                     // The list already on the instance is extended rather than replaced. Strings
                     // read here are appended after any entries it already holds, in stream order,
                     // and duplicates are kept.
-                    global::System.Collections.Generic.List<string> args = instance.selectKingList;
-                    if (args == null)
-                        args = new global::System.Collections.Generic.List<string>();
+                    global::System.Collections.Generic.List<string> selectKingList = instance.selectKingList;
+                    if (selectKingList == null)
+                        selectKingList = new global::System.Collections.Generic.List<string>();
                     // Remembers this field's number so the loop below can keep taking consecutive
                     // entries that carry the same number.
-                    int arg31 = source.FieldNumber;
+                    int selectKingListFieldNumber = source.FieldNumber;
                     // The outer loop has already consumed the header for the first entry, so one
                     // string is read unconditionally. TryReadFieldHeader consumes the next header
                     // only when it has the same field number. Any other header stays in the stream
                     // for the outer ReadFieldHeader. Entries of this field that arrive later,
                     // after other fields, come back through this case and append again.
                     do {
-                        var readlet = source.ReadString();
-                        args.Add(readlet);
-                    } while (source.TryReadFieldHeader(arg31));
+                        selectKingList.Add(source.ReadString());
+                    } while (source.TryReadFieldHeader(selectKingListFieldNumber));
                     break;
                 case 32:
                     if (instance == null)
@@ -336,14 +313,13 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     // selectUnitList uses the same append-and-continue pattern as selectKingList.
-                    global::System.Collections.Generic.List<string> args1 = instance.selectUnitList;
-                    if (args1 == null)
-                        args1 = new global::System.Collections.Generic.List<string>();
-                    int arg32 = source.FieldNumber;
+                    global::System.Collections.Generic.List<string> selectUnitList = instance.selectUnitList;
+                    if (selectUnitList == null)
+                        selectUnitList = new global::System.Collections.Generic.List<string>();
+                    int selectUnitListFieldNumber = source.FieldNumber;
                     do {
-                        var readlet = source.ReadString();
-                        args1.Add(readlet);
-                    } while (source.TryReadFieldHeader(arg32));
+                        selectUnitList.Add(source.ReadString());
+                    } while (source.TryReadFieldHeader(selectUnitListFieldNumber));
                     break;
                 case 33:
                     if (instance == null)
@@ -353,14 +329,13 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                     }
                     // selectCommonSkillList uses the same append-and-continue pattern as
                     // selectKingList.
-                    global::System.Collections.Generic.List<string> args2 = instance.selectCommonSkillList;
-                    if (args2 == null)
-                        args2 = new global::System.Collections.Generic.List<string>();
-                    int arg33 = source.FieldNumber;
+                    global::System.Collections.Generic.List<string> selectCommonSkillList = instance.selectCommonSkillList;
+                    if (selectCommonSkillList == null)
+                        selectCommonSkillList = new global::System.Collections.Generic.List<string>();
+                    int selectCommonSkillListFieldNumber = source.FieldNumber;
                     do {
-                        var readlet = source.ReadString();
-                        args2.Add(readlet);
-                    } while (source.TryReadFieldHeader(arg33));
+                        selectCommonSkillList.Add(source.ReadString());
+                    } while (source.TryReadFieldHeader(selectCommonSkillListFieldNumber));
                     break;
                 case 34:
                     if (instance == null)
@@ -368,8 +343,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Int64 marshal28 = source.ReadInt64();
-                    instance.dropRate = marshal28;
+                    instance.dropRate = source.ReadInt64();
                     break;
                 case 35:
                     if (instance == null)
@@ -377,8 +351,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Int32 marshal29 = source.ReadInt32();
-                    instance.deathAddScoreType = marshal29;
+                    instance.deathAddScoreType = source.ReadInt32();
                     break;
                 case 36:
                     if (instance == null)
@@ -386,8 +359,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Int64 marshal30 = source.ReadInt64();
-                    instance.killCaptainRecovery = marshal30;
+                    instance.killCaptainRecovery = source.ReadInt64();
                     break;
                 case 37:
                     if (instance == null)
@@ -395,8 +367,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Int32 marshal31 = source.ReadInt32();
-                    instance.captainBirthingTime = marshal31;
+                    instance.captainBirthingTime = source.ReadInt32();
                     break;
                 case 38:
                     if (instance == null)
@@ -404,8 +375,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Boolean marshal32 = source.ReadBoolean();
-                    instance.isShowKing = marshal32;
+                    instance.isShowKing = source.ReadBoolean();
                     break;
                 case 39:
                     if (instance == null)
@@ -413,8 +383,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Int32 marshal33 = source.ReadInt32();
-                    instance.showFirstEffectScoreMin = marshal33;
+                    instance.showFirstEffectScoreMin = source.ReadInt32();
                     break;
                 case 40:
                     if (instance == null)
@@ -422,8 +391,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Boolean marshal34 = source.ReadBoolean();
-                    instance.isShowBox = marshal34;
+                    instance.isShowBox = source.ReadBoolean();
                     break;
                 case 41:
                     if (instance == null)
@@ -431,8 +399,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Int32 marshal35 = source.ReadInt32();
-                    instance.boxMaxCount = marshal35;
+                    instance.boxMaxCount = source.ReadInt32();
                     break;
                 case 42:
                     if (instance == null)
@@ -440,8 +407,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Int32 marshal36 = source.ReadInt32();
-                    instance.boxLevel = marshal36;
+                    instance.boxLevel = source.ReadInt32();
                     break;
                 case 43:
                     if (instance == null)
@@ -450,9 +416,9 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     // Entries are appended to the existing noticeTime list in stream order.
-                    global::System.Collections.Generic.List<int> args3 = instance.noticeTime;
-                    if (args3 == null)
-                        args3 = new global::System.Collections.Generic.List<int>();
+                    global::System.Collections.Generic.List<int> noticeTime = instance.noticeTime;
+                    if (noticeTime == null)
+                        noticeTime = new global::System.Collections.Generic.List<int>();
                     // Repeated integers accept both protobuf encodings. A length-delimited wire
                     // type marks the packed form, which is one block of back-to-back varints. Any
                     // other wire type means each value has its own header.
@@ -466,8 +432,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         // follows, which is how ReadInt32 knows to read a varint inside the block.
                         while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant,  source))
                         {
-                            var readlet = source.ReadInt32();
-                            args3.Add(readlet);
+                            noticeTime.Add(source.ReadInt32());
                         }
                         // EndSubItem must pair with StartSubItem using the token it returned. It
                         // restores the outer record's limit so the outer loop can read the next
@@ -478,11 +443,10 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                     {
                         // In the unpacked form each value has its own header. Consecutive entries
                         // with this number are taken here, as in the string lists.
-                        int arg35 = source.FieldNumber;
+                        int noticeTimeFieldNumber = source.FieldNumber;
                         do {
-                            var readlet = source.ReadInt32();
-                            args3.Add(readlet);
-                        } while (source.TryReadFieldHeader(arg35));
+                            noticeTime.Add(source.ReadInt32());
+                        } while (source.TryReadFieldHeader(noticeTimeFieldNumber));
                     }
                     break;
                 case 44:
@@ -493,14 +457,13 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                     }
                     // Nothing here ties noticeContent to noticeTime: each list is filled
                     // independently, and their lengths are whatever the stream holds.
-                    global::System.Collections.Generic.List<string> args4 = instance.noticeContent;
-                    if (args4 == null)
-                        args4 = new global::System.Collections.Generic.List<string>();
-                    int arg36 = source.FieldNumber;
+                    global::System.Collections.Generic.List<string> noticeContent = instance.noticeContent;
+                    if (noticeContent == null)
+                        noticeContent = new global::System.Collections.Generic.List<string>();
+                    int noticeContentFieldNumber = source.FieldNumber;
                     do {
-                        var readlet = source.ReadString();
-                        args4.Add(readlet);
-                    } while (source.TryReadFieldHeader(arg36));
+                        noticeContent.Add(source.ReadString());
+                    } while (source.TryReadFieldHeader(noticeContentFieldNumber));
                     break;
                 case 45:
                     if (instance == null)
@@ -508,8 +471,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Int32 marshal37 = source.ReadInt32();
-                    instance.leftTimeAllSpeedUp = marshal37;
+                    instance.leftTimeAllSpeedUp = source.ReadInt32();
                     break;
                 case 46:
                     if (instance == null)
@@ -517,8 +479,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Int64 marshal38 = source.ReadInt64();
-                    instance.valueSpeedUp = marshal38;
+                    instance.valueSpeedUp = source.ReadInt64();
                     break;
                 case 47:
                     if (instance == null)
@@ -526,8 +487,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Int32 marshal39 = source.ReadInt32();
-                    instance.battleTime = marshal39;
+                    instance.battleTime = source.ReadInt32();
                     break;
                 case 48:
                     if (instance == null)
@@ -535,8 +495,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Int32 marshal40 = source.ReadInt32();
-                    instance.openTime = marshal40;
+                    instance.openTime = source.ReadInt32();
                     break;
                 case 49:
                     if (instance == null)
@@ -544,8 +503,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Boolean marshal41 = source.ReadBoolean();
-                    instance.isHaveFog = marshal41;
+                    instance.isHaveFog = source.ReadBoolean();
                     break;
                 case 50:
                     if (instance == null)
@@ -553,8 +511,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Int64 marshal42 = source.ReadInt64();
-                    instance.fogLeftX = marshal42;
+                    instance.fogLeftX = source.ReadInt64();
                     break;
                 case 51:
                     if (instance == null)
@@ -562,8 +519,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Int64 marshal43 = source.ReadInt64();
-                    instance.fogRightX = marshal43;
+                    instance.fogRightX = source.ReadInt64();
                     break;
                 case 52:
                     if (instance == null)
@@ -571,8 +527,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Int64 marshal44 = source.ReadInt64();
-                    instance.fogTopY = marshal44;
+                    instance.fogTopY = source.ReadInt64();
                     break;
                 case 53:
                     if (instance == null)
@@ -580,8 +535,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Int64 marshal45 = source.ReadInt64();
-                    instance.fogDownY = marshal45;
+                    instance.fogDownY = source.ReadInt64();
                     break;
                 case 54:
                     if (instance == null)
@@ -589,8 +543,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Int64 marshal46 = source.ReadInt64();
-                    instance.fogMoveX = marshal46;
+                    instance.fogMoveX = source.ReadInt64();
                     break;
                 case 55:
                     if (instance == null)
@@ -598,8 +551,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Int64 marshal47 = source.ReadInt64();
-                    instance.fogMoveY = marshal47;
+                    instance.fogMoveY = source.ReadInt64();
                     break;
                 case 56:
                     if (instance == null)
@@ -607,8 +559,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Int64 marshal48 = source.ReadInt64();
-                    instance.fogSpeedUpTime = marshal48;
+                    instance.fogSpeedUpTime = source.ReadInt64();
                     break;
                 case 57:
                     if (instance == null)
@@ -616,8 +567,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Int64 marshal49 = source.ReadInt64();
-                    instance.fogSpeedUpX = marshal49;
+                    instance.fogSpeedUpX = source.ReadInt64();
                     break;
                 case 58:
                     if (instance == null)
@@ -625,8 +575,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Int64 marshal50 = source.ReadInt64();
-                    instance.fogSpeedUpY = marshal50;
+                    instance.fogSpeedUpY = source.ReadInt64();
                     break;
                 case 59:
                     if (instance == null)
@@ -634,8 +583,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Int64 marshal51 = source.ReadInt64();
-                    instance.fogDamage = marshal51;
+                    instance.fogDamage = source.ReadInt64();
                     break;
                 case 60:
                     if (instance == null)
@@ -643,8 +591,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Int64 marshal52 = source.ReadInt64();
-                    instance.fogDamageP = marshal52;
+                    instance.fogDamageP = source.ReadInt64();
                     break;
                 case 62:
                     if (instance == null)
@@ -652,8 +599,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Int32 marshal53 = source.ReadInt32();
-                    instance.createAiRate = marshal53;
+                    instance.createAiRate = source.ReadInt32();
                     break;
                 case 63:
                     if (instance == null)
@@ -661,8 +607,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Int32 marshal54 = source.ReadInt32();
-                    instance.easyAiRate = marshal54;
+                    instance.easyAiRate = source.ReadInt32();
                     break;
                 case 64:
                     if (instance == null)
@@ -672,26 +617,24 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                     }
                     // easyAiLevelMin uses the same packed-or-unpacked handling as noticeTime,
                     // appending to the existing list.
-                    global::System.Collections.Generic.List<int> args5 = instance.easyAiLevelMin;
-                    if (args5 == null)
-                        args5 = new global::System.Collections.Generic.List<int>();
+                    global::System.Collections.Generic.List<int> easyAiLevelMin = instance.easyAiLevelMin;
+                    if (easyAiLevelMin == null)
+                        easyAiLevelMin = new global::System.Collections.Generic.List<int>();
                     if (source.WireType == ProtoBuf.WireType.String)
                     {
                         var subItem1 = ProtoBuf.ProtoReader.StartSubItem(source);
                         while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant,  source))
                         {
-                            var readlet = source.ReadInt32();
-                            args5.Add(readlet);
+                            easyAiLevelMin.Add(source.ReadInt32());
                         }
                         ProtoBuf.ProtoReader.EndSubItem(subItem1,  source);
                     }
                     else
                     {
-                        int arg37 = source.FieldNumber;
+                        int easyAiLevelMinFieldNumber = source.FieldNumber;
                         do {
-                            var readlet = source.ReadInt32();
-                            args5.Add(readlet);
-                        } while (source.TryReadFieldHeader(arg37));
+                            easyAiLevelMin.Add(source.ReadInt32());
+                        } while (source.TryReadFieldHeader(easyAiLevelMinFieldNumber));
                     }
                     break;
                 case 65:
@@ -703,26 +646,24 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                     // easyAiLevelMax is filled separately from easyAiLevelMin with the same
                     // packed-or-unpacked handling. The two lists are not checked against each
                     // other here.
-                    global::System.Collections.Generic.List<int> args6 = instance.easyAiLevelMax;
-                    if (args6 == null)
-                        args6 = new global::System.Collections.Generic.List<int>();
+                    global::System.Collections.Generic.List<int> easyAiLevelMax = instance.easyAiLevelMax;
+                    if (easyAiLevelMax == null)
+                        easyAiLevelMax = new global::System.Collections.Generic.List<int>();
                     if (source.WireType == ProtoBuf.WireType.String)
                     {
                         var subItem2 = ProtoBuf.ProtoReader.StartSubItem(source);
                         while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant,  source))
                         {
-                            var readlet = source.ReadInt32();
-                            args6.Add(readlet);
+                            easyAiLevelMax.Add(source.ReadInt32());
                         }
                         ProtoBuf.ProtoReader.EndSubItem(subItem2,  source);
                     }
                     else
                     {
-                        int arg38 = source.FieldNumber;
+                        int easyAiLevelMaxFieldNumber = source.FieldNumber;
                         do {
-                            var readlet = source.ReadInt32();
-                            args6.Add(readlet);
-                        } while (source.TryReadFieldHeader(arg38));
+                            easyAiLevelMax.Add(source.ReadInt32());
+                        } while (source.TryReadFieldHeader(easyAiLevelMaxFieldNumber));
                     }
                     break;
                 case 66:
@@ -731,8 +672,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Int32 marshal55 = source.ReadInt32();
-                    instance.normalAiRate = marshal55;
+                    instance.normalAiRate = source.ReadInt32();
                     break;
                 case 67:
                     if (instance == null)
@@ -741,26 +681,24 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     // normalAiLevelMin uses the same packed-or-unpacked handling as noticeTime.
-                    global::System.Collections.Generic.List<int> args7 = instance.normalAiLevelMin;
-                    if (args7 == null)
-                        args7 = new global::System.Collections.Generic.List<int>();
+                    global::System.Collections.Generic.List<int> normalAiLevelMin = instance.normalAiLevelMin;
+                    if (normalAiLevelMin == null)
+                        normalAiLevelMin = new global::System.Collections.Generic.List<int>();
                     if (source.WireType == ProtoBuf.WireType.String)
                     {
                         var subItem3 = ProtoBuf.ProtoReader.StartSubItem(source);
                         while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant,  source))
                         {
-                            var readlet = source.ReadInt32();
-                            args7.Add(readlet);
+                            normalAiLevelMin.Add(source.ReadInt32());
                         }
                         ProtoBuf.ProtoReader.EndSubItem(subItem3,  source);
                     }
                     else
                     {
-                        int arg39 = source.FieldNumber;
+                        int normalAiLevelMinFieldNumber = source.FieldNumber;
                         do {
-                            var readlet = source.ReadInt32();
-                            args7.Add(readlet);
-                        } while (source.TryReadFieldHeader(arg39));
+                            normalAiLevelMin.Add(source.ReadInt32());
+                        } while (source.TryReadFieldHeader(normalAiLevelMinFieldNumber));
                     }
                     break;
                 case 68:
@@ -771,26 +709,24 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                     }
                     // normalAiLevelMax is filled separately from normalAiLevelMin with the same
                     // handling. Their lengths are not compared here.
-                    global::System.Collections.Generic.List<int> args8 = instance.normalAiLevelMax;
-                    if (args8 == null)
-                        args8 = new global::System.Collections.Generic.List<int>();
+                    global::System.Collections.Generic.List<int> normalAiLevelMax = instance.normalAiLevelMax;
+                    if (normalAiLevelMax == null)
+                        normalAiLevelMax = new global::System.Collections.Generic.List<int>();
                     if (source.WireType == ProtoBuf.WireType.String)
                     {
                         var subItem4 = ProtoBuf.ProtoReader.StartSubItem(source);
                         while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant,  source))
                         {
-                            var readlet = source.ReadInt32();
-                            args8.Add(readlet);
+                            normalAiLevelMax.Add(source.ReadInt32());
                         }
                         ProtoBuf.ProtoReader.EndSubItem(subItem4,  source);
                     }
                     else
                     {
-                        int arg40 = source.FieldNumber;
+                        int normalAiLevelMaxFieldNumber = source.FieldNumber;
                         do {
-                            var readlet = source.ReadInt32();
-                            args8.Add(readlet);
-                        } while (source.TryReadFieldHeader(arg40));
+                            normalAiLevelMax.Add(source.ReadInt32());
+                        } while (source.TryReadFieldHeader(normalAiLevelMaxFieldNumber));
                     }
                     break;
                 case 69:
@@ -799,8 +735,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Int32 marshal56 = source.ReadInt32();
-                    instance.hardAiRate = marshal56;
+                    instance.hardAiRate = source.ReadInt32();
                     break;
                 case 70:
                     if (instance == null)
@@ -809,26 +744,24 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     // hardAiLevelMin uses the same packed-or-unpacked handling as noticeTime.
-                    global::System.Collections.Generic.List<int> args9 = instance.hardAiLevelMin;
-                    if (args9 == null)
-                        args9 = new global::System.Collections.Generic.List<int>();
+                    global::System.Collections.Generic.List<int> hardAiLevelMin = instance.hardAiLevelMin;
+                    if (hardAiLevelMin == null)
+                        hardAiLevelMin = new global::System.Collections.Generic.List<int>();
                     if (source.WireType == ProtoBuf.WireType.String)
                     {
                         var subItem5 = ProtoBuf.ProtoReader.StartSubItem(source);
                         while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant,  source))
                         {
-                            var readlet = source.ReadInt32();
-                            args9.Add(readlet);
+                            hardAiLevelMin.Add(source.ReadInt32());
                         }
                         ProtoBuf.ProtoReader.EndSubItem(subItem5,  source);
                     }
                     else
                     {
-                        int arg41 = source.FieldNumber;
+                        int hardAiLevelMinFieldNumber = source.FieldNumber;
                         do {
-                            var readlet = source.ReadInt32();
-                            args9.Add(readlet);
-                        } while (source.TryReadFieldHeader(arg41));
+                            hardAiLevelMin.Add(source.ReadInt32());
+                        } while (source.TryReadFieldHeader(hardAiLevelMinFieldNumber));
                     }
                     break;
                 case 71:
@@ -839,26 +772,24 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                     }
                     // hardAiLevelMax is filled separately from hardAiLevelMin with the same
                     // handling. Their lengths are not compared here.
-                    global::System.Collections.Generic.List<int> args10 = instance.hardAiLevelMax;
-                    if (args10 == null)
-                        args10 = new global::System.Collections.Generic.List<int>();
+                    global::System.Collections.Generic.List<int> hardAiLevelMax = instance.hardAiLevelMax;
+                    if (hardAiLevelMax == null)
+                        hardAiLevelMax = new global::System.Collections.Generic.List<int>();
                     if (source.WireType == ProtoBuf.WireType.String)
                     {
                         var subItem6 = ProtoBuf.ProtoReader.StartSubItem(source);
                         while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant,  source))
                         {
-                            var readlet = source.ReadInt32();
-                            args10.Add(readlet);
+                            hardAiLevelMax.Add(source.ReadInt32());
                         }
                         ProtoBuf.ProtoReader.EndSubItem(subItem6,  source);
                     }
                     else
                     {
-                        int arg42 = source.FieldNumber;
+                        int hardAiLevelMaxFieldNumber = source.FieldNumber;
                         do {
-                            var readlet = source.ReadInt32();
-                            args10.Add(readlet);
-                        } while (source.TryReadFieldHeader(arg42));
+                            hardAiLevelMax.Add(source.ReadInt32());
+                        } while (source.TryReadFieldHeader(hardAiLevelMaxFieldNumber));
                     }
                     break;
                 case 73:
@@ -867,8 +798,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Int32 marshal57 = source.ReadInt32();
-                    instance.winType = marshal57;
+                    instance.winType = source.ReadInt32();
                     break;
                 case 74:
                     if (instance == null)
@@ -876,8 +806,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Int32 marshal58 = source.ReadInt32();
-                    instance.winParam = marshal58;
+                    instance.winParam = source.ReadInt32();
                     break;
                 case 75:
                     if (instance == null)
@@ -885,8 +814,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Int32 marshal59 = source.ReadInt32();
-                    instance.winTarget = marshal59;
+                    instance.winTarget = source.ReadInt32();
                     break;
                 case 76:
                     if (instance == null)
@@ -894,8 +822,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Boolean marshal60 = source.ReadBoolean();
-                    instance.needCountdown = marshal60;
+                    instance.needCountdown = source.ReadBoolean();
                     break;
                 case 77:
                     if (instance == null)
@@ -903,8 +830,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Int32 marshal61 = source.ReadInt32();
-                    instance.countdownTime = marshal61;
+                    instance.countdownTime = source.ReadInt32();
                     break;
                 case 78:
                     if (instance == null)
@@ -912,9 +838,9 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    var marshal62 = source.ReadString();
-                    if(marshal62 != null)
-                        instance.targetTitle = marshal62;
+                    var targetTitle = source.ReadString();
+                    if(targetTitle != null)
+                        instance.targetTitle = targetTitle;
                     break;
                 case 79:
                     if (instance == null)
@@ -922,9 +848,9 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    var marshal63 = source.ReadString();
-                    if(marshal63 != null)
-                        instance.targetDesc = marshal63;
+                    var targetDesc = source.ReadString();
+                    if(targetDesc != null)
+                        instance.targetDesc = targetDesc;
                     break;
                 case 81:
                     if (instance == null)
@@ -932,8 +858,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Int32 marshal64 = source.ReadInt32();
-                    instance.rewardSet = marshal64;
+                    instance.rewardSet = source.ReadInt32();
                     break;
                 case 82:
                     if (instance == null)
@@ -941,8 +866,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Int32 marshal65 = source.ReadInt32();
-                    instance.rewardType = marshal65;
+                    instance.rewardType = source.ReadInt32();
                     break;
                 case 83:
                     if (instance == null)
@@ -950,8 +874,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Int32 marshal66 = source.ReadInt32();
-                    instance.rewardMin = marshal66;
+                    instance.rewardMin = source.ReadInt32();
                     break;
                 case 84:
                     if (instance == null)
@@ -959,8 +882,7 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    global::System.Int32 marshal67 = source.ReadInt32();
-                    instance.rewardMax = marshal67;
+                    instance.rewardMax = source.ReadInt32();
                     break;
                 case 85:
                     if (instance == null)
@@ -968,9 +890,9 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    var marshal68 = source.ReadString();
-                    if(marshal68 != null)
-                        instance.rewardItem = marshal68;
+                    var rewardItem = source.ReadString();
+                    if(rewardItem != null)
+                        instance.rewardItem = rewardItem;
                     break;
                 case 87:
                     if (instance == null)
@@ -978,9 +900,9 @@ public sealed partial class PBModelSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::obneto.game.model.IScene();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    var marshal69 = source.ReadString();
-                    if(marshal69 != null)
-                        instance.description = marshal69;
+                    var description = source.ReadString();
+                    if(description != null)
+                        instance.description = description;
                     break;
                 // Field numbers with no case land here, including the gaps at 5, 7, 61, 72, 80 and
                 // 86. The instance is still created first, so the unknown field has an object to
