@@ -28,9 +28,9 @@ public sealed partial class PBModelSerializer : TypeModel
                         // about it before more data is consumed. Every branch repeats this guard
                         // because any field can come first.
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        string x = source.ReadString();
+                        string id = source.ReadString();
                         // A null string leaves the previous id untouched instead of clearing it.
-                        if ((x != null)) instance.id = x;
+                        if ((id != null)) instance.id = id;
                         break;
                     }
                 case 2:
@@ -38,37 +38,37 @@ public sealed partial class PBModelSerializer : TypeModel
                         // In the numeric cases the value is read before the instance is created.
                         // Either order works, because reading the value does not touch the
                         // instance.
-                        int x = source.ReadInt32();
+                        int shortId = source.ReadInt32();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.shortId = x;
+                        instance.shortId = shortId;
                         break;
                     }
                 case 3:
                     {
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        string x = source.ReadString();
-                        if ((x != null)) instance.name = x;
+                        string name = source.ReadString();
+                        if ((name != null)) instance.name = name;
                         break;
                     }
                 case 5:
                     {
-                        int x = source.ReadInt32();
+                        int type = source.ReadInt32();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.type = x;
+                        instance.type = type;
                         break;
                     }
                 case 6:
                     {
-                        bool x = source.ReadBoolean();
+                        bool isGuide = source.ReadBoolean();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.isGuide = x;
+                        instance.isGuide = isGuide;
                         break;
                     }
                 case 7:
                     {
-                        int x = source.ReadInt32();
+                        int guideCount = source.ReadInt32();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.guideCount = x;
+                        instance.guideCount = guideCount;
                         break;
                     }
                 case 9:
@@ -76,16 +76,16 @@ public sealed partial class PBModelSerializer : TypeModel
                         // Ranges, times and rates are read as 64-bit varints, while counts, types,
                         // levels and policies use ReadInt32. The reader method must keep matching
                         // the member's type.
-                        long x = source.ReadInt64();
+                        long mustEatRange = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.mustEatRange = x;
+                        instance.mustEatRange = mustEatRange;
                         break;
                     }
                 case 11:
                     {
-                        long x = source.ReadInt64();
+                        long configHunRange = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.configHunRange = x;
+                        instance.configHunRange = configHunRange;
                         break;
                     }
                 case 12:
@@ -93,250 +93,250 @@ public sealed partial class PBModelSerializer : TypeModel
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
                         // Repeated string fields are added onto the list the instance already
                         // holds, not onto a fresh copy.
-                        List<string> x = instance.findHunType;
-                        if (x == null) x = new List<string>();
+                        List<string> findHunType = instance.findHunType;
+                        if (findHunType == null) findHunType = new List<string>();
                         // The current field number is captured so the loop below only continues
                         // while the next header carries this same number.
-                        int _ = source.FieldNumber;
+                        int findHunTypeFieldNumber = source.FieldNumber;
                         // Each entry of a repeated string field is a separate field header with
                         // the same number, for example (12 << 3) | 2 = 98 for findHunType.
                         // TryReadFieldHeader consumes the next header only if it matches.
                         // Otherwise it leaves that header for the outer loop, so interleaved
                         // fields are still handled.
-                        do { x.Add(source.ReadString()); } while (source.TryReadFieldHeader(_));
+                        do { findHunType.Add(source.ReadString()); } while (source.TryReadFieldHeader(findHunTypeFieldNumber));
                         break;
                     }
                 case 13:
                     {
-                        long x = source.ReadInt64();
+                        long findHunRadius = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.findHunRadius = x;
+                        instance.findHunRadius = findHunRadius;
                         break;
                     }
                 case 14:
                     {
-                        long x = source.ReadInt64();
+                        long findHunRefreshTime = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.findHunRefreshTime = x;
+                        instance.findHunRefreshTime = findHunRefreshTime;
                         break;
                     }
                 case 15:
                     {
-                        long x = source.ReadInt64();
+                        long findHunEmojiRate = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.findHunEmojiRate = x;
+                        instance.findHunEmojiRate = findHunEmojiRate;
                         break;
                     }
                 case 16:
                     {
-                        long x = source.ReadInt64();
+                        long moveRandomRange = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.moveRandomRange = x;
+                        instance.moveRandomRange = moveRandomRange;
                         break;
                     }
                 case 17:
                     {
-                        long x = source.ReadInt64();
+                        long moveRandomRefreshTimeMin = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.moveRandomRefreshTimeMin = x;
+                        instance.moveRandomRefreshTimeMin = moveRandomRefreshTimeMin;
                         break;
                     }
                 case 18:
                     {
-                        long x = source.ReadInt64();
+                        long moveRandomRefreshTimeMax = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.moveRandomRefreshTimeMax = x;
+                        instance.moveRandomRefreshTimeMax = moveRandomRefreshTimeMax;
                         break;
                     }
                 case 19:
                     {
-                        int x = source.ReadInt32();
+                        int findHunMaxScore = source.ReadInt32();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
                         // findHunMaxScore is a 32-bit field, unlike the 64-bit score bounds around
                         // it.
-                        instance.findHunMaxScore = x;
+                        instance.findHunMaxScore = findHunMaxScore;
                         break;
                     }
                 case 20:
                     {
-                        long x = source.ReadInt64();
+                        long eatInterval = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.eatInterval = x;
+                        instance.eatInterval = eatInterval;
                         break;
                     }
                 case 22:
                     {
-                        int x = source.ReadInt32();
+                        int restType = source.ReadInt32();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.restType = x;
+                        instance.restType = restType;
                         break;
                     }
                 case 23:
                     {
-                        long x = source.ReadInt64();
+                        long restTime = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.restTime = x;
+                        instance.restTime = restTime;
                         break;
                     }
                 case 24:
                     {
-                        int x = source.ReadInt32();
+                        int restFormation = source.ReadInt32();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.restFormation = x;
+                        instance.restFormation = restFormation;
                         break;
                     }
                 case 26:
                     {
-                        int x = source.ReadInt32();
+                        int seekNeedScore = source.ReadInt32();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.seekNeedScore = x;
+                        instance.seekNeedScore = seekNeedScore;
                         break;
                     }
                 case 27:
                     {
-                        long x = source.ReadInt64();
+                        long seekRange = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.seekRange = x;
+                        instance.seekRange = seekRange;
                         break;
                     }
                 case 28:
                     {
-                        long x = source.ReadInt64();
+                        long seekScoreMin = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.seekScoreMin = x;
+                        instance.seekScoreMin = seekScoreMin;
                         break;
                     }
                 case 29:
                     {
-                        long x = source.ReadInt64();
+                        long seekScoreMax = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.seekScoreMax = x;
+                        instance.seekScoreMax = seekScoreMax;
                         break;
                     }
                 case 30:
                     {
-                        long x = source.ReadInt64();
+                        long seekRefreshTime = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.seekRefreshTime = x;
+                        instance.seekRefreshTime = seekRefreshTime;
                         break;
                     }
                 case 31:
                     {
-                        long x = source.ReadInt64();
+                        long seekIntervalMin = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.seekIntervalMin = x;
+                        instance.seekIntervalMin = seekIntervalMin;
                         break;
                     }
                 case 32:
                     {
-                        long x = source.ReadInt64();
+                        long seekIntervalMax = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.seekIntervalMax = x;
+                        instance.seekIntervalMax = seekIntervalMax;
                         break;
                     }
                 case 33:
                     {
-                        long x = source.ReadInt64();
+                        long seekKingRate = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.seekKingRate = x;
+                        instance.seekKingRate = seekKingRate;
                         break;
                     }
                 case 35:
                     {
-                        long x = source.ReadInt64();
+                        long meetRange = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.meetRange = x;
+                        instance.meetRange = meetRange;
                         break;
                     }
                 case 36:
                     {
-                        long x = source.ReadInt64();
+                        long fightRefreshTime = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.fightRefreshTime = x;
+                        instance.fightRefreshTime = fightRefreshTime;
                         break;
                     }
                 case 37:
                     {
-                        long x = source.ReadInt64();
+                        long focusKingRate = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.focusKingRate = x;
+                        instance.focusKingRate = focusKingRate;
                         break;
                     }
                 case 38:
                     {
-                        long x = source.ReadInt64();
+                        long focusKingInterval = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.focusKingInterval = x;
+                        instance.focusKingInterval = focusKingInterval;
                         break;
                     }
                 case 39:
                     {
-                        int x = source.ReadInt32();
+                        int fightNeedScore = source.ReadInt32();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.fightNeedScore = x;
+                        instance.fightNeedScore = fightNeedScore;
                         break;
                     }
                 case 40:
                     {
-                        long x = source.ReadInt64();
+                        long fightScoreMin = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.fightScoreMin = x;
+                        instance.fightScoreMin = fightScoreMin;
                         break;
                     }
                 case 41:
                     {
-                        long x = source.ReadInt64();
+                        long fightScoreMax = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.fightScoreMax = x;
+                        instance.fightScoreMax = fightScoreMax;
                         break;
                     }
                 case 42:
                     {
-                        long x = source.ReadInt64();
+                        long fightEmojiRate = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.fightEmojiRate = x;
+                        instance.fightEmojiRate = fightEmojiRate;
                         break;
                     }
                 case 43:
                     {
-                        long x = source.ReadInt64();
+                        long killEmojiRate = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.killEmojiRate = x;
+                        instance.killEmojiRate = killEmojiRate;
                         break;
                     }
                 case 44:
                     {
-                        long x = source.ReadInt64();
+                        long fightTimeMin = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.fightTimeMin = x;
+                        instance.fightTimeMin = fightTimeMin;
                         break;
                     }
                 case 45:
                     {
-                        long x = source.ReadInt64();
+                        long fightTimeMax = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.fightTimeMax = x;
+                        instance.fightTimeMax = fightTimeMax;
                         break;
                     }
                 case 46:
                     {
-                        long x = source.ReadInt64();
+                        long fightIntervalMin = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.fightIntervalMin = x;
+                        instance.fightIntervalMin = fightIntervalMin;
                         break;
                     }
                 case 47:
                     {
-                        long x = source.ReadInt64();
+                        long fightIntervalMax = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.fightIntervalMax = x;
+                        instance.fightIntervalMax = fightIntervalMax;
                         break;
                     }
                 case 49:
                     {
-                        long x = source.ReadInt64();
+                        long formationRate = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.formationRate = x;
+                        instance.formationRate = formationRate;
                         break;
                     }
                 case 50:
@@ -344,8 +344,8 @@ public sealed partial class PBModelSerializer : TypeModel
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
                         // formationSelectRate accepts both encodings of a repeated number, so data
                         // from either style of writer loads.
-                        List<long> x = instance.formationSelectRate;
-                        if (x == null) x = new List<long>();
+                        List<long> formationSelectRate = instance.formationSelectRate;
+                        if (formationSelectRate == null) formationSelectRate = new List<long>();
                         // A length-delimited wire type means the packed form: one header, then a
                         // byte length, then the varints back to back. Any other wire type means
                         // one header per value, e.g. (50 << 3) | 0 = 400.
@@ -353,8 +353,8 @@ public sealed partial class PBModelSerializer : TypeModel
                         {
                             // Unpacked form: values are read one per header for as long as the
                             // next header is field 50 again.
-                            int _ = source.FieldNumber;
-                            do { x.Add(source.ReadInt64()); } while (source.TryReadFieldHeader(_));
+                            int formationSelectRateFieldNumber = source.FieldNumber;
+                            do { formationSelectRate.Add(source.ReadInt64()); } while (source.TryReadFieldHeader(formationSelectRateFieldNumber));
                         }
                         else
                         {
@@ -363,7 +363,7 @@ public sealed partial class PBModelSerializer : TypeModel
                             // 3, bytes 05 AC 02. HasSubValue then stops exactly at the end of the
                             // block.
                             SubItemToken metricToken = ProtoReader.StartSubItem(source);
-                            while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) x.Add(source.ReadInt64());
+                            while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) formationSelectRate.Add(source.ReadInt64());
                             // EndSubItem must pair with the token from StartSubItem. It restores
                             // the outer read limit so the following fields are read from the right
                             // position.
@@ -373,253 +373,253 @@ public sealed partial class PBModelSerializer : TypeModel
                     }
                 case 51:
                     {
-                        long x = source.ReadInt64();
+                        long formationIntervalMin = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.formationIntervalMin = x;
+                        instance.formationIntervalMin = formationIntervalMin;
                         break;
                     }
                 case 52:
                     {
-                        long x = source.ReadInt64();
+                        long formationIntervalMax = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.formationIntervalMax = x;
+                        instance.formationIntervalMax = formationIntervalMax;
                         break;
                     }
                 case 53:
                     {
-                        long x = source.ReadInt64();
+                        long formationHoldTimeMin = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.formationHoldTimeMin = x;
+                        instance.formationHoldTimeMin = formationHoldTimeMin;
                         break;
                     }
                 case 54:
                     {
-                        long x = source.ReadInt64();
+                        long formationHoldTimeMax = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.formationHoldTimeMax = x;
+                        instance.formationHoldTimeMax = formationHoldTimeMax;
                         break;
                     }
                 case 56:
                     {
-                        int x = source.ReadInt32();
+                        int assistSkillPolicy = source.ReadInt32();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.assistSkillPolicy = x;
+                        instance.assistSkillPolicy = assistSkillPolicy;
                         break;
                     }
                 case 57:
                     {
-                        long x = source.ReadInt64();
+                        long assistSkillRange = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.assistSkillRange = x;
+                        instance.assistSkillRange = assistSkillRange;
                         break;
                     }
                 case 58:
                     {
-                        long x = source.ReadInt64();
+                        long assistSkillRate = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.assistSkillRate = x;
+                        instance.assistSkillRate = assistSkillRate;
                         break;
                     }
                 case 59:
                     {
-                        long x = source.ReadInt64();
+                        long assistSkillInterval = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.assistSkillInterval = x;
+                        instance.assistSkillInterval = assistSkillInterval;
                         break;
                     }
                 case 60:
                     {
-                        long x = source.ReadInt64();
+                        long assistSkillParam = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.assistSkillParam = x;
+                        instance.assistSkillParam = assistSkillParam;
                         break;
                     }
                 case 61:
                     {
-                        int x = source.ReadInt32();
+                        int attackSkillPolicy = source.ReadInt32();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.attackSkillPolicy = x;
+                        instance.attackSkillPolicy = attackSkillPolicy;
                         break;
                     }
                 case 62:
                     {
-                        long x = source.ReadInt64();
+                        long attackSkillRange = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.attackSkillRange = x;
+                        instance.attackSkillRange = attackSkillRange;
                         break;
                     }
                 case 63:
                     {
-                        long x = source.ReadInt64();
+                        long attackSkillRate = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.attackSkillRate = x;
+                        instance.attackSkillRate = attackSkillRate;
                         break;
                     }
                 case 64:
                     {
-                        long x = source.ReadInt64();
+                        long attackSkillInterval = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.attackSkillInterval = x;
+                        instance.attackSkillInterval = attackSkillInterval;
                         break;
                     }
                 case 65:
                     {
-                        long x = source.ReadInt64();
+                        long attackSkillParam = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.attackSkillParam = x;
+                        instance.attackSkillParam = attackSkillParam;
                         break;
                     }
                 case 66:
                     {
-                        int x = source.ReadInt32();
+                        int defendSkillPolicy = source.ReadInt32();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.defendSkillPolicy = x;
+                        instance.defendSkillPolicy = defendSkillPolicy;
                         break;
                     }
                 case 67:
                     {
-                        long x = source.ReadInt64();
+                        long defendSkillRange = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.defendSkillRange = x;
+                        instance.defendSkillRange = defendSkillRange;
                         break;
                     }
                 case 68:
                     {
-                        long x = source.ReadInt64();
+                        long defendSkillRate = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.defendSkillRate = x;
+                        instance.defendSkillRate = defendSkillRate;
                         break;
                     }
                 case 69:
                     {
-                        long x = source.ReadInt64();
+                        long defendSkillInterval = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.defendSkillInterval = x;
+                        instance.defendSkillInterval = defendSkillInterval;
                         break;
                     }
                 case 70:
                     {
-                        long x = source.ReadInt64();
+                        long defendSkillParam = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.defendSkillParam = x;
+                        instance.defendSkillParam = defendSkillParam;
                         break;
                     }
                 case 72:
                     {
-                        long x = source.ReadInt64();
+                        long escapeRange = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.escapeRange = x;
+                        instance.escapeRange = escapeRange;
                         break;
                     }
                 case 73:
                     {
-                        long x = source.ReadInt64();
+                        long escapeScoreMin = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.escapeScoreMin = x;
+                        instance.escapeScoreMin = escapeScoreMin;
                         break;
                     }
                 case 74:
                     {
-                        long x = source.ReadInt64();
+                        long escapeScoreHpMin = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.escapeScoreHpMin = x;
+                        instance.escapeScoreHpMin = escapeScoreHpMin;
                         break;
                     }
                 case 75:
                     {
-                        long x = source.ReadInt64();
+                        long escapeHpMin = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.escapeHpMin = x;
+                        instance.escapeHpMin = escapeHpMin;
                         break;
                     }
                 case 76:
                     {
-                        long x = source.ReadInt64();
+                        long escapeRate = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.escapeRate = x;
+                        instance.escapeRate = escapeRate;
                         break;
                     }
                 case 77:
                     {
-                        long x = source.ReadInt64();
+                        long escapeJudgeInterval = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.escapeJudgeInterval = x;
+                        instance.escapeJudgeInterval = escapeJudgeInterval;
                         break;
                     }
                 case 78:
                     {
-                        long x = source.ReadInt64();
+                        long escapeRefreshTime = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.escapeRefreshTime = x;
+                        instance.escapeRefreshTime = escapeRefreshTime;
                         break;
                     }
                 case 79:
                     {
-                        long x = source.ReadInt64();
+                        long escapeEmojiRate = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.escapeEmojiRate = x;
+                        instance.escapeEmojiRate = escapeEmojiRate;
                         break;
                     }
                 case 80:
                     {
-                        long x = source.ReadInt64();
+                        long escapeAngle = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.escapeAngle = x;
+                        instance.escapeAngle = escapeAngle;
                         break;
                     }
                 case 81:
                     {
-                        long x = source.ReadInt64();
+                        long escapeDistanceMin = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.escapeDistanceMin = x;
+                        instance.escapeDistanceMin = escapeDistanceMin;
                         break;
                     }
                 case 82:
                     {
-                        long x = source.ReadInt64();
+                        long escapeDistanceMax = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.escapeDistanceMax = x;
+                        instance.escapeDistanceMax = escapeDistanceMax;
                         break;
                     }
                 case 84:
                     {
-                        long x = source.ReadInt64();
+                        long escapeFogTimeMin = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.escapeFogTimeMin = x;
+                        instance.escapeFogTimeMin = escapeFogTimeMin;
                         break;
                     }
                 case 85:
                     {
-                        long x = source.ReadInt64();
+                        long escapeFogTimeMax = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.escapeFogTimeMax = x;
+                        instance.escapeFogTimeMax = escapeFogTimeMax;
                         break;
                     }
                 case 87:
                     {
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
                         // Leader ids, stored with the same repeated-string pattern as findHunType.
-                        List<string> x = instance.kingList;
-                        if (x == null) x = new List<string>();
-                        int _ = source.FieldNumber;
-                        do { x.Add(source.ReadString()); } while (source.TryReadFieldHeader(_));
+                        List<string> kingList = instance.kingList;
+                        if (kingList == null) kingList = new List<string>();
+                        int kingListFieldNumber = source.FieldNumber;
+                        do { kingList.Add(source.ReadString()); } while (source.TryReadFieldHeader(kingListFieldNumber));
                         break;
                     }
                 case 88:
                     {
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
                         // Allowed unit ids, stored with the same repeated-string pattern.
-                        List<string> x = instance.unitList;
-                        if (x == null) x = new List<string>();
-                        int _ = source.FieldNumber;
-                        do { x.Add(source.ReadString()); } while (source.TryReadFieldHeader(_));
+                        List<string> unitList = instance.unitList;
+                        if (unitList == null) unitList = new List<string>();
+                        int unitListFieldNumber = source.FieldNumber;
+                        do { unitList.Add(source.ReadString()); } while (source.TryReadFieldHeader(unitListFieldNumber));
                         break;
                     }
                 case 89:
                     {
-                        int x = source.ReadInt32();
+                        int aiPlayerLevel = source.ReadInt32();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.aiPlayerLevel = x;
+                        instance.aiPlayerLevel = aiPlayerLevel;
                         break;
                     }
                 case 90:
@@ -627,48 +627,48 @@ public sealed partial class PBModelSerializer : TypeModel
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
                         // Skill ids shared by this profile, stored with the same repeated-string
                         // pattern.
-                        List<string> x = instance.commonSkillList;
-                        if (x == null) x = new List<string>();
-                        int _ = source.FieldNumber;
-                        do { x.Add(source.ReadString()); } while (source.TryReadFieldHeader(_));
+                        List<string> commonSkillList = instance.commonSkillList;
+                        if (commonSkillList == null) commonSkillList = new List<string>();
+                        int commonSkillListFieldNumber = source.FieldNumber;
+                        do { commonSkillList.Add(source.ReadString()); } while (source.TryReadFieldHeader(commonSkillListFieldNumber));
                         break;
                     }
                 case 91:
                     {
-                        long x = source.ReadInt64();
+                        long reviveTimeMin = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.reviveTimeMin = x;
+                        instance.reviveTimeMin = reviveTimeMin;
                         break;
                     }
                 case 92:
                     {
-                        long x = source.ReadInt64();
+                        long reviveTimeMax = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.reviveTimeMax = x;
+                        instance.reviveTimeMax = reviveTimeMax;
                         break;
                     }
                 case 93:
                     {
-                        long x = source.ReadInt64();
+                        long changeKingRate = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.changeKingRate = x;
+                        instance.changeKingRate = changeKingRate;
                         break;
                     }
                 case 94:
                     {
-                        long x = source.ReadInt64();
+                        long changeUnitRate = source.ReadInt64();
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
-                        instance.changeUnitRate = x;
+                        instance.changeUnitRate = changeUnitRate;
                         break;
                     }
                 case 95:
                     {
                         if ((instance == null)) { instance = new global::obneto.game.model.IAi(); ProtoReader.NoteObject(instance, source); }
                         // Allowed skin ids, stored with the same repeated-string pattern.
-                        List<string> x = instance.skinList;
-                        if (x == null) x = new List<string>();
-                        int _ = source.FieldNumber;
-                        do { x.Add(source.ReadString()); } while (source.TryReadFieldHeader(_));
+                        List<string> skinList = instance.skinList;
+                        if (skinList == null) skinList = new List<string>();
+                        int skinListFieldNumber = source.FieldNumber;
+                        do { skinList.Add(source.ReadString()); } while (source.TryReadFieldHeader(skinListFieldNumber));
                         break;
                     }
                 default:
@@ -733,7 +733,7 @@ public sealed partial class PBModelSerializer : TypeModel
                         if (list == null) list = new global::System.Collections.Generic.List<global::obneto.game.model.IAi>();
                         // Consecutive field-1 entries are consumed in this inner loop. An entry
                         // separated from them by another field re-enters through the outer switch.
-                        int _ = source.FieldNumber;
+                        int skinListFieldNumber = source.FieldNumber;
                         do
                         {
                             // StartSubItem caps reading at this entry's length, so the profile
@@ -747,7 +747,7 @@ public sealed partial class PBModelSerializer : TypeModel
                             // unread remainder of the entry and restores the outer limit.
                             ProtoReader.EndSubItem(tok_item, source);
                             list.Add(item);
-                        } while (source.TryReadFieldHeader(_));
+                        } while (source.TryReadFieldHeader(skinListFieldNumber));
                         break;
                     }
                 default:
