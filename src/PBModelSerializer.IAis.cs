@@ -12,14 +12,14 @@ public sealed partial class PBModelSerializer : TypeModel
     /// </summary>
     private static global::obneto.game.model.IAi Read(global::obneto.game.model.IAi instance, ProtoReader source)
     {
-        int num;
+        int field;
         // ReadFieldHeader returns 0 at the end of the data, or at the end of the enclosing
         // sub-item when this is called from the IAis reader. That is what ends this loop.
-        while ((num = source.ReadFieldHeader()) > 0)
+        while ((field = source.ReadFieldHeader()) > 0)
         {
             // Field numbers 4, 8, 10, 21, 25, 34, 48, 55, 71, 83 and 86 have no case here. Like
             // any other unlisted number, they fall through to the default branch.
-            switch (num)
+            switch (field)
             {
                 case 1:
                     {
@@ -719,10 +719,10 @@ public sealed partial class PBModelSerializer : TypeModel
     /// </summary>
     private static global::obneto.game.model.IAis Read(global::obneto.game.model.IAis instance, ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
                 case 1:
                     {

@@ -320,14 +320,14 @@ public sealed partial class PBMsgSerializer : TypeModel
 	/// </summary>
 	private static global::msgmodel.SCChangeKing Read(global::msgmodel.SCChangeKing message, global::ProtoBuf.ProtoReader reader)
 	{
-		int num;
+		int field;
 		// ReadFieldHeader returns 0 at the end of the message, which ends the loop. Fields may
 		// come in any order and may repeat.
-		while ((num = reader.ReadFieldHeader()) > 0)
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
 			// Fields other than 1 are not decoded. They are kept as extension data on the message,
 			// so a newer server can add fields without breaking this reader.
-			if (num != 1)
+			if (field != 1)
 			{
 				// AppendExtensionData needs a target object, so the instance is created first when
 				// the caller passed none.

@@ -132,10 +132,10 @@ public sealed partial class PBMsgSerializer : TypeModel
     /// </summary>
     private static SCChangeName Read(SCChangeName instance, ProtoBuf.ProtoReader source)
     {
-        int num;
+        int field;
         // Reads field headers until the reader returns zero or less, which marks the end of the
         // message. If field 1 appears more than once, the last value wins.
-        while ((num = source.ReadFieldHeader()) > 0) switch (num)
+        while ((field = source.ReadFieldHeader()) > 0) switch (field)
         {
 			case 1: 
 			{

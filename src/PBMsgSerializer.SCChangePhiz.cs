@@ -317,14 +317,14 @@ public sealed partial class PBMsgSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static msgmodel.SCChangePhiz Read(msgmodel.SCChangePhiz message, ProtoBuf.ProtoReader reader)
 	{
-		int num;
+		int field;
 		// ReadFieldHeader returns 0 at the end of the message or stream, which ends the loop. A
 		// field number of 0 is never valid in protobuf, so the check "> 0" is sufficient.
-		while ((num = reader.ReadFieldHeader()) > 0)
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
 			// Any field other than 1 is not understood here. It is stored rather than skipped, so
 			// data from a newer schema is not lost on a round trip.
-			if (num != 1)
+			if (field != 1)
 			{
 				// The message is created lazily, at the first field, so a caller-supplied instance
 				// is reused when there is one.
@@ -348,9 +348,8 @@ public sealed partial class PBMsgSerializer : ProtoBuf.Meta.TypeModel
 				// stream.
 				if (message == null)
 				{
-					msgmodel.SCChangePhiz obj2 = new msgmodel.SCChangePhiz();
-					ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-					message = obj2;
+					message = new msgmodel.SCChangePhiz();
+					ProtoBuf.ProtoReader.NoteObject(message, reader);
 				}
 				// The value is read as a signed 32-bit varint and then validated against the known
 				// wire numbers. It is never cast straight to the enum.

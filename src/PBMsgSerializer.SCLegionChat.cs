@@ -126,13 +126,13 @@ public sealed partial class PBMsgSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static msgmodel.SCLegionChat Read(msgmodel.SCLegionChat obj, ProtoBuf.ProtoReader source)
     {
-        int num;
+        int field;
         // ReadFieldHeader returns 0 at the end of the message or sub-message, which ends the loop.
         // A field number that appears more than once is handled on each pass, so the last field 1
         // wins.
-        while((num = source.ReadFieldHeader()) > 0)
+        while((field = source.ReadFieldHeader()) > 0)
         {
-            switch(num)
+            switch(field)
             {
                 case 1:
                     {

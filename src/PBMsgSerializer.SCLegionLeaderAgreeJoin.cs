@@ -16,14 +16,14 @@ public sealed partial class PBMsgSerializer : TypeModel
 		{
 			// The value is copied once so the switch and the exception path both see the same
 			// code.
-			msgmodel.ResponseCode num = message.code;
+			msgmodel.ResponseCode code = message.code;
 			// The header goes out before the switch, so an unmapped value throws after the tag is
 			// already written and leaves a partial field in the writer's output.
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			// The wire numbers are fixed by the protocol, not by the C# enum's underlying values;
 			// both this table and the one in Read must be edited together, or a code written here
 			// will read back as a different one or throw.
-			switch (num)
+			switch (code)
 			{
 			// Success maps to 0, the varint default; it is still written explicitly here whenever
 			// codeSpecified is true.
@@ -314,7 +314,7 @@ public sealed partial class PBMsgSerializer : TypeModel
 			// A value outside the table, such as one cast from an int, throws instead of being
 			// sent as a number the other side cannot map.
 			default:
-				ProtoWriter.ThrowEnumException(writer, num);
+				ProtoWriter.ThrowEnumException(writer, code);
 				break;
 			}
 		}
@@ -326,14 +326,14 @@ public sealed partial class PBMsgSerializer : TypeModel
 	/// </summary>
 	private static msgmodel.SCLegionLeaderAgreeJoin Read(msgmodel.SCLegionLeaderAgreeJoin message, ProtoReader reader)
 	{
-		int num;
+		int field;
 		// ReadFieldHeader returns 0 at the end of the message or sub-message, which ends the loop;
 		// field numbers are always positive.
-		while ((num = reader.ReadFieldHeader()) > 0)
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
 			// Field 1 is the response code; every other field number falls through to extension
 			// data so that fields added later survive a read and rewrite.
-			if (num == 1)
+			if (field == 1)
 			{
 				// The instance is created lazily on the first field so that a caller-supplied
 				// message is filled in place and not replaced.

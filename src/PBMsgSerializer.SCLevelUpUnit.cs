@@ -318,12 +318,12 @@ public sealed partial class PBMsgSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static msgmodel.SCLevelUpUnit Read(msgmodel.SCLevelUpUnit obj, ProtoBuf.ProtoReader reader)
 	{
-		int num;
+		int field;
 		// Field numbers are always positive, so a result of 0 or below ends the loop. If field 1
 		// appears more than once, the last value wins, as protobuf requires for scalar fields.
-		while ((num = reader.ReadFieldHeader()) > 0)
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			if (num == 1)
+			if (field == 1)
 			{
 				// The object is created here, at the first field, so that a message with no field
 				// 1 still yields an instance. NoteObject registers the new object with the reader,
