@@ -31,7 +31,7 @@ namespace obneto.game
         private const int Type_Activity = 0;
         private const int Type_Notice = 1;
         /// <summary>
-        /// Starts at -1 so that the first UpdateCenter(0) is not skipped by the same-index check.
+        /// Starts at -1 so that the first UpdateCenter(Type_Activity) is not skipped by the same-index check.
         /// </summary>
         private int _selectType = -1;
         private const string timeFormat = "活动时间：{0}年{1}月{2}日-{3}年{4}月{5}日";
@@ -71,8 +71,8 @@ namespace obneto.game
             itemActi.gameObject.SetActive(false);
 
             InitButtons();
-            tagTop.SetSelectIndex(0);
-            UpdateCenter(0);
+            tagTop.SetSelectIndex(Type_Activity);
+            UpdateCenter(Type_Activity);
         }
 
         void InitButtons()
@@ -133,7 +133,7 @@ namespace obneto.game
                 GmActivity data = user.GetNormalGMActi()[i];
                 ulong id = (ulong)data.uid;
 
-                Transform tran = cached.GetCachedTrans(0, id, itemActiTitle, gridActiTitle.transform);
+                Transform tran = cached.GetCachedTrans(Type_Activity, id, itemActiTitle, gridActiTitle.transform);
                 tran.Find("date").GetComponent<UILabel>().text = data.GetTitle(Const.Language);
                 tran.Find("select/date").GetComponent<UILabel>().text = data.GetTitle(Const.Language);
                 tran.Find("hot").gameObject.SetActive(data.isPush);
