@@ -10,15 +10,15 @@ using msgmodel;
       /// Only the listed ResponseCode members can be written, and each one maps to a fixed wire
       /// number.
       /// </summary>
-      private static void Write( SCEditInfo NULLOBJECT, ProtoWriter NULLWRITER )
+      private static void Write( SCEditInfo message, ProtoWriter writer )
       {
          // The code is read once into a local, so the switch and the exception in the default case
          // both see the same value.
-         msgmodel.ResponseCode value = NULLOBJECT.code;
+         msgmodel.ResponseCode value = message.code;
          // The header is written before the switch and for every value, success included, so field
          // 1 is always present in the output. A reader never has to infer a missing field, and a
          // message that carries the code is never empty.
-         ProtoWriter.WriteFieldHeader( 1, WireType.Variant, NULLWRITER );
+         ProtoWriter.WriteFieldHeader( 1, WireType.Variant, writer );
          // The wire numbers in this switch are literal constants and not casts of the enum, so
          // reordering or renumbering ResponseCode members in C# does not change what goes on the
          // wire. Each pair here must match the matching case in Read, or a value will not survive
@@ -28,659 +28,654 @@ using msgmodel;
             case msgmodel.ResponseCode.success:
                // Success maps to wire number 0. Because the header above is always written, a
                // success reply still puts the field on the wire instead of leaving it out.
-               ProtoWriter.WriteInt32( (Int32) 0, NULLWRITER );
+               ProtoWriter.WriteInt32( 0, writer );
                break;
             case msgmodel.ResponseCode.version_err:
-               ProtoWriter.WriteInt32( (Int32) 1, NULLWRITER );
+               ProtoWriter.WriteInt32( 1, writer );
                break;
             case msgmodel.ResponseCode.account_err:
-               ProtoWriter.WriteInt32( (Int32) 2, NULLWRITER );
+               ProtoWriter.WriteInt32( 2, writer );
                break;
             case msgmodel.ResponseCode.password_err:
-               ProtoWriter.WriteInt32( (Int32) 3, NULLWRITER );
+               ProtoWriter.WriteInt32( 3, writer );
                break;
             case msgmodel.ResponseCode.verfiying:
-               ProtoWriter.WriteInt32( (Int32) 4, NULLWRITER );
+               ProtoWriter.WriteInt32( 4, writer );
                break;
             case msgmodel.ResponseCode.server_full:
-               ProtoWriter.WriteInt32( (Int32) 5, NULLWRITER );
+               ProtoWriter.WriteInt32( 5, writer );
                break;
             case msgmodel.ResponseCode.server_busy:
-               ProtoWriter.WriteInt32( (Int32) 6, NULLWRITER );
+               ProtoWriter.WriteInt32( 6, writer );
                break;
             case msgmodel.ResponseCode.has_online:
-               ProtoWriter.WriteInt32( (Int32) 7, NULLWRITER );
+               ProtoWriter.WriteInt32( 7, writer );
                break;
             case msgmodel.ResponseCode.verfiy_abnormal:
-               ProtoWriter.WriteInt32( (Int32) 8, NULLWRITER );
+               ProtoWriter.WriteInt32( 8, writer );
                break;
             case msgmodel.ResponseCode.fight_type_err:
-               ProtoWriter.WriteInt32( (Int32) 9, NULLWRITER );
+               ProtoWriter.WriteInt32( 9, writer );
                break;
             case msgmodel.ResponseCode.has_matching:
-               ProtoWriter.WriteInt32( (Int32) 10, NULLWRITER );
+               ProtoWriter.WriteInt32( 10, writer );
                break;
             case msgmodel.ResponseCode.no_phiz:
-               ProtoWriter.WriteInt32( (Int32) 11, NULLWRITER );
+               ProtoWriter.WriteInt32( 11, writer );
                break;
             case msgmodel.ResponseCode.no_skin:
-               ProtoWriter.WriteInt32( (Int32) 12, NULLWRITER );
+               ProtoWriter.WriteInt32( 12, writer );
                break;
             case msgmodel.ResponseCode.buy_num_err:
-               ProtoWriter.WriteInt32( (Int32) 13, NULLWRITER );
+               ProtoWriter.WriteInt32( 13, writer );
                break;
             case msgmodel.ResponseCode.buy_type_err:
-               ProtoWriter.WriteInt32( (Int32) 14, NULLWRITER );
+               ProtoWriter.WriteInt32( 14, writer );
                break;
             case msgmodel.ResponseCode.item_id_err:
-               ProtoWriter.WriteInt32( (Int32) 15, NULLWRITER );
+               ProtoWriter.WriteInt32( 15, writer );
                break;
             case msgmodel.ResponseCode.buy_money_type_err:
-               ProtoWriter.WriteInt32( (Int32) 16, NULLWRITER );
+               ProtoWriter.WriteInt32( 16, writer );
                break;
             case msgmodel.ResponseCode.not_enough_gold:
-               ProtoWriter.WriteInt32( (Int32) 17, NULLWRITER );
+               ProtoWriter.WriteInt32( 17, writer );
                break;
             case msgmodel.ResponseCode.not_enough_diamond:
-               ProtoWriter.WriteInt32( (Int32) 18, NULLWRITER );
+               ProtoWriter.WriteInt32( 18, writer );
                break;
             case msgmodel.ResponseCode.not_enough_cup:
-               ProtoWriter.WriteInt32( (Int32) 19, NULLWRITER );
+               ProtoWriter.WriteInt32( 19, writer );
                break;
             case msgmodel.ResponseCode.no_skin_chip:
-               ProtoWriter.WriteInt32( (Int32) 20, NULLWRITER );
+               ProtoWriter.WriteInt32( 20, writer );
                break;
             case msgmodel.ResponseCode.not_enough_skin_chip:
-               ProtoWriter.WriteInt32( (Int32) 21, NULLWRITER );
+               ProtoWriter.WriteInt32( 21, writer );
                break;
             case msgmodel.ResponseCode.no_phiz_chip:
-               ProtoWriter.WriteInt32( (Int32) 22, NULLWRITER );
+               ProtoWriter.WriteInt32( 22, writer );
                break;
             case msgmodel.ResponseCode.not_enough_phiz_chip:
-               ProtoWriter.WriteInt32( (Int32) 23, NULLWRITER );
+               ProtoWriter.WriteInt32( 23, writer );
                break;
             case msgmodel.ResponseCode.repeated_name:
-               ProtoWriter.WriteInt32( (Int32) 24, NULLWRITER );
+               ProtoWriter.WriteInt32( 24, writer );
                break;
             case msgmodel.ResponseCode.description_too_long:
-               ProtoWriter.WriteInt32( (Int32) 25, NULLWRITER );
+               ProtoWriter.WriteInt32( 25, writer );
                break;
             case msgmodel.ResponseCode.item_can_not_addup:
-               ProtoWriter.WriteInt32( (Int32) 26, NULLWRITER );
+               ProtoWriter.WriteInt32( 26, writer );
                break;
             case msgmodel.ResponseCode.friend_guid_error:
-               ProtoWriter.WriteInt32( (Int32) 27, NULLWRITER );
+               ProtoWriter.WriteInt32( 27, writer );
                break;
             case msgmodel.ResponseCode.follow_guid_error:
-               ProtoWriter.WriteInt32( (Int32) 28, NULLWRITER );
+               ProtoWriter.WriteInt32( 28, writer );
                break;
             case msgmodel.ResponseCode.friend_data_error:
-               ProtoWriter.WriteInt32( (Int32) 29, NULLWRITER );
+               ProtoWriter.WriteInt32( 29, writer );
                break;
             case msgmodel.ResponseCode.already_friend:
-               ProtoWriter.WriteInt32( (Int32) 30, NULLWRITER );
+               ProtoWriter.WriteInt32( 30, writer );
                break;
             case msgmodel.ResponseCode.not_friend:
-               ProtoWriter.WriteInt32( (Int32) 31, NULLWRITER );
+               ProtoWriter.WriteInt32( 31, writer );
                break;
             case msgmodel.ResponseCode.mail_empty:
-               ProtoWriter.WriteInt32( (Int32) 32, NULLWRITER );
+               ProtoWriter.WriteInt32( 32, writer );
                break;
             case msgmodel.ResponseCode.no_mail:
-               ProtoWriter.WriteInt32( (Int32) 33, NULLWRITER );
+               ProtoWriter.WriteInt32( 33, writer );
                break;
             case msgmodel.ResponseCode.achieve_guid_error:
-               ProtoWriter.WriteInt32( (Int32) 34, NULLWRITER );
+               ProtoWriter.WriteInt32( 34, writer );
                break;
             case msgmodel.ResponseCode.achieve_not_complete:
-               ProtoWriter.WriteInt32( (Int32) 35, NULLWRITER );
+               ProtoWriter.WriteInt32( 35, writer );
                break;
             case msgmodel.ResponseCode.achieve_awardid_error:
-               ProtoWriter.WriteInt32( (Int32) 36, NULLWRITER );
+               ProtoWriter.WriteInt32( 36, writer );
                break;
             case msgmodel.ResponseCode.today_has_like:
-               ProtoWriter.WriteInt32( (Int32) 37, NULLWRITER );
+               ProtoWriter.WriteInt32( 37, writer );
                break;
             case msgmodel.ResponseCode.not_online:
-               ProtoWriter.WriteInt32( (Int32) 38, NULLWRITER );
+               ProtoWriter.WriteInt32( 38, writer );
                break;
             case msgmodel.ResponseCode.not_invite_self:
-               ProtoWriter.WriteInt32( (Int32) 39, NULLWRITER );
+               ProtoWriter.WriteInt32( 39, writer );
                break;
             case msgmodel.ResponseCode.team_is_full:
-               ProtoWriter.WriteInt32( (Int32) 40, NULLWRITER );
+               ProtoWriter.WriteInt32( 40, writer );
                break;
             case msgmodel.ResponseCode.target_is_fighting:
-               ProtoWriter.WriteInt32( (Int32) 41, NULLWRITER );
+               ProtoWriter.WriteInt32( 41, writer );
                break;
             case msgmodel.ResponseCode.target_is_matching:
-               ProtoWriter.WriteInt32( (Int32) 42, NULLWRITER );
+               ProtoWriter.WriteInt32( 42, writer );
                break;
             case msgmodel.ResponseCode.target_in_team:
-               ProtoWriter.WriteInt32( (Int32) 43, NULLWRITER );
+               ProtoWriter.WriteInt32( 43, writer );
                break;
             case msgmodel.ResponseCode.team_not_exist:
-               ProtoWriter.WriteInt32( (Int32) 44, NULLWRITER );
+               ProtoWriter.WriteInt32( 44, writer );
                break;
             case msgmodel.ResponseCode.target_refuse:
-               ProtoWriter.WriteInt32( (Int32) 45, NULLWRITER );
+               ProtoWriter.WriteInt32( 45, writer );
                break;
             case msgmodel.ResponseCode.not_team_leader:
-               ProtoWriter.WriteInt32( (Int32) 46, NULLWRITER );
+               ProtoWriter.WriteInt32( 46, writer );
                break;
             case msgmodel.ResponseCode.version_not_match:
-               ProtoWriter.WriteInt32( (Int32) 47, NULLWRITER );
+               ProtoWriter.WriteInt32( 47, writer );
                break;
             case msgmodel.ResponseCode.chat_cannot_findplayer:
-               ProtoWriter.WriteInt32( (Int32) 48, NULLWRITER );
+               ProtoWriter.WriteInt32( 48, writer );
                break;
             case msgmodel.ResponseCode.chat_not_online:
-               ProtoWriter.WriteInt32( (Int32) 49, NULLWRITER );
+               ProtoWriter.WriteInt32( 49, writer );
                break;
             case msgmodel.ResponseCode.chat_cannot_use_channel:
-               ProtoWriter.WriteInt32( (Int32) 50, NULLWRITER );
+               ProtoWriter.WriteInt32( 50, writer );
                break;
             case msgmodel.ResponseCode.chat_money_not_enough:
-               ProtoWriter.WriteInt32( (Int32) 51, NULLWRITER );
+               ProtoWriter.WriteInt32( 51, writer );
                break;
             case msgmodel.ResponseCode.chat_send_too_fast:
-               ProtoWriter.WriteInt32( (Int32) 52, NULLWRITER );
+               ProtoWriter.WriteInt32( 52, writer );
                break;
             case msgmodel.ResponseCode.chat_send_data_error:
-               ProtoWriter.WriteInt32( (Int32) 53, NULLWRITER );
+               ProtoWriter.WriteInt32( 53, writer );
                break;
             case msgmodel.ResponseCode.chat_send_data_tolong:
-               ProtoWriter.WriteInt32( (Int32) 54, NULLWRITER );
+               ProtoWriter.WriteInt32( 54, writer );
                break;
             case msgmodel.ResponseCode.chat_ban:
-               ProtoWriter.WriteInt32( (Int32) 55, NULLWRITER );
+               ProtoWriter.WriteInt32( 55, writer );
                break;
             case msgmodel.ResponseCode.name_too_long:
-               ProtoWriter.WriteInt32( (Int32) 56, NULLWRITER );
+               ProtoWriter.WriteInt32( 56, writer );
                break;
             case msgmodel.ResponseCode.gift_code_err:
-               ProtoWriter.WriteInt32( (Int32) 57, NULLWRITER );
+               ProtoWriter.WriteInt32( 57, writer );
                break;
             case msgmodel.ResponseCode.gift_code_used:
-               ProtoWriter.WriteInt32( (Int32) 58, NULLWRITER );
+               ProtoWriter.WriteInt32( 58, writer );
                break;
             case msgmodel.ResponseCode.gift_code_use_one:
-               ProtoWriter.WriteInt32( (Int32) 59, NULLWRITER );
+               ProtoWriter.WriteInt32( 59, writer );
                break;
             case msgmodel.ResponseCode.chat_ladderid_error:
-               ProtoWriter.WriteInt32( (Int32) 60, NULLWRITER );
+               ProtoWriter.WriteInt32( 60, writer );
                break;
             case msgmodel.ResponseCode.account_be_reject:
-               ProtoWriter.WriteInt32( (Int32) 61, NULLWRITER );
+               ProtoWriter.WriteInt32( 61, writer );
                break;
             case msgmodel.ResponseCode.king_not_enough:
-               ProtoWriter.WriteInt32( (Int32) 62, NULLWRITER );
+               ProtoWriter.WriteInt32( 62, writer );
                break;
             case msgmodel.ResponseCode.no_king_chip:
-               ProtoWriter.WriteInt32( (Int32) 63, NULLWRITER );
+               ProtoWriter.WriteInt32( 63, writer );
                break;
             case msgmodel.ResponseCode.king_level_max:
-               ProtoWriter.WriteInt32( (Int32) 64, NULLWRITER );
+               ProtoWriter.WriteInt32( 64, writer );
                break;
             case msgmodel.ResponseCode.soldier_not_enough:
-               ProtoWriter.WriteInt32( (Int32) 65, NULLWRITER );
+               ProtoWriter.WriteInt32( 65, writer );
                break;
             case msgmodel.ResponseCode.no_soldier_chip:
-               ProtoWriter.WriteInt32( (Int32) 66, NULLWRITER );
+               ProtoWriter.WriteInt32( 66, writer );
                break;
             case msgmodel.ResponseCode.soldier_level_max:
-               ProtoWriter.WriteInt32( (Int32) 67, NULLWRITER );
+               ProtoWriter.WriteInt32( 67, writer );
                break;
             case msgmodel.ResponseCode.money_not_enough:
-               ProtoWriter.WriteInt32( (Int32) 68, NULLWRITER );
+               ProtoWriter.WriteInt32( 68, writer );
                break;
             case msgmodel.ResponseCode.has_king:
-               ProtoWriter.WriteInt32( (Int32) 69, NULLWRITER );
+               ProtoWriter.WriteInt32( 69, writer );
                break;
             case msgmodel.ResponseCode.has_soldier:
-               ProtoWriter.WriteInt32( (Int32) 70, NULLWRITER );
+               ProtoWriter.WriteInt32( 70, writer );
                break;
             case msgmodel.ResponseCode.not_open_survival:
-               ProtoWriter.WriteInt32( (Int32) 71, NULLWRITER );
+               ProtoWriter.WriteInt32( 71, writer );
                break;
             case msgmodel.ResponseCode.no_times_can_use:
-               ProtoWriter.WriteInt32( (Int32) 72, NULLWRITER );
+               ProtoWriter.WriteInt32( 72, writer );
                break;
             case msgmodel.ResponseCode.has_not_start_time:
-               ProtoWriter.WriteInt32( (Int32) 73, NULLWRITER );
+               ProtoWriter.WriteInt32( 73, writer );
                break;
             case msgmodel.ResponseCode.not_enough_red_bag:
-               ProtoWriter.WriteInt32( (Int32) 74, NULLWRITER );
+               ProtoWriter.WriteInt32( 74, writer );
                break;
             case msgmodel.ResponseCode.team_is_matching:
-               ProtoWriter.WriteInt32( (Int32) 75, NULLWRITER );
+               ProtoWriter.WriteInt32( 75, writer );
                break;
             case msgmodel.ResponseCode.has_in_legion:
-               ProtoWriter.WriteInt32( (Int32) 76, NULLWRITER );
+               ProtoWriter.WriteInt32( 76, writer );
                break;
             case msgmodel.ResponseCode.up_legion_max_limit:
-               ProtoWriter.WriteInt32( (Int32) 77, NULLWRITER );
+               ProtoWriter.WriteInt32( 77, writer );
                break;
             case msgmodel.ResponseCode.legion_name_repeat:
-               ProtoWriter.WriteInt32( (Int32) 78, NULLWRITER );
+               ProtoWriter.WriteInt32( 78, writer );
                break;
             case msgmodel.ResponseCode.legion_not_exist:
-               ProtoWriter.WriteInt32( (Int32) 79, NULLWRITER );
+               ProtoWriter.WriteInt32( 79, writer );
                break;
             case msgmodel.ResponseCode.legion_refuse_join:
-               ProtoWriter.WriteInt32( (Int32) 80, NULLWRITER );
+               ProtoWriter.WriteInt32( 80, writer );
                break;
             case msgmodel.ResponseCode.ladder_ineligible:
-               ProtoWriter.WriteInt32( (Int32) 81, NULLWRITER );
+               ProtoWriter.WriteInt32( 81, writer );
                break;
             case msgmodel.ResponseCode.wait_legion_review:
-               ProtoWriter.WriteInt32( (Int32) 82, NULLWRITER );
+               ProtoWriter.WriteInt32( 82, writer );
                break;
             case msgmodel.ResponseCode.mem_no_power:
-               ProtoWriter.WriteInt32( (Int32) 83, NULLWRITER );
+               ProtoWriter.WriteInt32( 83, writer );
                break;
             case msgmodel.ResponseCode.req_time_not_arrive:
-               ProtoWriter.WriteInt32( (Int32) 84, NULLWRITER );
+               ProtoWriter.WriteInt32( 84, writer );
                break;
             case msgmodel.ResponseCode.daily_donation_max:
-               ProtoWriter.WriteInt32( (Int32) 85, NULLWRITER );
+               ProtoWriter.WriteInt32( 85, writer );
                break;
             case msgmodel.ResponseCode.donation_enough:
-               ProtoWriter.WriteInt32( (Int32) 86, NULLWRITER );
+               ProtoWriter.WriteInt32( 86, writer );
                break;
             case msgmodel.ResponseCode.level_ineligible:
-               ProtoWriter.WriteInt32( (Int32) 87, NULLWRITER );
+               ProtoWriter.WriteInt32( 87, writer );
                break;
             case msgmodel.ResponseCode.has_pickup_reward:
-               ProtoWriter.WriteInt32( (Int32) 88, NULLWRITER );
+               ProtoWriter.WriteInt32( 88, writer );
                break;
             case msgmodel.ResponseCode.activity_not_open:
-               ProtoWriter.WriteInt32( (Int32) 89, NULLWRITER );
+               ProtoWriter.WriteInt32( 89, writer );
                break;
             case msgmodel.ResponseCode.activity_undone:
-               ProtoWriter.WriteInt32( (Int32) 90, NULLWRITER );
+               ProtoWriter.WriteInt32( 90, writer );
                break;
             case msgmodel.ResponseCode.activity_received:
-               ProtoWriter.WriteInt32( (Int32) 91, NULLWRITER );
+               ProtoWriter.WriteInt32( 91, writer );
                break;
             case msgmodel.ResponseCode.chat_level_error:
-               ProtoWriter.WriteInt32( (Int32) 92, NULLWRITER );
+               ProtoWriter.WriteInt32( 92, writer );
                break;
             case msgmodel.ResponseCode.fail:
                // The wire numbers run without gaps from 0 to 92 and then jump to 100 for fail.
                // Nothing is written for 93 to 99, and Read rejects those numbers, so a new code
                // placed in that range needs a case in both switches.
-               ProtoWriter.WriteInt32( (Int32) 100, NULLWRITER );
+               ProtoWriter.WriteInt32( 100, writer );
                break;
             default:
                // An unrecognised value, including any number cast to ResponseCode outside the
                // listed members, is rejected here. The field header for field 1 has already been
                // written by this point, so the exception leaves the writer holding a header with
                // no value after it, and the output must be discarded rather than sent.
-               ProtoBuf.ProtoWriter.ThrowEnumException( NULLWRITER, (object)value );
+               ProtoBuf.ProtoWriter.ThrowEnumException( writer, value );
                break;
          }
       }
       
       /// <summary>
-      /// Builds or fills an SCEditInfo from the reader. If NULLOBJECT is null the instance is
+      /// Builds or fills an SCEditInfo from the reader. If message is null the instance is
       /// created lazily, the first time a field is met or at the end of the stream, so this method
       /// never returns null. With empty input the loop runs zero times and the result is a fresh
       /// SCEditInfo whose code keeps its default.
       /// </summary>
-      private static msgmodel.SCEditInfo Read( SCEditInfo NULLOBJECT, ProtoReader NULLREADER )
+      private static msgmodel.SCEditInfo Read( SCEditInfo message, ProtoReader reader )
       {
          int fieldNumber;
          // ReadFieldHeader gives a positive field number for each field and 0 when the message
          // ends, which ends the loop. Fields can come in any order and any number of times.
-         while ((fieldNumber = NULLREADER.ReadFieldHeader()) > 0)
+         while ((fieldNumber = reader.ReadFieldHeader()) > 0)
          {
             if (fieldNumber == 1)
             {
                // The object is created and registered with NoteObject before any value is read or
                // stored. Any later reference to this object in the same stream can then resolve to
                // this instance, and the value read below always has an object to be stored on.
-               if (NULLOBJECT == null)
+               if (message == null)
                {
-                  // The cast repeats the type already declared for the local and has no effect at
-                  // run time. The same pattern appears in each of the three creation blocks.
-                  SCEditInfo NULLOBJECTINSTANT = new SCEditInfo();
-                  ProtoReader.NoteObject( (object)NULLOBJECTINSTANT, NULLREADER );
-                  NULLOBJECT = (SCEditInfo)NULLOBJECTINSTANT;
+                  message = new SCEditInfo();
+                  ProtoReader.NoteObject( message, reader );
                }
                // Field 1 is read as a varint Int32, matching the WireType.Variant header that
                // Write emits. A negative number on the wire still arrives here as a negative int
                // and then falls to the default case.
-               int pidx = (int)NULLREADER.ReadInt32();
+               int wireNumber = reader.ReadInt32();
                // This starting value is never kept for an unknown number, because the default case
                // throws before the store. It only satisfies definite assignment.
-               msgmodel.ResponseCode idxvalx = msgmodel.ResponseCode.success;
+               msgmodel.ResponseCode code = msgmodel.ResponseCode.success;
                // This switch is the inverse of the one in Write. Each wire number maps back to the
                // same member that Write turns into it, so a value written and then read comes back
                // unchanged.
-               switch (pidx) {
+               switch (wireNumber) {
                   case 0:
-                     idxvalx = msgmodel.ResponseCode.success;
+                     code = msgmodel.ResponseCode.success;
                      break;
                   case 1:
-                     idxvalx = msgmodel.ResponseCode.version_err;
+                     code = msgmodel.ResponseCode.version_err;
                      break;
                   case 2:
-                     idxvalx = msgmodel.ResponseCode.account_err;
+                     code = msgmodel.ResponseCode.account_err;
                      break;
                   case 3:
-                     idxvalx = msgmodel.ResponseCode.password_err;
+                     code = msgmodel.ResponseCode.password_err;
                      break;
                   case 4:
-                     idxvalx = msgmodel.ResponseCode.verfiying;
+                     code = msgmodel.ResponseCode.verfiying;
                      break;
                   case 5:
-                     idxvalx = msgmodel.ResponseCode.server_full;
+                     code = msgmodel.ResponseCode.server_full;
                      break;
                   case 6:
-                     idxvalx = msgmodel.ResponseCode.server_busy;
+                     code = msgmodel.ResponseCode.server_busy;
                      break;
                   case 7:
-                     idxvalx = msgmodel.ResponseCode.has_online;
+                     code = msgmodel.ResponseCode.has_online;
                      break;
                   case 8:
-                     idxvalx = msgmodel.ResponseCode.verfiy_abnormal;
+                     code = msgmodel.ResponseCode.verfiy_abnormal;
                      break;
                   case 9:
-                     idxvalx = msgmodel.ResponseCode.fight_type_err;
+                     code = msgmodel.ResponseCode.fight_type_err;
                      break;
                   case 10:
-                     idxvalx = msgmodel.ResponseCode.has_matching;
+                     code = msgmodel.ResponseCode.has_matching;
                      break;
                   case 11:
-                     idxvalx = msgmodel.ResponseCode.no_phiz;
+                     code = msgmodel.ResponseCode.no_phiz;
                      break;
                   case 12:
-                     idxvalx = msgmodel.ResponseCode.no_skin;
+                     code = msgmodel.ResponseCode.no_skin;
                      break;
                   case 13:
-                     idxvalx = msgmodel.ResponseCode.buy_num_err;
+                     code = msgmodel.ResponseCode.buy_num_err;
                      break;
                   case 14:
-                     idxvalx = msgmodel.ResponseCode.buy_type_err;
+                     code = msgmodel.ResponseCode.buy_type_err;
                      break;
                   case 15:
-                     idxvalx = msgmodel.ResponseCode.item_id_err;
+                     code = msgmodel.ResponseCode.item_id_err;
                      break;
                   case 16:
-                     idxvalx = msgmodel.ResponseCode.buy_money_type_err;
+                     code = msgmodel.ResponseCode.buy_money_type_err;
                      break;
                   case 17:
-                     idxvalx = msgmodel.ResponseCode.not_enough_gold;
+                     code = msgmodel.ResponseCode.not_enough_gold;
                      break;
                   case 18:
-                     idxvalx = msgmodel.ResponseCode.not_enough_diamond;
+                     code = msgmodel.ResponseCode.not_enough_diamond;
                      break;
                   case 19:
-                     idxvalx = msgmodel.ResponseCode.not_enough_cup;
+                     code = msgmodel.ResponseCode.not_enough_cup;
                      break;
                   case 20:
-                     idxvalx = msgmodel.ResponseCode.no_skin_chip;
+                     code = msgmodel.ResponseCode.no_skin_chip;
                      break;
                   case 21:
-                     idxvalx = msgmodel.ResponseCode.not_enough_skin_chip;
+                     code = msgmodel.ResponseCode.not_enough_skin_chip;
                      break;
                   case 22:
-                     idxvalx = msgmodel.ResponseCode.no_phiz_chip;
+                     code = msgmodel.ResponseCode.no_phiz_chip;
                      break;
                   case 23:
-                     idxvalx = msgmodel.ResponseCode.not_enough_phiz_chip;
+                     code = msgmodel.ResponseCode.not_enough_phiz_chip;
                      break;
                   case 24:
-                     idxvalx = msgmodel.ResponseCode.repeated_name;
+                     code = msgmodel.ResponseCode.repeated_name;
                      break;
                   case 25:
-                     idxvalx = msgmodel.ResponseCode.description_too_long;
+                     code = msgmodel.ResponseCode.description_too_long;
                      break;
                   case 26:
-                     idxvalx = msgmodel.ResponseCode.item_can_not_addup;
+                     code = msgmodel.ResponseCode.item_can_not_addup;
                      break;
                   case 27:
-                     idxvalx = msgmodel.ResponseCode.friend_guid_error;
+                     code = msgmodel.ResponseCode.friend_guid_error;
                      break;
                   case 28:
-                     idxvalx = msgmodel.ResponseCode.follow_guid_error;
+                     code = msgmodel.ResponseCode.follow_guid_error;
                      break;
                   case 29:
-                     idxvalx = msgmodel.ResponseCode.friend_data_error;
+                     code = msgmodel.ResponseCode.friend_data_error;
                      break;
                   case 30:
-                     idxvalx = msgmodel.ResponseCode.already_friend;
+                     code = msgmodel.ResponseCode.already_friend;
                      break;
                   case 31:
-                     idxvalx = msgmodel.ResponseCode.not_friend;
+                     code = msgmodel.ResponseCode.not_friend;
                      break;
                   case 32:
-                     idxvalx = msgmodel.ResponseCode.mail_empty;
+                     code = msgmodel.ResponseCode.mail_empty;
                      break;
                   case 33:
-                     idxvalx = msgmodel.ResponseCode.no_mail;
+                     code = msgmodel.ResponseCode.no_mail;
                      break;
                   case 34:
-                     idxvalx = msgmodel.ResponseCode.achieve_guid_error;
+                     code = msgmodel.ResponseCode.achieve_guid_error;
                      break;
                   case 35:
-                     idxvalx = msgmodel.ResponseCode.achieve_not_complete;
+                     code = msgmodel.ResponseCode.achieve_not_complete;
                      break;
                   case 36:
-                     idxvalx = msgmodel.ResponseCode.achieve_awardid_error;
+                     code = msgmodel.ResponseCode.achieve_awardid_error;
                      break;
                   case 37:
-                     idxvalx = msgmodel.ResponseCode.today_has_like;
+                     code = msgmodel.ResponseCode.today_has_like;
                      break;
                   case 38:
-                     idxvalx = msgmodel.ResponseCode.not_online;
+                     code = msgmodel.ResponseCode.not_online;
                      break;
                   case 39:
-                     idxvalx = msgmodel.ResponseCode.not_invite_self;
+                     code = msgmodel.ResponseCode.not_invite_self;
                      break;
                   case 40:
-                     idxvalx = msgmodel.ResponseCode.team_is_full;
+                     code = msgmodel.ResponseCode.team_is_full;
                      break;
                   case 41:
-                     idxvalx = msgmodel.ResponseCode.target_is_fighting;
+                     code = msgmodel.ResponseCode.target_is_fighting;
                      break;
                   case 42:
-                     idxvalx = msgmodel.ResponseCode.target_is_matching;
+                     code = msgmodel.ResponseCode.target_is_matching;
                      break;
                   case 43:
-                     idxvalx = msgmodel.ResponseCode.target_in_team;
+                     code = msgmodel.ResponseCode.target_in_team;
                      break;
                   case 44:
-                     idxvalx = msgmodel.ResponseCode.team_not_exist;
+                     code = msgmodel.ResponseCode.team_not_exist;
                      break;
                   case 45:
-                     idxvalx = msgmodel.ResponseCode.target_refuse;
+                     code = msgmodel.ResponseCode.target_refuse;
                      break;
                   case 46:
-                     idxvalx = msgmodel.ResponseCode.not_team_leader;
+                     code = msgmodel.ResponseCode.not_team_leader;
                      break;
                   case 47:
-                     idxvalx = msgmodel.ResponseCode.version_not_match;
+                     code = msgmodel.ResponseCode.version_not_match;
                      break;
                   case 48:
-                     idxvalx = msgmodel.ResponseCode.chat_cannot_findplayer;
+                     code = msgmodel.ResponseCode.chat_cannot_findplayer;
                      break;
                   case 49:
-                     idxvalx = msgmodel.ResponseCode.chat_not_online;
+                     code = msgmodel.ResponseCode.chat_not_online;
                      break;
                   case 50:
-                     idxvalx = msgmodel.ResponseCode.chat_cannot_use_channel;
+                     code = msgmodel.ResponseCode.chat_cannot_use_channel;
                      break;
                   case 51:
-                     idxvalx = msgmodel.ResponseCode.chat_money_not_enough;
+                     code = msgmodel.ResponseCode.chat_money_not_enough;
                      break;
                   case 52:
-                     idxvalx = msgmodel.ResponseCode.chat_send_too_fast;
+                     code = msgmodel.ResponseCode.chat_send_too_fast;
                      break;
                   case 53:
-                     idxvalx = msgmodel.ResponseCode.chat_send_data_error;
+                     code = msgmodel.ResponseCode.chat_send_data_error;
                      break;
                   case 54:
-                     idxvalx = msgmodel.ResponseCode.chat_send_data_tolong;
+                     code = msgmodel.ResponseCode.chat_send_data_tolong;
                      break;
                   case 55:
-                     idxvalx = msgmodel.ResponseCode.chat_ban;
+                     code = msgmodel.ResponseCode.chat_ban;
                      break;
                   case 56:
-                     idxvalx = msgmodel.ResponseCode.name_too_long;
+                     code = msgmodel.ResponseCode.name_too_long;
                      break;
                   case 57:
-                     idxvalx = msgmodel.ResponseCode.gift_code_err;
+                     code = msgmodel.ResponseCode.gift_code_err;
                      break;
                   case 58:
-                     idxvalx = msgmodel.ResponseCode.gift_code_used;
+                     code = msgmodel.ResponseCode.gift_code_used;
                      break;
                   case 59:
-                     idxvalx = msgmodel.ResponseCode.gift_code_use_one;
+                     code = msgmodel.ResponseCode.gift_code_use_one;
                      break;
                   case 60:
-                     idxvalx = msgmodel.ResponseCode.chat_ladderid_error;
+                     code = msgmodel.ResponseCode.chat_ladderid_error;
                      break;
                   case 61:
-                     idxvalx = msgmodel.ResponseCode.account_be_reject;
+                     code = msgmodel.ResponseCode.account_be_reject;
                      break;
                   case 62:
-                     idxvalx = msgmodel.ResponseCode.king_not_enough;
+                     code = msgmodel.ResponseCode.king_not_enough;
                      break;
                   case 63:
-                     idxvalx = msgmodel.ResponseCode.no_king_chip;
+                     code = msgmodel.ResponseCode.no_king_chip;
                      break;
                   case 64:
-                     idxvalx = msgmodel.ResponseCode.king_level_max;
+                     code = msgmodel.ResponseCode.king_level_max;
                      break;
                   case 65:
-                     idxvalx = msgmodel.ResponseCode.soldier_not_enough;
+                     code = msgmodel.ResponseCode.soldier_not_enough;
                      break;
                   case 66:
-                     idxvalx = msgmodel.ResponseCode.no_soldier_chip;
+                     code = msgmodel.ResponseCode.no_soldier_chip;
                      break;
                   case 67:
-                     idxvalx = msgmodel.ResponseCode.soldier_level_max;
+                     code = msgmodel.ResponseCode.soldier_level_max;
                      break;
                   case 68:
-                     idxvalx = msgmodel.ResponseCode.money_not_enough;
+                     code = msgmodel.ResponseCode.money_not_enough;
                      break;
                   case 69:
-                     idxvalx = msgmodel.ResponseCode.has_king;
+                     code = msgmodel.ResponseCode.has_king;
                      break;
                   case 70:
-                     idxvalx = msgmodel.ResponseCode.has_soldier;
+                     code = msgmodel.ResponseCode.has_soldier;
                      break;
                   case 71:
-                     idxvalx = msgmodel.ResponseCode.not_open_survival;
+                     code = msgmodel.ResponseCode.not_open_survival;
                      break;
                   case 72:
-                     idxvalx = msgmodel.ResponseCode.no_times_can_use;
+                     code = msgmodel.ResponseCode.no_times_can_use;
                      break;
                   case 73:
-                     idxvalx = msgmodel.ResponseCode.has_not_start_time;
+                     code = msgmodel.ResponseCode.has_not_start_time;
                      break;
                   case 74:
-                     idxvalx = msgmodel.ResponseCode.not_enough_red_bag;
+                     code = msgmodel.ResponseCode.not_enough_red_bag;
                      break;
                   case 75:
-                     idxvalx = msgmodel.ResponseCode.team_is_matching;
+                     code = msgmodel.ResponseCode.team_is_matching;
                      break;
                   case 76:
-                     idxvalx = msgmodel.ResponseCode.has_in_legion;
+                     code = msgmodel.ResponseCode.has_in_legion;
                      break;
                   case 77:
-                     idxvalx = msgmodel.ResponseCode.up_legion_max_limit;
+                     code = msgmodel.ResponseCode.up_legion_max_limit;
                      break;
                   case 78:
-                     idxvalx = msgmodel.ResponseCode.legion_name_repeat;
+                     code = msgmodel.ResponseCode.legion_name_repeat;
                      break;
                   case 79:
-                     idxvalx = msgmodel.ResponseCode.legion_not_exist;
+                     code = msgmodel.ResponseCode.legion_not_exist;
                      break;
                   case 80:
-                     idxvalx = msgmodel.ResponseCode.legion_refuse_join;
+                     code = msgmodel.ResponseCode.legion_refuse_join;
                      break;
                   case 81:
-                     idxvalx = msgmodel.ResponseCode.ladder_ineligible;
+                     code = msgmodel.ResponseCode.ladder_ineligible;
                      break;
                   case 82:
-                     idxvalx = msgmodel.ResponseCode.wait_legion_review;
+                     code = msgmodel.ResponseCode.wait_legion_review;
                      break;
                   case 83:
-                     idxvalx = msgmodel.ResponseCode.mem_no_power;
+                     code = msgmodel.ResponseCode.mem_no_power;
                      break;
                   case 84:
-                     idxvalx = msgmodel.ResponseCode.req_time_not_arrive;
+                     code = msgmodel.ResponseCode.req_time_not_arrive;
                      break;
                   case 85:
-                     idxvalx = msgmodel.ResponseCode.daily_donation_max;
+                     code = msgmodel.ResponseCode.daily_donation_max;
                      break;
                   case 86:
-                     idxvalx = msgmodel.ResponseCode.donation_enough;
+                     code = msgmodel.ResponseCode.donation_enough;
                      break;
                   case 87:
-                     idxvalx = msgmodel.ResponseCode.level_ineligible;
+                     code = msgmodel.ResponseCode.level_ineligible;
                      break;
                   case 88:
-                     idxvalx = msgmodel.ResponseCode.has_pickup_reward;
+                     code = msgmodel.ResponseCode.has_pickup_reward;
                      break;
                   case 89:
-                     idxvalx = msgmodel.ResponseCode.activity_not_open;
+                     code = msgmodel.ResponseCode.activity_not_open;
                      break;
                   case 90:
-                     idxvalx = msgmodel.ResponseCode.activity_undone;
+                     code = msgmodel.ResponseCode.activity_undone;
                      break;
                   case 91:
-                     idxvalx = msgmodel.ResponseCode.activity_received;
+                     code = msgmodel.ResponseCode.activity_received;
                      break;
                   case 92:
-                     idxvalx = msgmodel.ResponseCode.chat_level_error;
+                     code = msgmodel.ResponseCode.chat_level_error;
                      break;
                   // Wire number 100 is the only value above 92 that is accepted.
                   case 100:
-                     idxvalx = msgmodel.ResponseCode.fail;
+                     code = msgmodel.ResponseCode.fail;
                      break;
                   default:
                      // Wire numbers with no case, such as 93 to 99, anything above 100 and any
                      // negative number, stop the read with an exception instead of being stored.
                      // An unknown code from the server therefore fails the whole message rather
                      // than turning into success or some other default.
-                     NULLREADER.ThrowEnumException( typeof( msgmodel.ResponseCode ), pidx );
+                     reader.ThrowEnumException( typeof( msgmodel.ResponseCode ), wireNumber );
                      break;
                }
                // The last occurrence of field 1 wins. If the stream repeats the field, each read
                // replaces the code stored before it, and no earlier value is kept.
-               idxvalx = NULLOBJECT.code = idxvalx;
+               message.code = code;
             }
             else
             {
                // Creation happens here too, so a message made only of unknown fields still
                // produces an object for the extension data to attach to.
-               if (NULLOBJECT == null)
+               if (message == null)
                {
-                  SCEditInfo NULLOBJECTINSTANT = new SCEditInfo();
-                  ProtoReader.NoteObject( (object)NULLOBJECTINSTANT, NULLREADER );
-                  NULLOBJECT = (SCEditInfo)NULLOBJECTINSTANT;
+                  message = new SCEditInfo();
+                  ProtoReader.NoteObject( message, reader );
                }
                // Fields other than 1 are not skipped and dropped. They are stored as extension
                // data on the object, which requires the instance to exist first, so this step must
                // stay after the null check above.
-               NULLREADER.AppendExtensionData( NULLOBJECT );
+               reader.AppendExtensionData( message );
             }
          }
          // This runs only when the stream held no fields at all and no object was passed in. It is
          // what makes an empty message decode to an SCEditInfo and not to null.
-         if (NULLOBJECT == null)
+         if (message == null)
          {
-            SCEditInfo NULLOBJECTINSTANT = new SCEditInfo();
-            ProtoReader.NoteObject( (object)NULLOBJECTINSTANT, NULLREADER );
-            NULLOBJECT = (SCEditInfo)NULLOBJECTINSTANT;
+            message = new SCEditInfo();
+            ProtoReader.NoteObject( message, reader );
          }
          // The returned object is either the one passed in, with its code and any extension data
          // updated, or a new one made above. Callers that pass an existing instance get that same
          // instance back.
-         return NULLOBJECT;
+         return message;
       }
    }
