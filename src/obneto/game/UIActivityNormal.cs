@@ -31,7 +31,8 @@ namespace obneto.game
         private const int Type_Activity = 0;
         private const int Type_Notice = 1;
         /// <summary>
-        /// Starts at -1 so that the first UpdateCenter(Type_Activity) is not skipped by the same-index check.
+        /// Starts at -1 so that the first UpdateCenter(Type_Activity) is not skipped by the
+        /// same-index check.
         /// </summary>
         private int _selectType = -1;
         private const string timeFormat = "活动时间：{0}年{1}月{2}日-{3}年{4}月{5}日";
